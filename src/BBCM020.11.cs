@@ -3,20 +3,17 @@ using System.Windows.Forms;
 using System.Data;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.BpControls;
-using Selneza.Asp.Window;
 
 
 using Selneza.Asp.Windows.Base;
 
-using BBCM030;
-using Selneza.BCL.Controls.DataValidators;
-using Selneza.Asp.Windows.Print;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
 using C1.Win.C1FlexGrid;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids;
-using g_LngUtil;
+using HelpEventArgs = Selneza.Asp.Windows.BpControls.HelpEventArgs;
+using static Selneza.Asp.Windows.Base.IGlobal;
 
 namespace Selneza.Asp.Pages.Business
 {
@@ -228,7 +225,7 @@ namespace Selneza.Asp.Pages.Business
                     {
                         // Details cannot be added to a header already sent to stock for these
                         // customizations, matching the editor lock in oneGrid_EnableByFlexCode.
-                        if( ( customize == CUSTOMIZE.daldabex && _flexH.Equals(_flexTab2_H) ) || customize == CUSTOMIZE.alrarel )
+                        if( ( customize == CUSTOMIZE.daldabex && _flexH.Equals(_flexTab2_H) ) || customize == CUSTOMIZE.애니맷본사 )
                         {
                             if( _flexH["LSTOCK_SEND_YN"].ToString() == "1")
                             {
@@ -346,7 +343,7 @@ namespace Selneza.Asp.Pages.Business
                     if (oneGridD.Enabled != enable)
                         oneGridD.Enabled = enable;
 
-                    if (( customize == CUSTOMIZE.daldabex && _flexH.Equals(_flexTab2_H) ) || customize == CUSTOMIZE.alrarel )
+                    if (( customize == CUSTOMIZE.daldabex && _flexH.Equals(_flexTab2_H) ) || customize == CUSTOMIZE.애니맷본사 )
                     {
                         if( _flexH["LSTOCK_SEND_YN"].ToString() == "1")
                         {

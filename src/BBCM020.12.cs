@@ -110,7 +110,7 @@ namespace Selneza.Asp.Pages.Business
 							buttonVS3.Hide();
 						}
 
-						if(customize == CUSTOMIZE.britetra || customize == CUSTOMIZE.lanlanix || customize == CUSTOMIZE.alrarel || customize == CUSTOMIZE.성화 || customize == CUSTOMIZE.ellalio)
+						if(customize == CUSTOMIZE.britetra || customize == CUSTOMIZE.lanlanix || customize == CUSTOMIZE.애니맷본사 || customize == CUSTOMIZE.성화 || customize == CUSTOMIZE.ellalio)
 							_btnCustomize.Show();
 						else
 							_btnCustomize.Hide();
@@ -190,7 +190,7 @@ namespace Selneza.Asp.Pages.Business
 										buttonVS3.Hide();
 
 									if(customize == CUSTOMIZE.talvetro || customize == CUSTOMIZE.britetra ||
-										(customize == CUSTOMIZE.daldabex && _CUST_CD_N6803_SEND) || (customize == CUSTOMIZE.lanlanix || customize == CUSTOMIZE.alrarel || customize == CUSTOMIZE.seldalio || customize == CUSTOMIZE.성화 || customize == CUSTOMIZE.ellalio))
+										(customize == CUSTOMIZE.daldabex && _CUST_CD_N6803_SEND) || (customize == CUSTOMIZE.lanlanix || customize == CUSTOMIZE.애니맷본사 || customize == CUSTOMIZE.seldalio || customize == CUSTOMIZE.성화 || customize == CUSTOMIZE.ellalio))
 										_btnCustomize.Show();
 									else
 										_btnCustomize.Hide();
@@ -236,7 +236,7 @@ namespace Selneza.Asp.Pages.Business
 						break;
 				}
 
-				if(customize == CUSTOMIZE.alrarel)
+				if(customize == CUSTOMIZE.애니맷본사)
 				{
 					SetBtnEnableN3239();
 				}
@@ -455,9 +455,9 @@ namespace Selneza.Asp.Pages.Business
 					}
 				}
 
-				// SetCeshinDanga or a customizing calculation that returns true has already
+				// SetPelvinorDanga or a customizing calculation that returns true has already
 				// finished the row, so the common calculation is skipped.
-				if(SetCeshinDanga(dr, true))
+				if(SetPelvinorDanga(dr, true))
 					return;
 
 				FnSetCountDanga(dr);

@@ -2,20 +2,16 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
-using Selneza.Asp.WindowControls;
 using Selneza.BCL.Windows.Controls;
 using C1.Win.C1FlexGrid;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.BpControls;
-using Selneza.Asp.Windows.SP;
-using Selneza.Asp.Windows.Generic;
 using Selneza.Asp.Windows.Forms;
 
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
 using Selneza.BCL.Util.Common;
-using Selneza.Asp.Windows.Web;
 
 namespace Selneza.Asp.Pages.Business
 {
@@ -468,7 +464,7 @@ namespace Selneza.Asp.Pages.Business
                                 || _flexD.GetCheckState(ctrlRow) == CHECK_STATE.UPDATE)
                             {
                                 // 수불정보 : 재고평가 통합운영구분
-                                if (BPM.IcmHelp.IndividualCostMethod > 0 && DecParse(drDetail["ISU_QT"]) > 0)
+                                if (IcmHelp.IndividualCostMethod > 0 && DecParse(drDetail["ISU_QT"]) > 0)
                                 {
                                     etSaveType = IsSaveType.YES_SAVE;
                                 }

@@ -5,28 +5,19 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using Selneza.Asp.Resources;
 using Selneza.Asp.Windows.Base;
-using Selneza.Asp.Windows.Base.Global;
 using Selneza.Asp.Windows.Forms;
-using Selneza.Asp.Windows.Forms.Win32;
-using Selneza.Asp.Windows.Print;
-using Selneza.Asp.Windows.Print.Electronic;
 using Selneza.Asp.Windows.SMS;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.BCL.Util;
 using Selneza.BCL.Util.Common;
-using Selneza.Asp.Pages.Common.ExcelPrint4;
 
-using DF = Selneza.Asp.Windows.OneControls.FlexGrids.FlexDataFormater;
 using LangUtil = Selneza.Asp.Pages.Common.LangUtil;
 using InfoUser = Selneza.Asp.Windows.Base.IGlobal.InfoUser;
 using InfoCompany = Selneza.Asp.Windows.Base.IGlobal.InfoCompany;
 using InfoConfig = Selneza.Asp.Windows.Base.IGlobal.InfoConfig;
 using GlobalConfig = Selneza.Asp.Windows.Base.IGlobal.GlobalConfig;
-using BpPrint = Selneza.Asp.Windows.OneControls.FlexGrids.BpPrint;
-using BpPrintManager = Selneza.Asp.Windows.OneControls.FlexGrids.BpPrintManager;
 using Selneza.Asp.Pages.Common.BPM;
 
 using Selneza.Asp.Pages.Common;
@@ -393,7 +384,7 @@ namespace Selneza.Asp.Pages.Business
                         _flexH[headerRow, modeH.Equals("I") ? "INSERT_DT" : "MODIFY_DT"] = ret_Value[1];
                         _flexH[headerRow, modeH.Equals("I") ? "INSERT_ID" : "MODIFY_ID"] = InfoUser.UserCode;
                         _flexH[headerRow, modeH.Equals("I") ? "INSERT_IP" : "MODIFY_IP"] = Functions.GetLocalComputerIP();
-                        if (customize == CUSTOMIZE.alrarel)
+                        if (customize == CUSTOMIZE.애니맷본사)
                         {
                             if (_flexH[headerRow, "LSTOCK_SEND_YN"].ToString() == "")
                                 _flexH[headerRow, "LSTOCK_SEND_YN"] = "0";

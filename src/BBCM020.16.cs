@@ -3,7 +3,7 @@ using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
 
-using Selneza.Asp.Windows.Forms.Msg;
+using static Selneza.Asp.Windows.Forms.Msg;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls;
@@ -111,8 +111,8 @@ namespace Selneza.Asp.Pages.Business
                 {
                     // MAX is taken over every source row, so the header gets the greatest date and
                     // the greatest remark text. These two values may come from different rows.
-                    sLastReceiptDate = this.StrParse(dtSource.Compute("MAX(CUST_DT)", string.Empty));
-                    sLastReceiptRemark = this.StrParse(dtSource.Compute("MAX(CUST_DC)", string.Empty));
+                    sLastReceiptDate = StrParse(dtSource.Compute("MAX(CUST_DT)", string.Empty));
+                    sLastReceiptRemark = StrParse(dtSource.Compute("MAX(CUST_DC)", string.Empty));
                 }
                 #endregion
 
@@ -130,7 +130,7 @@ namespace Selneza.Asp.Pages.Business
                         {
                             _flexH["TR_CD"] = rowData["TR_CD"];
                             _flexH[CL("ATTR_NM")] = rowData[CL("ATTR_NM")];
-                            SetWinnieConnieValue(_flexH, _flexH.Row);
+                            SetTalvaRaValue(_flexH, _flexH.Row);
 
                             if (customize == CUSTOMIZE.garvovel)
                             {
@@ -436,7 +436,7 @@ namespace Selneza.Asp.Pages.Business
 
                         // Issue quantity comes from the source when it is present. Otherwise
                         // MatchISU_QT derives it for the new row.
-                        if ((customize == CUSTOMIZE.elvetra || customize == CUSTOMIZE.금호NT) && dtSource.Columns.Contains("ISU_N3123_QT"))
+                        if ((customize == CUSTOMIZE.elvetra || customize == CUSTOMIZE.elvetra) && dtSource.Columns.Contains("ISU_N3123_QT"))
                         {
                             newRow["ISU_QT"] = rowData["ISU_N3123_QT"];
                         }
@@ -924,7 +924,7 @@ namespace Selneza.Asp.Pages.Business
                             newRow["P_UNITCHNG_NB"] = rowData["P_UNITCHNG_NB"];
                             newRow["P_PACK_SO_QT"] = rowData["P_PACK_SO_QT"];
                         }
-                        else if (customize == CUSTOMIZE.태영그룹)
+                        else if (customize == CUSTOMIZE.zalledex)
                         {
                             newRow["TY_MOQ"] = rowData["D_USER_DEF_NUM1"]; //최소입수량
                             // Box count = SO_QT / minimum pack quantity, rounded up at two

@@ -4,22 +4,19 @@ using System.Windows.Forms;
 
 using Selneza.Asp.Windows.Base;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
-using Selneza.Asp.Windows.Base.SCalculator;
+using static Selneza.Asp.Windows.Base.SCalculator;
 using Selneza.Asp.Windows.Forms;
 using Selneza.BCL.Util;
 using Selneza.BCL.Util.ICube;
-using Selneza.BCL.Util.VCL.Util;
 
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
-using Selneza.Asp.Pages.Common.ICube;
-using Selneza.Asp.Windows.Print;
-using Selneza.Asp.Pages.Common.MessagingService;
 using Selneza.Asp.Pages.Business;
+using Selneza.Asp.Windows.Base.Events;
+using static Selneza.Asp.Windows.Base.IGlobal;
 
 
 namespace Selneza.Asp.Pages.Business

@@ -16,20 +16,15 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Selneza.Asp.Windows.Base;
-using Selneza.Asp.Windows.Controls;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
-using Selneza.Asp.Pages.Common.PrintImportOut;
 using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Pages.Common;
 
 using Selneza.BCL.Util.ICube;
-using Selneza.BCL.Windows.Controls.ContainedControl;
-using Selneza.BCL.Base;
 
 using C1.Win.C1FlexGrid;
 
-using Selneza.Asp.Windows.Print;
 using System.Linq;
 
 namespace Selneza.Asp.Pages.Business

@@ -4,40 +4,20 @@ using System.Data;
 using System.Windows.Forms;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
-using Selneza.Asp.Pages.Common4.DALConnector;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.BpControls;
-using Selneza.Asp.Windows.BpControls.FlexEditor;
 using Selneza.Asp.Windows.Forms;
-using Selneza.Asp.Windows.Msg;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
-using Selneza.Asp.Windows.OneFramework;
-using Selneza.Asp.Windows.OneFramework.GlobalConfig;
-using Selneza.Asp.Windows.Print;
 using Selneza.Asp.Windows.SMS;
 using Selneza.BCL;
-using Selneza.Util;
 using C1.Win.C1FlexGrid;
+using static Selneza.Asp.Windows.Forms.Msg;
 
 namespace Selneza.Asp.Pages.Business
 {
     public partial class BBCM020 : PageBase
     {
-        private FlexGrid _flexH;
-        private FlexGrid _flexD;
-        public BPM_Calc _calcTab1;
-        public BBCM020.CUSTOMIZE customize;
-        private FlexGrid _flexTab1_D;
-        private FlexGrid _flexTab2_D;
-        private FlexGrid _flexTab1_H;
-        private FlexGrid _flexTab2_H;
-        private readonly string m_sItemCodeReplace;
-        /// <summary>
-        /// Static, so the value is shared by every open instance of this screen.
-        /// </summary>
-        private static string m_sCustCode;
-        private static string m_strKeyLockCode;
 
         /// <summary>
         /// Amounts for an N5857 line. With UMUNIT_FG "1" the base is CUST_UM * ISU_QT, otherwise
@@ -152,7 +132,7 @@ namespace Selneza.Asp.Pages.Business
                     decimal num10 = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", DecParse(dataRow["DSP_UM"]));
                     decimal num11 = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]));
                     decimal num12 = this._calcTab1.GetVatRate(this._flexH["VAT_FG"]) + 1M;
-                    if (sFromColumn.Equals("ITEM_CD") && this.IsEmpty(dataRow["ITEM_CD"]))
+                    if (sFromColumn.Equals("ITEM_CD") && IsEmpty(dataRow["ITEM_CD"]))
                     {
                         return false;
                     }
@@ -175,11 +155,11 @@ namespace Selneza.Asp.Pages.Business
                             // to 0.
                             try
                             {
-                                object[] parameter = new object[] { IGlobal.GlobalConfig.CApplication.Language, IGlobal.InfoCompany.CompanyCode, "S1", "4", this.StrParse(dataRow["ITEM_CD"]), this.StrParse(this._flexH["ISU_DT"]), null, "KRW", null, this.StrParse(this._flexH["TRGRP_CD"]) };
+                                object[] parameter = new object[] { IGlobal.GlobalConfig.CApplication.Language, IGlobal.InfoCompany.CompanyCode, "S1", "4", StrParse(dataRow["ITEM_CD"]), StrParse(this._flexH["ISU_DT"]), null, "KRW", null, StrParse(this._flexH["TRGRP_CD"]) };
                                 DataTable table = (DataTable)IGlobal.IMFrame.Invoke("USP_COMMON_BPM_GET_UM", parameter);
                                 if ((table != null) && (table.Rows.Count > 0))
                                 {
-                                    BISU_UM = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", this.DecParse(table.Rows[0]["VAT_UM"]));
+                                    BISU_UM = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", DecParse(table.Rows[0]["VAT_UM"]));
                                 }
                                 else
                                 {
@@ -195,17 +175,17 @@ namespace Selneza.Asp.Pages.Business
                             dataRow["DISCNT_UM"] = BISU_UM - num10;
                             // With a zero base or zero price the rate is 0, which avoids dividing
                             // by zero.
-                            dataRow["COUNT_RT1"] = ((num10 == 0M) || (BISU_UM == 0M)) ? 0M : ((this.DecParse(dataRow["DISCNT_UM"]) * 100M) / BISU_UM);
-                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", num4 * this.DecParse(dataRow["DISCNT_UM"]));
+                            dataRow["COUNT_RT1"] = ((num10 == 0M) || (BISU_UM == 0M)) ? 0M : ((DecParse(dataRow["DISCNT_UM"]) * 100M) / BISU_UM);
+                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", num4 * DecParse(dataRow["DISCNT_UM"]));
                             break;
 
                         case "COUNT_RT1":
                             dataRow["DISCNT_UM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", BISU_UM * COUNT_RT1 * (1M / 100M));
-                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", num4 * this.DecParse(dataRow["DISCNT_UM"]));
+                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", num4 * DecParse(dataRow["DISCNT_UM"]));
                             // num10 is updated too, so that the unit-price sync at the end uses
                             // the new price.
-                            dataRow["DSP_UM"] = num10 = BISU_UM - this.DecParse(dataRow["DISCNT_UM"]);
-                            dataRow["ISUH_AM"] = this.DecParse(dataRow["DSP_UM"]) * num4;
+                            dataRow["DSP_UM"] = num10 = BISU_UM - DecParse(dataRow["DISCNT_UM"]);
+                            dataRow["ISUH_AM"] = DecParse(dataRow["DSP_UM"]) * num4;
                             dataRow["ISUG_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]) / num12);
                             dataRow["ISUV_AM"] = DecParse(dataRow["ISUH_AM"]) - DecParse(dataRow["ISUG_AM"]);
                             IsChanged = true;
@@ -213,8 +193,8 @@ namespace Selneza.Asp.Pages.Business
                         case "DSP_UM":
                             dataRow["ISUH_AM"] = num10 * num4;
                             dataRow["DISCNT_UM"] = BISU_UM - num10;
-                            dataRow["COUNT_RT1"] = (BISU_UM == 0M) ? 0M : ((this.DecParse(dataRow["DISCNT_UM"]) * 100M) / BISU_UM);
-                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", num4 * this.DecParse(dataRow["DISCNT_UM"]));
+                            dataRow["COUNT_RT1"] = (BISU_UM == 0M) ? 0M : ((DecParse(dataRow["DISCNT_UM"]) * 100M) / BISU_UM);
+                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", num4 * DecParse(dataRow["DISCNT_UM"]));
                             dataRow["ISUG_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]) / num12);
                             dataRow["ISUV_AM"] = DecParse(dataRow["ISUH_AM"]) - DecParse(dataRow["ISUG_AM"]);
                             IsChanged = true;
@@ -231,8 +211,8 @@ namespace Selneza.Asp.Pages.Business
                                 IsChanged = true;
                             }
                             dataRow["DISCNT_UM"] = BISU_UM - num10;
-                            dataRow["COUNT_RT1"] = ((num10 == 0M) || (BISU_UM == 0M)) ? 0M : ((this.DecParse(dataRow["DISCNT_UM"]) * 100M) / BISU_UM);
-                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", num4 * this.DecParse(dataRow["DISCNT_UM"]));
+                            dataRow["COUNT_RT1"] = ((num10 == 0M) || (BISU_UM == 0M)) ? 0M : ((DecParse(dataRow["DISCNT_UM"]) * 100M) / BISU_UM);
+                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", num4 * DecParse(dataRow["DISCNT_UM"]));
                             break;
 
                         default:
@@ -561,7 +541,7 @@ namespace Selneza.Asp.Pages.Business
                     if (IsNotEmpty(this._flexD[i, "ITEM_CD"]))
                     {
                         if (rowList == null || rowList.Contains(i))
-                            sItems += this.StrParse(this._flexD[i, "ITEM_CD"]).Replace("|", m_sItemCodeReplace) + "|";
+                            sItems += StrParse(this._flexD[i, "ITEM_CD"]).Replace("|", m_sItemCodeReplace) + "|";
                     }
                 }
 
@@ -644,7 +624,7 @@ namespace Selneza.Asp.Pages.Business
         /// example, 25 with factor 10 gives { 25, 2, 5, 10 }, -25 gives { -25, -2, -5, 10 }, and 20
         /// gives { 20, 2, 0, 10 }.
         /// </summary>
-        private decimal[] GetTGyutongReverseCalc(object objQt, object objFactor)
+        private decimal[] GetVelveRaReverseCalc(object objQt, object objFactor)
         {
             try
             {

@@ -8,19 +8,13 @@ using C1.Win.C1FlexGrid;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls;
-using Selneza.Asp.Windows.Print;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
-using Selneza.Asp.Pages.Common.BPM2.BPM_PrintReport.CommonFunctions;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.BCL.Windows.Controls;
 using Selneza.BCL.Windows.Controls.Controls.Container;
 using Selneza.BCL.Util;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
-using Selneza.Asp.Pages.Common.ExcelPrint;
-using Selneza.Asp.Pages.Common.Attach;
-using Selneza.Asp.Pages.Common.Attach.AttachLib;
-using Selneza.Asp.Pages.Common.PageSM;
 using System.Data.OleDb;
 
 namespace Selneza.Asp.Pages.Business

@@ -3,36 +3,21 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using Selneza.Asp.Pages.Common.HInfo;
 using Selneza.Asp.Windows.Forms;
-using Selneza.Asp.Windows.Controls;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 
 using Selneza.Asp.Windows.Base;
-using Selneza.Asp.Windows.Base.Component;
-using Selneza.Asp.Windows.Base.IGlobal;
+using static Selneza.Asp.Windows.Base.IGlobal;
 using Selneza.Asp.Windows.Base.TitleBar;
-using Selneza.Asp.Windows.Print;
 using Selneza.Asp.Windows.BpControls;
-using Selneza.Asp.Windows.Print.InterFace;
-using Selneza.Asp.Windows.Base.NDataControl;
-using Selneza.Asp.Windows.Forms.Excel;
-using Selneza.Asp.Windows.BpControls.UserConfigItems;
 using Selneza.Asp.Pages.Common;
-using Selneza.Asp.Windows.Base.ICellControl;
-using Selneza.Asp.Windows.Base.IControl;
-using Selneza.Asp.Windows.Base.IMake;
-using Selneza.Asp.Windows.Base.ITitleBar;
-using Selneza.Asp.Windows.Base.ITree;
-using Selneza.Asp.Windows.Base.SMS;
 using Selneza.BCL.Util.Common;
 using Selneza.BCL.Windows.Controls;
 using C1.Win.C1FlexGrid;
 
 using Melralia.SELNEZA.ICube.Service.Message;
 using Selneza.Asp.Pages.Common.BPM;
-using Selneza.Asp.Pages.Common4;
 
 #endregion
 

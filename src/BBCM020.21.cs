@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
-using Selneza.Asp.Pages.Common.ExcelPrint;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
@@ -338,7 +337,7 @@ namespace Selneza.Asp.Pages.Business
                             ,IGlobal.InfoUser.UserCode.ToString()
                             ,Selneza.BCL.Util.Common.Functions.GetLocalComputerIP()};
 
-                        this.IGlobal.IMFrame.Invoke("USP_BBCM020_SYVIVIK_INSERT_BULK", objParam);
+                        IGlobal.IMFrame.Invoke("USP_BBCM020_SYVIVIK_INSERT_BULK", objParam);
 
                         result = true;
                     }
@@ -346,7 +345,7 @@ namespace Selneza.Asp.Pages.Business
             }
             catch (Exception ex)
             {
-                this.IGlobal.IMFrame.ShowError(ex);
+                IGlobal.IMFrame.ShowError(ex);
                 
             }
 

@@ -6,11 +6,7 @@ using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.BCL.Windows.Controls.Controls.Container;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.SMS;
-using Duzon.SELNEZA.ICube.Service.Message;
-using Selneza.Asp.Windows.Print;
 using System.Drawing;
-using Duzon.SELNEZA.ICube.Service.Message.Web;
-using Duzon.SELNEZA.ICube.Service.Message.Web.Enum;
 
 namespace Selneza.Asp.Pages.Business
 {

@@ -1,17 +1,14 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Selneza.Asp.Pages.Common;
-using Selneza.Asp.Pages.Common.ExcelPrint;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.OneGrids;
-using Selneza.Asp.Windows.Print;
 using Selneza.BCL;
 using Selneza.BCL.Windows.Controls;
 using Selneza.Asp.Windows.FaxSms;
-using Duzon.SELNEZA.ICube.Service.Message;
 using TextBoxBase = Selneza.BCL.Windows.Controls.TextBoxBase;
 
 namespace Selneza.Asp.Pages.Business

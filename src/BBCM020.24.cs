@@ -12,30 +12,10 @@ using C1.Win.C1FlexGrid;
 using Selneza.BCL.Windows.Controls;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
-using Selneza.Asp.Windows.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids;
-using Selneza.FlexGridHelper;
-using ApprovalLineDef = Selneza.Asp.Pages.Common.ApprovalLineDef;
-using BPCOMMONHELPITEM = Selneza.Asp.Pages.Common.BPCOMMONHELPITEM;
-using DialogResult = Selneza.Asp.Windows.Base.DialogResult;
-using g_App = Selneza.Asp.Pages.Common.g_App;
-using IBaseExcelPrint = Selneza.Asp.Pages.Common.IBaseExcelPrint;
 using Image = System.Drawing.Image;
 using LangUtil = Selneza.Asp.Pages.Common.LangUtil;
-using MessageBox = Selneza.Asp.Windows.Forms.MessageBox;
-using MultiLanguageUtil = Selneza.Asp.Pages.Common.MultiLanguageUtil;
-using PrintPreviewDialog = Selneza.Asp.Windows.Forms.PrintPreviewDialog;
-using ProgressBar = Selneza.Asp.Windows.Forms.ProgressBar;
-using SelectFile = Selneza.Asp.Pages.Common.SelectFile;
-using Timer = Selneza.Asp.Windows.Base.Timer;
-using BASEDATA = Selneza.Asp.Pages.Common.BASEDATA;
-using BBCM030;
 using Melralia.SELNEZA.ICube.Service.Message;
-using User = Selneza.Asp.Pages.Common.User;
-using Melralia.SELNEZA.ICube.Service.FaxSms;
-using ExceptionMessage = Selneza.Asp.Pages.Common.ExceptionMessage;
-using Selneza.Asp.Windows.ExcelIO;
-using BCL.Windows.ExcelIO;
 
 #endregion
 

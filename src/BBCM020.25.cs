@@ -1,14 +1,8 @@
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base;
-using Selneza.Asp.Windows.Base.Data;
-using Selneza.Asp.Windows.Base.Dialog;
 using Selneza.Asp.Windows.Forms;
-using Selneza.Asp.Windows.Windows;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.OneGrids;
-using Selneza.Asp.Windows.OneControls.OneBubbles;
-using Selneza.Asp.Windows.OneControls.OneAssignts;
-using Selneza.Asp.Windows.Print.SvcInterface;
 using Melralia.SELNEZA.ICube.Service.Message;
 
 namespace Selneza.Asp.Pages.Business

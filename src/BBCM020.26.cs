@@ -5,7 +5,6 @@ using System.ComponentModel;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.Base;
 
-using Selneza.Asp.Windows.Print; //Selneza.Asp.Windows.Print.dll
 
 using System.Drawing;
 using Selneza.Asp.Pages.Common;

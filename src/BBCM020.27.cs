@@ -1,18 +1,8 @@
 using System.Windows.Forms;
 
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 
-using Selneza.Asp.Net;
-using Selneza.Asp.Net.SCCMService;
-using Selneza.Asp.Pages.Common.BPM4;
-using Selneza.Asp.Pages.Common4;
-using Selneza.Asp.Windows.BpControls4;
-using Selneza.Asp.Windows.Common;
 using Selneza.Asp.Windows.Forms;
-using Selneza.Asp.Windows.Forms.OperDelegate;
-using Selneza.Asp.Windows.OneControls4;
-using Selneza.Asp.Windows.Print;
 using Selneza.BCL.Util;
 using Selneza.BCL.Windows.Controls;
 
@@ -133,6 +123,9 @@ namespace Selneza.Asp.Pages.Business
             privitix    = 81,
             melrorio        = 82,
             zalledex        = 83,
+            bravivan        = 84,
+            인터그래프코리아 = 85,
+            노드슨코리아    = 86,
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ using System.Globalization;
 
 namespace Selneza.Asp.Pages.Business
 {
-    using Selneza.Asp.Windows.Base.IGlobal;
+    using static Selneza.Asp.Windows.Base.IGlobal;
     using Selneza.Asp.Pages.Common;
 
     public partial class BBCM020

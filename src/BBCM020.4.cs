@@ -11,7 +11,6 @@ using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.BCL.Windows.Controls;
 using Selneza.Asp.Pages.Common.BPM;
-using Selneza.Asp.Windows.Print;
 using Selneza.BCL.Util;
 
 
@@ -365,7 +364,7 @@ namespace Selneza.Asp.Pages.Business
                 }
 
 				// 출고 전송 표시
-				if(customize!=CUSTOMIZE.daldabex && customize!=CUSTOMIZE.alrarel)
+				if(customize!=CUSTOMIZE.daldabex && customize!=CUSTOMIZE.애니맷본사)
 				{
 					_flex.Cols.Remove("LSTOCK_SEND_YN");				
 				}
@@ -375,7 +374,7 @@ namespace Selneza.Asp.Pages.Business
 					// is on; alrarel hides it only on tab 3.
 					if(customize==CUSTOMIZE.daldabex && (!_CUST_CD_N6803_SEND || !_flex.Equals(_flexTab2_H)))
 						_flex.Cols.Remove("LSTOCK_SEND_YN");
-					else if(customize==CUSTOMIZE.alrarel && _flex.Equals(_flexTab3_H))
+					else if(customize==CUSTOMIZE.애니맷본사 && _flex.Equals(_flexTab3_H))
 						_flex.Cols.Remove("LSTOCK_SEND_YN");
 				}
 			

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
-using Selneza.Asp.Windows.OneControls.FlexGrids.MergeSort;
+using static Selneza.Asp.Windows.OneControls.FlexGrids.MergeSort;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 
 using C1.Win.C1FlexGrid;
@@ -14,14 +14,13 @@ using Selneza.Asp.Pages.Common.BPM;
 using Selneza.BCL.Util;
 using System.Data.Common;
 using Selneza.Asp.Windows.SMS;
-using Selneza.Asp.Windows.Print;
 using Selneza.Asp.Windows.FaxSms;
 using Selneza.BCL.Windows.Controls;
 using System.Windows.Forms;
 
 using Melralia.SELNEZA.ICube.Service.Message;
+using static Selneza.Asp.Windows.Base.IGlobal;
 
-using SPV1700N_BBCM030 = Selneza.Asp.Pages.Business.BBCM030;
 
 namespace Selneza.Asp.Pages.Business
 {
@@ -1093,14 +1092,14 @@ namespace Selneza.Asp.Pages.Business
                 // The receipt columns: daldabex keeps all four, but only on tab 2 when
                 // _CUST_CD_N6803_SEND is set. alrarel keeps only the receipt number and sequence,
                 // and not on tab 3. Every other build drops all four.
-                if ( customize != CUSTOMIZE.daldabex && customize != CUSTOMIZE.alrarel )
+                if ( customize != CUSTOMIZE.daldabex && customize != CUSTOMIZE.애니맷본사 )
                 {
                     _flex.Cols.Remove ( "RCV_DT" );
                     _flex.Cols.Remove ( "RCV_NB" );
                     _flex.Cols.Remove ( "RCV_SQ" );
                     _flex.Cols.Remove ( "RCV_QT" );
                 }
-                else if ( customize == CUSTOMIZE.alrarel )
+                else if ( customize == CUSTOMIZE.애니맷본사 )
                 {
                     _flex.Cols.Remove ( "RCV_DT" );
                     _flex.Cols.Remove ( "RCV_QT" );

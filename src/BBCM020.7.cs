@@ -19,7 +19,6 @@ namespace Selneza.Asp.Pages.Business
     using System.Xml.Serialization;
 
     using C1.Win.C1FlexGrid;
-    using C1.Win.C1Input;
 
     using Selneza.Asp.Pages.Common;
     using Selneza.Asp.Windows.Base;
@@ -45,7 +44,7 @@ namespace Selneza.Asp.Pages.Business
 
                 _TOOLBAR_CUSTOM_SEND = true;
 
-                TitleBar.ButtonVS m_Button = (TitleBar.ButtonVS)sender;
+                Selneza.Asp.Windows.Base.TitleBar.ButtonVS m_Button = (Selneza.Asp.Windows.Base.TitleBar.ButtonVS)sender;
 
                 if (m_Button.Equals(_btnSMS))
                 {

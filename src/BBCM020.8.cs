@@ -3,58 +3,23 @@ using System.Data;
 using System.Windows.Forms;
 
 using Selneza.Asp.Windows.Base;
-using Selneza.Asp.Windows.Constants;
-using Selneza.Asp.Windows.Dialog;
 using Selneza.Asp.Windows.Forms;
-using Selneza.Asp.Windows.PageEventService;
-using Selneza.Asp.Windows.PageIO;
-using Selneza.Asp.Windows.Sec;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.BpControls;
-using Selneza.Asp.Windows.OneControls.Binding;
-using Selneza.Asp.Windows.OneControls.Events;
-using Selneza.Asp.Windows.OneControls.Controls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids.Events;
-using Selneza.Asp.Windows.OneControls.BpInterface;
 using Selneza.Asp.Windows.OneControls.OneGrids;
-using Selneza.Asp.Windows.Print;
-using Selneza.Asp.Windows.Print.Custom;
 using Selneza.Asp.Windows.SMS;
-using Selneza.Asp.Windows.IMAGE;
-using Selneza.Asp.Windows.Common;
 using Selneza.Asp.Windows.FaxSms;
 using Selneza.Asp.Pages.Common;
-using Selneza.Asp.Pages.Common.ExcelPrint;
-using Selneza.Asp.Windows.ERP;
-using Selneza.ExtendedDAO.Obj;
-using Selneza.ExtendedDAO.Impl;
-using Melralia.BizOn.Web.Config.DataObjects;
 using Selneza.BCL.Windows.Controls;
-using Melralia.BizOn.Web.Config.DataObjects.Help;
 using c1 = C1.Win.C1FlexGrid;
 
 using C1.Win.C1FlexGrid;
-using C1.Win.Localization;
 
 using Selneza.Asp.Pages.Common.BPM;
-using Melralia.BPM;
 
-using Selneza.RFX;
-using Melralia.ERPU;
-using Melralia.ERPU.DataStructures;
-using Melralia.ERPU.DataHandler;
-using Melralia.ERPU.MF.SystemInformation;
-using Melralia.ERPU.MF.Common;
-using Melralia.ERPU.MF.Url;
-using Melralia.ERPU.MF.Control;
-using Melralia.ERPU.MF.Resource;
-using Melralia.Security;
-using Melralia.UI.Web.MessageManagement;
-using Melralia.Windows.Print;
-using Melralia.ERPU.ServerConnection;
 
-using g_LngUtil;
 
 
 namespace Selneza.Asp.Pages.Business

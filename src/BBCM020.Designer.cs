@@ -23,7 +23,7 @@ namespace Selneza.Asp.Pages.Business
                     return;
                 }
 
-                if ((customize == CUSTOMIZE.daldabex && _flexH.Equals(_flexTab2_H)) || (customize == CUSTOMIZE.alrarel))
+                if ((customize == CUSTOMIZE.daldabex && _flexH.Equals(_flexTab2_H)) || (customize == CUSTOMIZE.애니맷본사))
                 {
                     if (_flexH["LSTOCK_SEND_YN"].ToString() == "1")
                     {
@@ -231,7 +231,7 @@ namespace Selneza.Asp.Pages.Business
                     //출고수량이 실수량보다 큰경우 실수량을 출고수량으로 변경 한다.
                     isCalcSan = this.MatchISU_QT(e.Row);
 
-                    this.CalculateCustomizingDZS31070_Sambu(row);
+                    this.CalculateCustomizingDZS31070_Jalretor(row, false);
 
                     if (customize == CUSTOMIZE.valvalin || customize == CUSTOMIZE.dallabex || customize == CUSTOMIZE.zalsavo)
                     {   //외화기준인 경우 외화단가1를 재 계산해준다
@@ -406,7 +406,7 @@ namespace Selneza.Asp.Pages.Business
 
                 if(IsEqual(colName, "CUST_FG", "COUNT_RT1"))
                 {
-                    if(this.SetPelvinorDanga(row))
+                    if(this.SetPelvinorDanga(row, false))
                     {
                         return;
                     }

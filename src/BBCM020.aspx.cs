@@ -8,7 +8,7 @@ using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
-using Selneza.Asp.Windows.OneControls.FlexGrids.MergeSort;
+using static Selneza.Asp.Windows.OneControls.FlexGrids.MergeSort;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.BCL.Util.Common;
 using Selneza.Asp.Pages.Common;
@@ -24,7 +24,6 @@ namespace Selneza.Asp.Pages.Business
 
         #region Tab1 - gridData
 
-        FlexGrid _flexTab3_H;
 
         void InitGridD_N6942(FlexGrid _flex)        // // 품번, 품명, 규격, 주문단위수량, 단위, 단가, 공급가, 부가세, 합계액, 유효기한
         {
@@ -161,7 +160,7 @@ namespace Selneza.Asp.Pages.Business
 
                 // The expiration-date column is kept only under the production individual cost
                 // method.
-                if (IcmHelp.IndividualCostMethod != IndividualCostMethod.Production)
+                if (IcmHelp.IndividualCostMethod != 2)
                 {
                     _flex.Cols.Remove("EXPIRATION_DT");
                 }
@@ -366,7 +365,7 @@ namespace Selneza.Asp.Pages.Business
                 // If the last row is still unchecked, it is treated as an unused blank row and no
                 // second one is added. When bCheck is set, focus is returned to that row's due
                 // date instead.
-                if (_flexTab_R.RowCount > 0 && _flexTab_R.GetCheckState(_flexTab_R.Rows.Count - 1) == CheckEnum.Unchecked)
+                if (_flexTab_R.RowCount > 0 && _flexTab_R.GetCheckState(_flexTab_R.Rows.Count - 1) == CHECK_STATE.UNCHECKED)
                 {
                     if (bCheck)
                     {

@@ -4,34 +4,20 @@ using System.Collections.Generic;
 using C1.Win.C1FlexGrid;
 using Selneza.BCL.Windows.Controls;
 using Selneza.BCL.Windows.Controls.Controls.Container;
-using Selneza.Asp.Windows.Base.StatusBar;
 using Selneza.Asp.Windows.Base.TitleBar;
-using Selneza.BCL.Util.WorkDay;
 using Selneza.BCL.Util;
 using Selneza.BCL.Util.ICube;
-using Selneza.BCL.Windows.Controls.Layout;
 using Selneza.Asp.Windows.Forms;
-using Selneza.Asp.Windows.Print;
-using Selneza.Asp.Windows.RptGroups;
-using Selneza.Asp.Windows.Tap;
 using Selneza.Asp.Pages.Common.BPM;
-using Selneza.BCL.Util.ICube.UNIT;
 using System.Data;
-using Selneza.ICube.Service.Message;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Pages.Business;
 
-using Selneza.BCL.Windows.Services;
-using Selneza.ICube.Service.RefCounter;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base;
-using Selneza.Asp.Pages.Common.BPM4;
 using Selneza.Asp.Windows.FaxSms;
-using Selneza.Asp.Windows.OneControls.OneObjects;
 using System.Drawing.Printing;
-using Selneza.Asp.Pages.Common4;
-using Selneza.ICube.Service.AdminUtil.ClassVatRTMiSung;
 using Melralia.SELNEZA.ICube.Service.Message;
 namespace Selneza.Asp.Pages.Business
 {

@@ -8,24 +8,12 @@ using Selneza.BCL.Util;
 using Selneza.BCL.Util.ICube;
 
 using Selneza.Asp.Windows.Forms;
-using Selneza.Asp.Windows.Forms.Grid;
-using Selneza.Asp.Windows.Plugin;
-using Selneza.Asp.Windows.Print;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.BpControls;
-using Selneza.Asp.Windows.Messenger;
 using Selneza.Asp.Windows.SMS;
 using Selneza.Asp.Windows.FaxSms;
-using Selneza.Asp.Windows.API.DBAgent;
-using Selneza.Asp.BCL;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
-using Selneza.Asp.Pages.Common.ExcelPrint;
-using Selneza.Asp.Pages.Common.Util;
-using Selneza.Asp.Windows.Base.Logger;
-using Duzon.SELNEZA.ICube.Service.Message;
-using Selneza.Asp.Windows.Base.API;
-using Selneza.Asp.Pages.Common.SQLFactory;
 
 #endregion  //Using Directives
 

@@ -10,7 +10,6 @@ using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.BpControls;
-using Selneza.Asp.Windows.Print;
 using Selneza.BCL.Windows.Controls;
 
 using Selneza.Asp.Pages.Common;

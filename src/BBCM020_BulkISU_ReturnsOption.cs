@@ -7,8 +7,7 @@ using System.ComponentModel;
 
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.Base;
-using Selneza.Asp.Windows.Base.IGlobal;
-using Selneza.Asp.BPControl;
+using static Selneza.Asp.Windows.Base.IGlobal;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
 

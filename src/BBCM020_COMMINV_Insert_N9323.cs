@@ -13,6 +13,7 @@ using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Base.Events;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Pages.Common;
+using HelpEventArgs = Selneza.Asp.Windows.BpControls.HelpEventArgs;
 
 namespace Selneza.Asp.Pages.Business
 {

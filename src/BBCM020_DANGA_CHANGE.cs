@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Selneza.BCL.Windows.Controls;
 using Selneza.Asp.Windows.Forms;
-using Selneza.Asp.Windows.OneControls.Events;
 using Selneza.Asp.Windows.OneControls.OneGrids.Events;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 
@@ -13,6 +12,7 @@ using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
+using HelpEventArgs = Selneza.Asp.Windows.BpControls.HelpEventArgs;
 
 namespace Selneza.Asp.Pages.Business
 {

@@ -4,11 +4,8 @@ using System.Windows.Forms;
 // 사용 하고자 하는 객체에 대한 참조를 추가 합니다. (솔루션 탐색기 > 참조 > 참조 추가 메뉴 선택)
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.BpControls;
-using Selneza.Asp.Windows.ApData;
 using Selneza.Asp.Windows.Forms;
-using Selneza.Asp.Windows.Mdi;
 using Selneza.Asp.Windows.OneControls;
-using Selneza.Asp.Windows.Print;
 using C1.Win.C1FlexGrid;
 using System.Data;
 using Selneza.BCL.Windows.Controls;
@@ -232,7 +229,7 @@ namespace Selneza.Asp.Pages.Business
 														, null, null, null, null, null, null, null, null, null
 														, null, null, null, null, null, null, null, null
 														, IGlobal.InfoUser.UserCode
-														, BCL.Util.Common.Functions.GetLocalComputerIP()
+														, Selneza.BCL.Util.Common.Functions.GetLocalComputerIP()
 													 };
 
 

@@ -12,6 +12,7 @@ using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.BCL.Windows.Controls;
 using Selneza.BCL.Util.Common;
+using static Selneza.Asp.Windows.Base.IGlobal;
 
 namespace Selneza.Asp.Pages.Business
 {
@@ -64,9 +65,9 @@ namespace Selneza.Asp.Pages.Business
                 // in this order and count; adding or moving a field means changing the procedure's
                 // parameter list too.
                 object[] objInfo = new object[28];
-                objInfo[0] = IMFrame.GlobalConfig.CApplication.Language;
-                objInfo[1] = IMFrame.InfoCompany.CompanyCode;
-                objInfo[2] = IMFrame.InfoCompany.CompanyCode;
+                objInfo[0] = IGlobal.GlobalConfig.CApplication.Language;
+                objInfo[1] = IGlobal.InfoCompany.CompanyCode;
+                objInfo[2] = IGlobal.InfoCompany.CompanyCode;
                 objInfo[3] = "ZL_BRANEDOR_PACKING_DOCU";
                 // Slots 4 and 5 are fixed values passed on every save from this dialog, so this
                 // path never sends a caller-chosen value there.
@@ -95,7 +96,7 @@ namespace Selneza.Asp.Pages.Business
                 objInfo[23] = m_dtData["CARRIER_DC"].ToString();
                 objInfo[24] = m_dtData["ORDER_NB"].ToString();
                 objInfo[25] = m_dtData["REMARK_DC"].ToString();
-                objInfo[26] = IMFrame.InfoUser.UserCode;
+                objInfo[26] = IGlobal.InfoUser.UserCode;
                 objInfo[27] = Functions.GetLocalComputerIP();
 
                 IMFrame.Invoke("USP_BBCM020_FORM_DML_N9323", objInfo);                
@@ -228,7 +229,7 @@ namespace Selneza.Asp.Pages.Business
             this.oCOMMINVDOCU_NM.CompanyCode = null;
             this.oCOMMINVDOCU_NM.IsRequireControl = true;
             this.oCOMMINVDOCU_NM.LabelBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(233)))), ((int)(((byte)(240)))), ((int)(((byte)(245)))));
-            this.oCOMMINVDOCU_NM.LabelText = LangUtil.GetLangString(IMFrame.GlobalConfig.CApplication.Language, "BBCM020", 1693, "양식명");
+            this.oCOMMINVDOCU_NM.LabelText = LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1693, "양식명");
             this.oCOMMINVDOCU_NM.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.oCOMMINVDOCU_NM.Location = new System.Drawing.Point(2, 1);
             this.oCOMMINVDOCU_NM.Name = "oCOMMINVDOCU_NM";
@@ -277,7 +278,7 @@ namespace Selneza.Asp.Pages.Business
             this.oCOMMINVDOCU_DC.Code3 = null;
             this.oCOMMINVDOCU_DC.CompanyCode = null;
             this.oCOMMINVDOCU_DC.LabelBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(233)))), ((int)(((byte)(240)))), ((int)(((byte)(245)))));
-            this.oCOMMINVDOCU_DC.LabelText = LangUtil.GetLangString(IMFrame.GlobalConfig.CApplication.Language, "BBCM020", 1694, "양식설명");
+            this.oCOMMINVDOCU_DC.LabelText = LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1694, "양식설명");
             this.oCOMMINVDOCU_DC.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.oCOMMINVDOCU_DC.Location = new System.Drawing.Point(2, 1);
             this.oCOMMINVDOCU_DC.Name = "oCOMMINVDOCU_DC";
@@ -302,7 +303,7 @@ namespace Selneza.Asp.Pages.Business
             this.oCOMMINVDOCU_YN.Name = "oCOMMINVDOCU_YN";
             this.oCOMMINVDOCU_YN.Size = new System.Drawing.Size(311, 18);
             this.oCOMMINVDOCU_YN.TabIndex = 1;
-            this.oCOMMINVDOCU_YN.Text = LangUtil.GetLangString(IMFrame.GlobalConfig.CApplication.Language, "BBCM020", 1699, "이 양식을 주서식으로 지정");
+            this.oCOMMINVDOCU_YN.Text = LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1699, "이 양식을 주서식으로 지정");
             this.oCOMMINVDOCU_YN.UseVisualStyleBackColor = false;
             this.btnSAVE.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSAVE.Location = new System.Drawing.Point(141, 88);
@@ -310,19 +311,19 @@ namespace Selneza.Asp.Pages.Business
             this.btnSAVE.Size = new System.Drawing.Size(90, 20);
             this.btnSAVE.TabIndex = 18;
             this.btnSAVE.TabStop = false;
-            this.btnSAVE.Text = LangUtil.GetLangString(IMFrame.GlobalConfig.CApplication.Language, "BBCM020", 1411, "저장[TAB]");            
+            this.btnSAVE.Text = LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1411, "저장[TAB]");            
             this.btnCLOSE.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCLOSE.Location = new System.Drawing.Point(237, 88);
             this.btnCLOSE.Name = "btnCLOSE";
             this.btnCLOSE.Size = new System.Drawing.Size(90, 20);
             this.btnCLOSE.TabIndex = 17;
             this.btnCLOSE.TabStop = false;
-            this.btnCLOSE.Text = LangUtil.GetLangString(IMFrame.GlobalConfig.CApplication.Language, "BBCM020", 1278, "취소[ESC]");
+            this.btnCLOSE.Text = LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1278, "취소[ESC]");
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(341, 165);
             this.Name = "BBCM020_FormSave_N9323";
-            this.TitleText = LangUtil.GetLangString(IMFrame.GlobalConfig.CApplication.Language, "BBCM020", 1700, "INVOICE FORM 저장");
+            this.TitleText = LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1700, "INVOICE FORM 저장");
             this._MainArea.ResumeLayout(false);
             this.oneGridItem1.ResumeLayout(false);
             this.oneGridItem2.ResumeLayout(false);

@@ -1,7 +1,6 @@
 using System;
 using Selneza.Asp.Windows.Base;
 using C1.Win.C1FlexGrid;
-using Selneza.Asp.Windows.Print;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Data;

@@ -4,7 +4,6 @@ namespace Selneza.Asp.Pages.Business
 	{
 		
 		//Windows Form 디자이너에 필요합니다.
-		private System.ComponentModel.IContainer components = null;
 		
 		//참고: 다음 프로시저는 Windows Form 디자이너에 필요합니다.
 		//수정하려면 Windows Form 디자이너를 사용하십시오.
@@ -1503,47 +1502,5 @@ namespace Selneza.Asp.Pages.Business
 			this.ResumeLayout(false);
 		}
 
-		public Selneza.Asp.Windows.OneControls.OneGrids.OneGrid oneGrid1;
-		public Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem1;
-		public Selneza.Asp.Windows.BpControls.L_Text_Button_Text oPLN_CD;
-		public Selneza.Asp.Windows.BpControls.L_Combo oPLN_FG;
-		public Selneza.Asp.Windows.BpControls.L_Text_Button_Text oTR_CD;
-		public Selneza.Asp.Windows.BpControls.L_Date_DateJp oISU_DT;
-		public Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem2;
-		public Selneza.Asp.Windows.BpControls.L_Text_Button_Text oPJT_CD;
-		public Selneza.Asp.Windows.BpControls.L_Text_Button_Text oMGMT_CD;
-		public Selneza.Asp.Windows.BpControls.L_Text oITEM_LIKE;
-		public Selneza.Asp.Windows.BpControls.L_Combo oITEM_FG;
-		public Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem3;
-		public Selneza.BCL.Windows.Controls.RoundedButton _btnCancel;
-		public Selneza.BCL.Windows.Controls.RoundedButton _btnApply;
-		public Selneza.BCL.Windows.Controls.RoundedButton _btnRetireve;
-		public Selneza.Asp.Windows.BpControls.L_Text oETC_LIKE;
-		public Selneza.Asp.Windows.BpControls.L_Combo oETC_FG;
-		public Selneza.BCL.Windows.Controls.TabControlExt tabControlExt1;
-		public Selneza.BCL.Windows.Controls.TabPageExt tabPageExt1;
-		public Selneza.BCL.Windows.Controls.Controls.Container.SplitContainerExt splitContainerExt2;
-		public Selneza.Asp.Windows.OneControls.FlexGrids.FlexGrid _flexISU_LIST;
-		public Selneza.Asp.Windows.OneControls.OneGrids.OneGrid oneGrid2;
-		public Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem4;
-		public Selneza.Asp.Windows.BpControls.L_Text l_Text3;
-		public Selneza.Asp.Windows.BpControls.L_Text_Text l_Text_Text2;
-		public Selneza.Asp.Windows.BpControls.L_Text_Text l_Text_Text1;
-		public Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem5;
-		public Selneza.Asp.Windows.BpControls.L_Text l_Text10;
-		public Selneza.Asp.Windows.BpControls.L_Text_Text l_Text_Text4;
-		public Selneza.Asp.Windows.BpControls.L_Text_Text l_Text_Text5;
-		public Selneza.BCL.Windows.Controls.TabPageExt tabPageExt2;
-		public Selneza.BCL.Windows.Controls.Controls.Container.SplitContainerExt splitContainerExt1;
-		public Selneza.Asp.Windows.OneControls.FlexGrids.FlexGrid _flexISU_H;
-		public Selneza.Asp.Windows.OneControls.FlexGrids.FlexGrid _flexISU_D;
-		public Selneza.Asp.Windows.OneControls.OneGrids.OneGrid oneGrid3;
-		public Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem6;
-		public Selneza.Asp.Windows.BpControls.L_Text l_Text9;
-		public Selneza.Asp.Windows.BpControls.L_Text_Text l_Text_Text3;
-		public Selneza.Asp.Windows.BpControls.L_Text_Text l_Text_Text6;
-		public Selneza.BCL.Windows.Controls.PanelExt panelExt1;
-		public Selneza.BCL.Windows.Controls.TextBoxExt textBoxStatus;
-		public Selneza.BCL.Windows.Controls.CheckBoxExt checkMultiSel;
 	} // end of partial class BBCM020_GetISU_Data
 }

@@ -7,7 +7,6 @@ using C1.Win.C1FlexGrid;
 
 using Selneza.Asp.Pages;
 using Selneza.Asp.Pages.Common;
-using Selneza.Asp.Pages.Common.BP;
 using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.BpControls;
@@ -15,7 +14,6 @@ using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.BCL;
 using Selneza.BCL.Windows.Controls;
-using Selneza.BCL.Windows.Controls.EventArgsClass;
 
 namespace Selneza.Asp.Pages.Business
 {
@@ -86,7 +84,7 @@ namespace Selneza.Asp.Pages.Business
 			this.objHeadData = hData;
 
 			InitializeComponent();
-			Global.ConvertControlsByCON_CD(this);
+			BPM_Global.ConvertControlsByCON_CD(this);
 		}
 
 		protected override void StartInitControl()
@@ -130,7 +128,7 @@ namespace Selneza.Asp.Pages.Business
 					// removed and the apply helper below is built without the list grid;
 					// StartInitData also forces the tab index to 0 for the same reason.
 					this.tabControlExt1.TabPages.Remove(this.tabPageExt1);
-					oETC_FG.Items = new string[] { LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1327, "0. 출고번호"), LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1328, "1. 비고(건)"), LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1329, "2. 비고(내역)"), LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1642, "3. 서류번호")};
+					oETC_FG.Items = new string[] { LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1327, "0. 출고번호"), LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1328, "1. 비고(건)"), LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1329, "2. 비고(내역)"), LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1642, "3. 서류번호")};
 					this.oETC_FG.ValueItems = new string[] { "0", "1", "2", "3" };
 					// Header rows are tied to detail rows through ISU_NB_ORG, so selecting a
 					// header selects its details under the same key.
@@ -155,20 +153,20 @@ namespace Selneza.Asp.Pages.Business
 				if (m_parentForm.m_bPlnCode)
 				{
 					columnNames.Add("PLN_CD");
-					checkName += LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1244, "/담당자");
+					checkName += LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1244, "/담당자");
 				}
 
 				if (m_parentForm.m_bIsShipApp)
 				{
 					columnNames.Add("SHIP_CD");
-					checkName += LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1318, "/납품처");
+					checkName += LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1318, "/납품처");
 				}
 				if (this.m_parentForm.customize == BBCM020.CUSTOMIZE.talvinia)
 				{
 					columnNames.Add("H_USER_DEF_DC1");
 					columnNames.Add("H_USER_DEF_DC2");
 					columnNames.Add("H_USER_DEF_DC3");
-					checkName += LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1709, "/서류번호/선명코드/선명");
+					checkName += LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1709, "/서류번호/선명코드/선명");
 
 					// Header values 7, 8 and 9 each add a filter clause only when non-empty;
 					// single quotes are doubled so a value containing ' cannot end the quoted
@@ -193,7 +191,7 @@ namespace Selneza.Asp.Pages.Business
 
 				// checkName holds the extra column labels, each starting with "/", so they append
 				// directly after the fixed four in the message.
-				this.textBoxStatus.Text = string.Format(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1319, "고객/거래구분/과세구분/단가구분{0} 항목이 같은 값만 선택 가능합니다."), checkName);
+				this.textBoxStatus.Text = string.Format(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1319, "고객/거래구분/과세구분/단가구분{0} 항목이 같은 값만 선택 가능합니다."), checkName);
 				_applyHelper.MessageForSameCondtionSelect = this.textBoxStatus.Text;
 
 				// 정렬기能
@@ -205,7 +203,7 @@ namespace Selneza.Asp.Pages.Business
 			}
 			catch (Exception ex)
 			{
-				Global.IMFrame.ShowError(ex);
+				IGlobal.IMFrame.ShowError(ex);
 			}
 		}
 
@@ -228,8 +226,8 @@ namespace Selneza.Asp.Pages.Business
 
 				// The start date is the first day of the current month, built from the first six
 				// characters of the short date, e.g. "20240315" gives "20240301".
-				this.oISU_DT.AControl.Text = Global.IMFrame.Dt_TodayShortString.Substring(0, 6) + "01"; // 시작 년월
-				this.oISU_DT.BControl.Text = Global.IMFrame.Dt_TodayShortString; // 종료 년월
+				this.oISU_DT.AControl.Text = IGlobal.IMFrame.Dt_TodayShortString.Substring(0, 6) + "01"; // 시작 년월
+				this.oISU_DT.BControl.Text = IGlobal.IMFrame.Dt_TodayShortString; // 종료 년월
 
 				// An empty customer code in the header data leaves the customer filter free;
 				// otherwise the dialog is locked to the sales document's customer so selections
@@ -274,7 +272,7 @@ namespace Selneza.Asp.Pages.Business
 			}
 			catch (Exception ex)
 			{
-				Global.IMFrame.ShowError(ex);
+				IGlobal.IMFrame.ShowError(ex);
 			}
 		}
 
@@ -283,27 +281,27 @@ namespace Selneza.Asp.Pages.Business
 		{
 			List<string> colHeaders = new List<string>();
 			colHeaders.Add("S");
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1006, "출고번호"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1006, "출고번호"));
 			colHeaders.Add("No");
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1007, "출고일자"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1008, "고객"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1010, "출고구분"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1012, "과세구분"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1013, "단가구분"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1035, "품번"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1036, "품명"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1037, "규격"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1320, "재고단위잔량"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1050, "단위"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1321, "주문단위잔량"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1050, "단위"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1007, "출고일자"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1008, "고객"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1010, "출고구분"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1012, "과세구분"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1013, "단가구분"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1035, "품번"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1036, "품명"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1037, "규격"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1320, "재고단위잔량"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1050, "단위"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1321, "주문단위잔량"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1050, "단위"));
 			colHeaders.Add("LOT No.");
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1016, "납품처"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1273, "실적담당자"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1272, "비고(건)"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1083, "관리구분"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1215, "프로젝트"));
-			colHeaders.Add(LangUtil.GetLangString(Global.GlobalConfig.CApplication.Language, "BBCM020", 1274, "비고(내역)"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1016, "납품처"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1273, "실적담당자"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1272, "비고(건)"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1083, "관리구분"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1215, "프로젝트"));
+			colHeaders.Add(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1274, "비고(내역)"));
 			colHeaders.Add("PO No.");
 			// One extra column beyond the header count is reserved, matching the column numbering
 			// that starts at 1 below.
@@ -317,7 +315,7 @@ namespace Selneza.Asp.Pages.Business
 			_flexISU_LIST.SetColStyleCheck(n++, "S");
 			_flexISU_LIST.SetColStyle(n++, "ISU_NB_ORG", 90, false, C1.Win.C1FlexGrid.TextAlignEnum.LeftCenter);
 			_flexISU_LIST.SetColStyle(n++, "ISU_SQ_ORG", 33, false, C1.Win.C1FlexGrid.TextAlignEnum.RightCenter);
-			_flexISU_LIST.SetColStyle(n++, "ISU_DT", 75, false, Global.InfoConfig.SFormat.YearMonthDay);
+			_flexISU_LIST.SetColStyle(n++, "ISU_DT", 75, false, IGlobal.InfoConfig.SFormat.YearMonthDay);
 			_flexISU_LIST.SetColStyle(n++, CL("ATTR_NM"), 110, false, C1.Win.C1FlexGrid.TextAlignEnum.LeftCenter);
 			_flexISU_LIST.SetColStyle(n++, "SO_FG_NM", 75, false, C1.Win.C1FlexGrid.TextAlignEnum.LeftCenter);
 			_flexISU_LIST.SetColStyle(n++, "VAT_FG_NM", 63, false, C1.Win.C1FlexGrid.TextAlignEnum.LeftCenter);
@@ -325,9 +323,9 @@ namespace Selneza.Asp.Pages.Business
 			_flexISU_LIST.SetColStyle(n++, "ITEM_CD", 50, false, C1.Win.C1FlexGrid.TextAlignEnum.LeftCenter);
 			_flexISU_LIST.SetColStyle(n++, CL("ITEM_NM"), 70, false, C1.Win.C1FlexGrid.TextAlignEnum.LeftCenter);
 			_flexISU_LIST.SetColStyle(n++, CL("ITEM_DC"), 70, false, C1.Win.C1FlexGrid.TextAlignEnum.LeftCenter);
-			_flexISU_LIST.SetColStyle(n++, "ISU_QT_DSP", 75, false, Global.InfoConfig.SFormat.GetSysCode("L", "02"), 17, true, C1.Win.C1FlexGrid.TextAlignEnum.RightCenter);
+			_flexISU_LIST.SetColStyle(n++, "ISU_QT_DSP", 75, false, IGlobal.InfoConfig.SFormat.GetSysCode("L", "02"), 17, true, C1.Win.C1FlexGrid.TextAlignEnum.RightCenter);
 			_flexISU_LIST.SetColStyle(n++, "UNIT_DC", 35, false, C1.Win.C1FlexGrid.TextAlignEnum.LeftCenter);
-			_flexISU_LIST.SetColStyle(n++, "SO_QT_DSP", 75, false, Global.InfoConfig.SFormat.GetSysCode("L", "02"), 17, true, C1.Win.C1FlexGrid.TextAlignEnum.RightCenter);
+			_flexISU_LIST.SetColStyle(n++, "SO_QT_DSP", 75, false, IGlobal.InfoConfig.SFormat.GetSysCode("L", "02"), 17, true, C1.Win.C1FlexGrid.TextAlignEnum.RightCenter);
 			_flexISU_LIST.SetColStyle(n++, "UNITMANG_DC", 35, false, C1.Win.C1FlexGrid.TextAlignEnum.LeftCenter);
 			_flexISU_LIST.SetColStyle(n++, "LOT_NB", 70, false, C1.Win.C1FlexGrid.TextAlignEnum.LeftCenter);
 			_flexISU_LIST.SetColStyle(n++, CL("SHIP_NM"), 70, false, C1.Win.C1FlexGrid.TextAlignEnum.LeftCenter);

@@ -5,13 +5,9 @@ using System.Data;
 using System.Windows.Forms;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
-using Selneza.Asp.Pages.Common.BPM.Helper;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids.Events;
-using Selneza.Asp.Windows.OneControls.OneGrids.Structure.SchemaStructure;
-using Selneza.Asp.Windows.OneControls.OneGrids.XmlManagers;
-using Selneza.Asp.Windows.Print;
 using Selneza.BCL.Windows.Controls.Controls.Container;
 
 

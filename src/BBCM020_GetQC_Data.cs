@@ -6,27 +6,16 @@ using System.Data;
 
 using C1.Win.C1FlexGrid;
 using Selneza.BCL.Util;
-using Selneza.BCL.Windows.Util;
 using Selneza.BCL.Windows.Controls;
 using Selneza.BCL.Windows.Controls.Controls.Container;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
-using Selneza.Asp.Windows.OneControls.FlexGrids.MergeSort;
-using Selneza.Asp.Windows.Consts;
-using Selneza.Asp.Windows.Print;
+using static Selneza.Asp.Windows.OneControls.FlexGrids.MergeSort;
 using Selneza.Asp.Pages.Common;     
 using Selneza.Asp.Pages.Common.BPM;     
-using Selneza.Asp.Pages.Common.ExcelPrint;
-using Selneza.Asp.Pages.Common.MasterPage;     
-using Selneza.Asp.Pages.Common.GridUtil;
 using g_LngUtil = Selneza.Asp.Pages.Common.LangUtil; 
-using Selneza.Asp.Pages.Common.FIWin;
-using Selneza.Asp.Pages.Common.BPM.BizService;
-using Selneza.Asp.Pages.Common.BPM.Events;
-using Selneza.Asp.Pages.Common.BPM.Print;
-using Selneza.Asp.Pages.Common.BPM.PRINT_EXPRESSIONS;
 namespace Selneza.Asp.Pages.Business
 {
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Selneza.Asp.Windows.Adapters;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.BCL.Windows.Controls;
@@ -9,7 +8,7 @@ using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using Selneza.Asp.Windows.OneControls.FlexGrids.MergeSort;
+using static Selneza.Asp.Windows.OneControls.FlexGrids.MergeSort;
 
 namespace Selneza.Asp.Pages.Business
 {

@@ -297,7 +297,7 @@ namespace Selneza.Asp.Pages.Business
 			}
 
 			// Selecting a line drives the detail grid oneGrid3.
-			_flexSO_TAB2_D.SetBinding(new OneGrids.OneGrid[] {oneGrid3});
+			_flexSO_TAB2_D.SetBinding(new Selneza.Asp.Windows.OneControls.OneGrids.OneGrid[] {oneGrid3});
 			// The listed price and amount fields are passed through the parent's employee control,
 			// and whatever it returns is left off printouts.
 			_flexSO_TAB2_D.SetExceptPrintColumn(m_parentForm._controledEmp.GetExceptPrintColumn(new string[] { "ISU_UM", "VAT_UM","ISUG_AM","ISUV_AM", "ISUH_AM" }));

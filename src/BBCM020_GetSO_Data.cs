@@ -1,36 +1,18 @@
 namespace Selneza.Asp.Pages.Business
 {
-    using C1.Win.C1Command;
     using C1.Win.C1FlexGrid;
-    using C1.Win.C1FlexGrid.Util;
     using Selneza.Asp.Pages.Common;
     using Selneza.Asp.Pages.Common.BPM;
-    using Selneza.Asp.Pages.Common.ExcelPrint;
-    using Selneza.Asp.Pages.Common.FAX;
-    using Selneza.Asp.Pages.Common.FAX.WindowForms;
-    using Selneza.Asp.Pages.Common.MSG;
-    using Selneza.Asp.Pages.Common.MSG.Messages;
-    using Selneza.Asp.Pages.Common.MSG.Messages.Extend;
-    using Selneza.Asp.Pages.Common.SQLMAP;
     using Selneza.Asp.Windows.Base;
     using Selneza.Asp.Windows.BpControls;
-    using Selneza.Asp.Windows.Controls;
     using Selneza.Asp.Windows.OneControls.FlexGrids;
     using Selneza.Asp.Windows.OneControls.OneGrids;
     using Selneza.Asp.Windows.OneControls.OneGrids.Events;
-    using Selneza.Asp.Windows.Controls.Print.ViewPrint;
-    using Selneza.Asp.Windows.Data;
     using Selneza.Asp.Windows.Forms;
-    using SELNEZA.ICUBE;
     using Selneza.BCL.Util;
     using Selneza.BCL.Windows.Controls;
     using Selneza.BCL.Windows.Controls.Controls.Container;
-    using DASSICS.AXHelper;
     using Melralia.SELNEZA.ICube.Service.Message;
-    using Melralia.ERPU;
-    using Melralia.ERPU.MF.HelpForm;
-    using Melralia.ERPU.MF.HelpForm.Page;
-    using g_LngUtil;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -38,10 +20,6 @@ namespace Selneza.Asp.Pages.Business
     using System.Data.SqlClient;
     using System.Resources;
     using System.Windows.Forms;
-    using C1.Win.C1FlexGrid.CellFactory;
-    using C1.Win.C1FlexGrid.CellFactory.Edit;
-    using Selneza.Asp.Web.DataServiceHelper;
-    using Melralia.SELNEZA.ICube.Service.Message.Serialization.Converters;
     using Selneza.Asp.Windows;
 
     public partial class BBCM020_GetSO_Data : PageDialog

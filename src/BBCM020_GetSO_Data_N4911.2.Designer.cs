@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-using Selneza.BCL.SRT;
 using Selneza.BCL.Windows.Controls;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Forms;
@@ -13,7 +12,6 @@ using LANG = Selneza.Asp.Pages.Common.LangUtil;
 using APP = Selneza.Asp.Windows.Base.IGlobal.GlobalConfig.CApplication;
 using DBA = Selneza.Asp.Windows.Base.IGlobal.GlobalConfig.CApplication.DBAgent;
 
-using Selneza.Asp.Windows.Print;
 using Selneza.Asp.Windows.SMS;
 using Selneza.Asp.Windows.FaxSms;
 

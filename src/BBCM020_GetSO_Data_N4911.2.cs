@@ -12,7 +12,6 @@ using Selneza.Asp.Windows.OneControls.OneGrids;
 using C1.Win.C1FlexGrid;
 
 using Selneza.Asp.Pages.Common;
-using Selneza.Asp.Windows.Base.Controls;
 
 
 namespace Selneza.Asp.Pages.Business

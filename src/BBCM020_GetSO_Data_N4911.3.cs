@@ -7,20 +7,12 @@ using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
-using Selneza.Asp.Windows.OneControls.FlexGrids.Binding;
-using Selneza.Asp.Windows.OneControls.FlexGrids.Enums;
 using Selneza.Asp.Windows.OneControls.FlexGrids.Events;
-using Selneza.Asp.Windows.OneControls.FlexGrids.Events.EventArgs;
-using Selneza.Asp.Windows.OneControls.FlexGrids.Utils;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids.Events;
-using Selneza.Asp.Windows.OneControls.OneGrids.UIs;
-using Selneza.Asp.Windows.OneControls.OneGrids.UIs.DataGridViewUIs;
-using Selneza.Asp.Windows.OneControls.OneGrids.Utils;
 using Selneza.BCL.Windows.Controls;
 using C1.Win.C1FlexGrid;
 
-using BBCM030;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Windows.BpControls;
@@ -28,6 +20,7 @@ using Selneza.Asp.Windows.Forms;
 using Selneza.BCL.Windows.Controls;
 using System.Drawing.Printing;
 using Selneza.Asp.Pages.Common;
+using HelpEventArgs = Selneza.Asp.Windows.BpControls.HelpEventArgs;
 
 namespace Selneza.Asp.Pages.Business
 {	

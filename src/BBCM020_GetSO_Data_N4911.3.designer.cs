@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Business;
-using Selneza.Asp.Windows.Print;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.OneControls;

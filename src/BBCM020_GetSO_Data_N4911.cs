@@ -17,7 +17,6 @@ namespace Selneza.Asp.Pages.Business
     using Selneza.Asp.Windows.OneControls.FlexGrids;
     using Selneza.Asp.Windows.OneControls.OneGrids;
     using Selneza.Asp.Windows.OneControls.OneGrids.Events;
-    using Selneza.Asp.Windows.Print;
     using Selneza.BCL.Windows.Controls.Controls.Container;
 
     public partial class BBCM020_GetSO_Data_N4911 : PageDialog

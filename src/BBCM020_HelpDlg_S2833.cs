@@ -6,11 +6,9 @@ using System.Windows.Forms;
 
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Base.Events;
-using Selneza.Asp.Windows.Base.CtrlPacks;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids.Events;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
-using Selneza.Asp.Windows.Help;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
 

@@ -9,17 +9,11 @@ using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.FlexGrids.Events;
 using Selneza.Asp.Windows.BpControls;
-using Selneza.Asp.Windows.Controls;
 using Selneza.Asp.Windows.OneControls.OneGrids;
-using Selneza.Asp.Lng.BpBCM;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.FaxSms;
 using C1.Win.C1FlexGrid;
 using Selneza.Asp.Pages.Common;
-using Selneza.Asp.Windows.WinFrames;
-using Selneza.Asp.Windows.BpControls4;
-using Selneza.Asp.Windows.OneControls4;
-using Asp.Windows.Win.Helps.BpControls;
 
 using Selneza.BCL.Util;
 namespace Selneza.Asp.Pages.Business

@@ -1,4 +1,3 @@
-using Selneza.Asp.Windows.Util;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,7 +9,6 @@ using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
-using Selneza.Asp.Windows.OneControls.ifs;
 using Selneza.BCL.Util.ICube;
 
 namespace Selneza.Asp.Pages.Business
@@ -21,7 +19,6 @@ namespace Selneza.Asp.Pages.Business
         /// <summary>
         /// Static, so the value is shared by every instance of this dialog.
         /// </summary>
-        private static bool _IsLoding;
 
 
         private void SetFocutToFlexGrid()

@@ -22,6 +22,10 @@ namespace Selneza.Asp.Pages.Business
         {
             ODR_FG, ACCT_FG, LOT_FG, SETITEM_FG, USE_YN, ITEM_CD, ITEM_NM, ITEM_DC
         }
+
+        // 포커스 옵션 값 : 0 품목코드, 1 품목명, 2 상세정보 (SetFocusByOptions 와 같은 순서)
+        public static class radioBtnEnum { public const int Code = 0; public const int Name = 1; public const int SpecField = 2; }
+        public static class FocusOptions { public const string FocusOption = "FocusOption"; public const string MoveOption = "MoveOption"; }
         #endregion
 
         #region ñ Static ... ñ

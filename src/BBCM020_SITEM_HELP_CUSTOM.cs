@@ -57,11 +57,6 @@ namespace Selneza.Asp.Pages.Business
 
         private bool _bDonNotCloseContext;
 
-        private static object[] m_objParam;
-        private static bool m_bBulkCodeSearchCheck;
-        private static bool m_bBulkCodeSearch;
-        private static string m_sLastAccess;
-        private static bool _IsLoding;
         #endregion
 
         #region CONTROLS

@@ -8,17 +8,13 @@ using System.Windows.Forms;
 using Selneza.Asp.Windows.Base.Events;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Forms;
-using Selneza.Asp.Windows.Print;
 using Selneza.Asp.Windows.SMS;
-using Selneza.Asp.Windows.SubForm;
 using Selneza.Asp.Windows.FaxSms;
 using Selneza.BCL;
-using Selneza.BCL.Service;
 using C1.Win.C1FlexGrid;
 using Selneza.Asp.Pages.Common;
 using Selneza.BCL.Util.Common;
 using Selneza.Asp.Windows.Base;
-using Selneza.Asp.Windows.Begin;
 
 namespace Selneza.Asp.Pages.Business
 {

@@ -9,14 +9,11 @@ using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
-using Selneza.Asp.Windows.Document;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids.Events;
-using Selneza.Asp.Windows.OneControls.OneGrids.RowStates;
-using Selneza.Asp.Windows.OneControls.Binding;
-using EDocumentAttach = Selneza.Asp.Windows.Document.EWizard.EDocumentAttach;
 using Selneza.Asp.Windows.BpControls;
+using HelpEventArgs = Selneza.Asp.Windows.BpControls.HelpEventArgs;
 
 namespace Selneza.Asp.Pages.Business
 {
@@ -347,7 +344,7 @@ namespace Selneza.Asp.Pages.Business
             {
                 foreach (TabPageExt pagex in _tabMain.TabPages)
                 {
-                    if ( customize != CUSTOMIZE.elvetra && customize != CUSTOMIZE.LORBENIX && customize != CUSTOMIZE.drataren )
+                    if ( customize != CUSTOMIZE.elvetra && customize != CUSTOMIZE.LORBENIX && customize != CUSTOMIZE.에이스 )
                     {
                         L_CurrencyText oCurrency = GetControlByBindingColName(pagex, "ISU_QT") as L_CurrencyText;
 
