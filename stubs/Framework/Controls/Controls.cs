@@ -1,3 +1,4 @@
+// Stand-in for the missing ERP framework (see README): input and layout controls.
 using System;
 using System.Data;
 using System.Drawing;
@@ -36,6 +37,12 @@ namespace Selneza.Asp.Pages.Common
     }
     public partial class NumberTextBoxBase : TextBoxBase
     {
+    }
+    public delegate void HelpButtonClickEventHandler(object p0, HelpEventArgs p1);
+    public delegate void HelpOkEventHandler(object p0, HelpEventArgs p1);
+    public partial class RadioRoundedButton : Button
+    {
+        public bool Checked { get; set; }
     }
 }
 namespace Selneza.Asp.Windows.BpControls
@@ -350,6 +357,25 @@ namespace Selneza.Asp.Windows.BpControls
         public object SearchKeyword { get; set; }
         public object WhereClause { get; set; }
     }
+    public enum CODEHELP_DEF { _999_MANAGE_CHARGE_A, ATTR_TYPE, AUTO_COMP, BBCM030, BizUnitHelper, C__TR, CM037, CM999, CM_MEM, CODEHELP_12_BP_BBCM020_MGMTHELP, CODEHELP_13_BP_BBCM020_P_CODEHELP, CODEHELP_25_BP_BBCM020_TRHELP, CODEHELP_36_BP_BBCM020_PLNHELP, CODEHELP_COMCUST, ComDivN, COND_MUBAN_HELP, DD_51, DEF0011, DEF0013, DEF0025, DEF0036, DepartmentHelper, EmployeeHelper, EXR_CD, H00011, H00013, H00025, H00035, H00036, H0011, H0013, H0025, H0036, HELP_BIZ_PARTNER, HELP_EMP, HELP_LOCATION, HELP_MANAGE_CODE, HELP_MGMT, HELP_PLANT, HELP_PROJECT, HELP_SO_TR, HELP_TRADE, HELP_WH_ZONE, HIDDEN, HLP_CUST, HLP_EMP, HLP_MG, HLP_PJT, HP0011, HP0013, HP0025, HP0036, HPT0052M1_LC_CD, HPT0052M2_PJT_CD, HPT0052M3_WH_CD, HPT0052M4_MGMT_CD, LOCATION, M43011, MA_PJT, MX, N3700_2, N3700_3, NONE, P__PLN, P_PJT, P_TR, PL, PLN_CD, PR, PUSER_HELP, S_MGMT, SELNEZA370P, SHIP_CD, SHP, SL_CODEHELP_CD_09, SL_CODEHELP_CD_10, SL_CODEHELP_CD_999, SYSTEM_CD, TB_MA_WH_LC, TB_MA_WH_LC2, 거래처팝업, 계획코드, 관리구분팝업, 프로젝트팝업 }
+    public enum DisplayOptionType { Code, CodeAndName }
+    public partial class HelpEventArgs : System.EventArgs
+    {
+        public bool Cancel { get; set; }
+        public Selneza.Asp.Windows.BpControls.IHelpForm IHelpForm { get; set; }
+        public CodeHelpEnum Source { get; set; }
+    }
+    public partial class IHelpForm
+    {
+        public string Code2 { get; set; }
+        public string[] CodeNames { get; set; }
+        public string WhereClause { get; set; }
+        public object Code1 { get; set; }
+        public CODEHELP_RESULT CodeSearch() { throw new System.NotImplementedException(); }
+        public string[] CodeValues { get; set; }
+        public CODEHELP_RESULT ShowHelpDialog() { throw new System.NotImplementedException(); }
+        public string UseYN { get; set; }
+    }
 }
 namespace Selneza.BCL.Windows.Controls
 {
@@ -403,5 +429,160 @@ namespace Selneza.BCL.Windows.Controls
         public string AccessibleDescription { get; set; }
         public string AccessibleName { get; set; }
         public AccessibleRole AccessibleRole { get; set; }
+    }
+    public enum ClipModes { Ascending, Clipboard, ClipToDecimal, ClipToMinMax, DateYearMonth, EditField, Exclude, ExcludeLiterals, IgnoreNonNumeric, IncludeLiterals, None, Prompt, Text, True, Use }
+    public enum ExpressionStyleEnums { All, Date, DEFAULT, mask, Mask, None, NormalWrite, Restriction }
+    public enum InputModeEnum { Alpha, Alpha_UpperCase, Alphanumeric, ALPHANUMERIC_HYPHEN, CharacterCode, Default, KorEng, NO, None, Normal, NORMAL, NUM_UPPER, OnlyNumber, OnlyNumberAndAlphaIgnoreCapital, Standard, String, Text, UpperCase, 자유 }
+    public enum KeyDirectionEnums { A, Down, Enter, Left, Next, NextControl, Right, Tab, Up }
+    public enum SpecialCultureValues { CultureValue, CurrentCulture, Default, LocaleDateJp, None, NotUse, UICulture, UseCurrentWindowsCulture }
+    public enum VerticalAlignment { AlignCenter, Bottom, Center, CENTER, Middle, MIDDLE, None, Top, TOP }
+    public partial class CheckBoxExt : CheckBox
+    {
+    }
+    public partial class ImageButton : Control
+    {
+        public ImageButton(System.ComponentModel.IContainer p0) { }
+        public object ActivatedImage { get; set; }
+        public object ButtonImage { get; set; }
+        public object ClickedImage { get; set; }
+        public object DisabledImage { get; set; }
+        public bool EnabledToolTip { get; set; }
+        public object NormalImage { get; set; }
+        public object ToolTipText { get; set; }
+    }
+    public partial class LabelExt : Label
+    {
+        public Color BorderColor { get; set; }
+        public bool Resizeble { get; set; }
+        public bool TextBold { get; set; }
+    }
+    public partial class PanelExt : Panel
+    {
+    }
+    public partial class RadioButtonExt : RadioButton
+    {
+    }
+    public partial class RoundedButton : Button
+    {
+        public RoundedButton() { }
+        public RoundedButton(System.ComponentModel.IContainer p0) { }
+    }
+    public partial class TabControlExt : TabControl
+    {
+        public Color ActiveTabBorderColor { get; set; }
+        public Color ActiveTabColor { get; set; }
+        public Color ActiveTabGradientEndColor { get; set; }
+        public Color ActiveTabGradientStartColor { get; set; }
+        public BorderStyle BorderStyle { get; set; }
+        public int FirstTabMargin { get; set; }
+        public Color FixedSingleBorderColor { get; set; }
+        public Color InactiveBorderColor { get; set; }
+        public Color InactiveTabGradientEndColor { get; set; }
+        public Color InactiveTabGradientStartColor { get; set; }
+        public Type TabStyle { get; set; }
+        public bool ThemesEnabled { get; set; }
+    }
+    public partial class TabPageExt : TabPage
+    {
+        public Rectangle TabRectangle { get; set; }
+        public bool TabVisible { get; set; }
+        public Point TextPosition { get; set; }
+        public bool ThemesEnabled { get; set; }
+    }
+    public partial class TabRendererOneNoteMode
+    {
+    }
+    public partial class TextBoxExt : TextBox
+    {
+        public bool AutoSkip { get; set; }
+        public Color BorderColor { get; set; }
+        public Color DisabledColor { get; set; }
+        public bool FocusedSelectAll { get; set; }
+        public InputModeEnum InputMode { get; set; }
+        public bool IsRaiseDataChangedEvent { get; set; }
+        public Color ReadOnlyColor { get; set; }
+        public bool RequireInput { get; set; }
+        public Color RequireInputColor { get; set; }
+        public bool SelectedAllEnabled { get; set; }
+        public object ValidCharacter { get; set; }
+        public VerticalAlignment VerticalAlignment { get; set; }
+    }
+    public partial class DatePickerExt : Control
+    {
+        public Color CalendarBackColor { get; set; }
+        public Color DayColor { get; set; }
+        public ExpressionStyleEnums ExpressionStyle { get; set; }
+        public Color FriDayColor { get; set; }
+        public string Mask { get; set; }
+        public Color MaskBackColor { get; set; }
+        public TextBoxBase MaskEditBox { get; set; }
+        public DateTime MaxDate { get; set; }
+        public DateTime MinDate { get; set; }
+        public bool Modified { get; set; }
+        public Color SelectedDayColor { get; set; }
+        public bool ShowEraComboButton { get; set; }
+        public bool ShowToDay { get; set; }
+        public bool ShowTodayCircle { get; set; }
+        public bool ShowUpDown { get; set; }
+        public Color SunDayColor { get; set; }
+        public Color TitleBackColor { get; set; }
+        public Color TitleForeColor { get; set; }
+        public Color ToDayColor { get; set; }
+        public Color TrailingForeColor { get; set; }
+        public DateTime Value { get; set; }
+        public bool VisibleButton { get; set; }
+        public Point Location { get; set; }
+        public string Name { get; set; }
+        public Size Size { get; set; }
+        public int TabIndex { get; set; }
+        public object Text { get; set; }
+    }
+    public partial class ComboBoxExt : ComboBox
+    {
+        public Color DisabledBackColor { get; set; }
+        public Color FlatBorderColor { get; set; }
+        public bool IsChangeableDropDownStyle { get; set; }
+        public bool ReadOnlyBpControl { get; set; }
+        public bool RequireInput { get; set; }
+        public Color RequireInputColor { get; set; }
+        public bool SelectTotalInclude { get; set; }
+        public int TimerIntervalu { get; set; }
+        public bool TotalInclude { get; set; }
+        public Color BackColor { get; set; }
+        public ComboBoxStyle DropDownStyle { get; set; }
+        public bool Enabled { get; set; }
+        public int ItemHeight { get; set; }
+        public Point Location { get; set; }
+        public string Name { get; set; }
+        public Size Size { get; set; }
+        public int TabIndex { get; set; }
+    }
+}
+namespace Selneza.BCL.Windows.Controls.Controls.Container
+{
+    public enum SlideState { Close, Collapsed_Panel_2, Maximize }
+    public static partial class SlidePanel
+    {
+        public static object Panel2 { get; set; }
+        public static object Right { get; set; }
+    }
+    public partial class SplitContainerExt : SplitContainer
+    {
+    }
+    public partial class SplitContainerExt2 : SplitContainer
+    {
+        public bool AutoSlide { get; set; }
+        public int OpenSplitDistance { get; set; }
+        public object SlidePanel { get; set; }
+        public SlideState SlideState { get; set; }
+    }
+}
+namespace Selneza.Asp.Windows.Base.TitleBar
+{
+    public partial class ButtonVS : Button
+    {
+        public bool EnabledPullDownAutoChecked { get; set; }
+        public bool EnabledPullDownChecked { get; set; }
+        public bool EnabledPullDownMultiChecked { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+// Stand-in for the missing ERP framework (see README): print, Excel, fax and SMS services.
 using System;
 using System.Data;
 using System.Drawing;
@@ -31,6 +32,19 @@ using HelpEventArgs = Selneza.Asp.Windows.BpControls.HelpEventArgs;
 
 namespace Selneza.Asp.Pages.Common
 {
+    public enum ExcelPrintActionEnum { ExcelPrintDataSetting }
+    public enum PrintActionEnum { PrintSelect }
+    public partial class ExcelPrintEventArgs : System.EventArgs
+    {
+        public ExcelPrintActionEnum Action { get; set; }
+        public object ExcelSetName { get; set; }
+        public Selneza.Asp.Pages.Common.ExcelPrintInfo PrintInfo { get; set; }
+    }
+    public partial class ExcelPrintInfo
+    {
+        public void AddConditionItem(OneGrid p0, Control[] p1) { }
+        public void AddTableItem(FlexGrid p0) { }
+    }
     public partial class ExcelPrintHelper
     {
         public void BindGrid(FlexGrid p0, string p1) { }

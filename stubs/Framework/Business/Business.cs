@@ -1,3 +1,4 @@
+// Stand-in for the missing ERP framework (see README): business helpers of other modules.
 using System;
 using System.Data;
 using System.Drawing;
@@ -204,5 +205,45 @@ namespace Selneza.Asp.Pages.Common.BPM
         {
             public object CalledDataRow { get; set; }
         }
+    }
+}
+namespace Selneza.Asp.Pages.Common
+{
+    public partial class EachUnitPriceByEmpCodeHelper
+    {
+        public string[] AddControlledColumn(FlexGrid p0, string p1, string p2, string p3) { throw new System.NotImplementedException(); }
+        public string[] AddControlledColumn(FlexGrid p0, string[] p1) { throw new System.NotImplementedException(); }
+        public bool IsEachUnitPriceContol { get; set; }
+        public void SetEachUnitPriceControl(L_CurrencyText p0, L_CurrencyText p1, L_CurrencyText p2, L_CurrencyText p3, L_CurrencyText p4, L_CurrencyText p5, L_CurrencyText p6, L_CurrencyText p7) { }
+    }
+    public partial class IcmData
+    {
+        public object APP_MGM_QT { get; set; }
+        public object APP_QT { get; set; }
+        public object EXPIRATION_DT { get; set; }
+        public string LC_CD { get; set; }
+        public object LC_NM { get; set; }
+        public object LOT_NB { get; set; }
+        public object RCV_FG { get; set; }
+        public object RCV_NB { get; set; }
+        public object RCV_SQ { get; set; }
+        public object RCV_UM { get; set; }
+    }
+    public partial class IcmHelpOption
+    {
+        public IcmHelpOption(object p0, object p1) { }
+        public IcmHelpOption(object p0, object p1, object p2) { }
+        public enum HelpType { WH }
+        public enum ParamType { APP_DT, APP_QT, DIV_CD, IS_APPEND_UNSELECTED_ROW, IS_DELETE_AFTER, IS_ICM_DATA_OBJECT_MODE, ITEM_CD, LC_CD, OBJECT_NAME, RCV_QT, WH_CD }
+    }
+    public partial class PageControledByEmpCodeHelper
+    {
+        public string[] AddControlledColumn(FlexGrid p0, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8, string p9, string p10, string p11, string p12) { throw new System.NotImplementedException(); }
+        public string[] AddControlledColumn(FlexGrid p0, string[] p1) { throw new System.NotImplementedException(); }
+        public string[] GetExceptPrintColumn(string[] p0) { throw new System.NotImplementedException(); }
+        public string[] GetExceptPrintColumn(string p0, string p1, string p2, string p3, string p4) { throw new System.NotImplementedException(); }
+        public bool GetOUTLOC_CodeName(object p0, ref string p1, ref string p2) { throw new System.NotImplementedException(); }
+        public string GetWarehouseEtcWhere(string p0, bool p1) { throw new System.NotImplementedException(); }
+        public void SetDefaultWH_LOC(object p0, L_Text_Button_Text p1) { }
     }
 }

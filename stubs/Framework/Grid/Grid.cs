@@ -1,3 +1,4 @@
+// Stand-in for the missing ERP framework (see README): grids and editor panels.
 using System;
 using System.Data;
 using System.Drawing;
@@ -29,14 +30,161 @@ using static Selneza.Asp.Windows.OneControls.FlexGrids.MergeSort;
 using TextBoxBase = Selneza.BCL.Windows.Controls.TextBoxBase;
 using HelpEventArgs = Selneza.Asp.Windows.BpControls.HelpEventArgs;
 
+namespace C1.Win.C1FlexGrid
+{
+    public partial class Row
+    {
+        public object this[string p0] { get { throw new System.NotImplementedException(); } set { } }
+        public int Index { get; set; }
+        public bool AllowMerging { get; set; }
+        public bool Visible { get; set; }
+    }
+    public partial class RowCol
+    {
+        public bool AllowEditing { get; set; }
+        public bool AllowMerging { get; set; }
+        public string Caption { get; set; }
+        public Type DataType { get; set; }
+        public int Index { get; set; }
+        public void Invalidate() { }
+        public void Move(object p0) { }
+        public string Name { get; set; }
+        public bool Visible { get; set; }
+        public int Width { get; set; }
+    }
+    public enum AllowMergingEnum { Spill }
+    public enum CheckEnum { Checked, Unchecked }
+    public enum TextAlignEnum { CenterCenter, LeftCenter, RightCenter }
+    public partial class RangeEventArgs : System.EventArgs
+    {
+        public bool Cancel { get; set; }
+        public C1.Win.C1FlexGrid.CellRange NewRange { get; set; }
+        public C1.Win.C1FlexGrid.CellRange OldRange { get; set; }
+    }
+    public delegate void RangeEventHandler(object p0, RangeEventArgs p1);
+    public partial class RowColEventArgs : System.EventArgs
+    {
+        public RowColEventArgs(int p0, int p1) { }
+        public bool Cancel { get; set; }
+        public int Col { get; set; }
+        public int Row { get; set; }
+    }
+    public delegate void RowColEventHandler(object p0, RowColEventArgs p1);
+    public partial class ValidateEditEventArgs : System.EventArgs
+    {
+        public bool Cancel { get; set; }
+        public string Col { get; set; }
+        public int Row { get; set; }
+    }
+    public delegate void ValidateEditEventHandler(object p0, ValidateEditEventArgs p1);
+    public partial class C1FlexGrid : System.Windows.Forms.Control
+    {
+    }
+    public partial class ColumnCollection
+    {
+        public RowCol this[int p0] { get { throw new System.NotImplementedException(); } set { } }
+        public RowCol this[string p0] { get { throw new System.NotImplementedException(); } set { } }
+        public bool Contains(object p0) { throw new System.NotImplementedException(); }
+        public int Count { get; set; }
+        public int Fixed { get; set; }
+        public void Move(object p0, object p1) { }
+        public void Remove(object p0) { }
+    }
+    public partial class RowCollection : System.Collections.Generic.IEnumerable<Row>
+    {
+        public System.Collections.Generic.IEnumerator<Row> GetEnumerator() { throw new System.NotImplementedException(); }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
+        public C1.Win.C1FlexGrid.Row this[int p0] { get { throw new System.NotImplementedException(); } set { } }
+        public int Count { get; set; }
+        public int Fixed { get; set; }
+        public void Remove(int p0) { }
+    }
+    public partial class CellRange
+    {
+        public int r1 { get; set; }
+    }
+    public partial class C1FlexGrid : System.Windows.Forms.Control
+    {
+        public void FinishEditing() { }
+        public void Focus() { }
+    }
+}
+namespace Selneza.Asp.Windows.Base.Win32
+{
+    public enum VirtualKeys { VK_DOWN, VK_NEXT, VK_PRIOR, VK_UP }
+}
+namespace Selneza.Asp.Windows.OneControls
+{
+    public static partial class Context
+    {
+        public enum ContextMode { Body }
+        public partial class GridContextEventArgs : System.EventArgs
+        {
+            public Context.ContextMode ContextMode { get; set; }
+            public System.Windows.Forms.ContextMenuStrip GridContext { get; set; }
+        }
+        public delegate void GridContextEventHandler(object p0, Context.GridContextEventArgs p1);
+    }
+}
 namespace Selneza.Asp.Pages.Common
 {
+    public enum AddRowPosition { Below }
+    public partial class BindingEventArgs : System.EventArgs
+    {
+        public bool Cancel { get; set; }
+        public Control Control { get; set; }
+    }
+    public delegate void BindingEventHandler(object p0, BindingEventArgs p1);
+    public partial class CellDoubleClickEventArgs : System.EventArgs
+    {
+        public bool Cancel { get; set; }
+        public int Row { get; set; }
+    }
+    public delegate void CellSkipEventHandler(object p0, EventArgs p1);
+    public partial class CheckClickEventArgs : System.EventArgs
+    {
+        public bool Cancel { get; set; }
+        public CheckEnum Checked { get; set; }
+        public object ColName { get; set; }
+        public int Row { get; set; }
+    }
+    public delegate void CheckClickEventHandler(object p0, CheckClickEventArgs p1);
+    public delegate void CustomDropDownEventHandler(object p0, EventArgs p1);
+    public partial class OwnerDrawCell2EventArgs : System.EventArgs
+    {
+        public string Col { get; set; }
+        public int Row { get; set; }
+        public string Text { get; set; }
+    }
+    public delegate void OwnerDrawCell2EventHandler(object p0, OwnerDrawCell2EventArgs p1);
     public partial class IGridStyle : Control
     {
     }
 }
+namespace Selneza.Asp.Windows.Base
+{
+    public enum DBAction { DELETE, Delete, Insert, INSERT, Update, UPDATE }
+    public delegate void GridKeyDownEventHandler(object p0, GridKeyDownEventArgs p1);
+}
 namespace Selneza.Asp.Windows.OneControls.FlexGrids
 {
+    public enum CHECK_STATE { CHECK, CHECK_STATE_CHECK, CHECK_STATE_NEW, CHECK_STATE_ODD, CHECK_STATE_UNCHECK, CHECKED, @checked, Checked, CHECKED_HIDDEN, CheckedMid, CheckUp, GRAY_CHECKED, GRAY_UNCHECKED, Insert, INSERT, Modified, New, NONE, OnClick, TREE_CHECKED1, TREE_CHECKED2, UNCHECKED, Unchecked, UnChecked, Update, UPDATE, UPDATED, VISIBILITY, 부가세, 합계 }
+    public enum CodeHelpEnum { CellDoubleClick, Code, CodeHelp, CodeHelpClick, Display, InplaceEditDoubleClick, KeyDown, LOSTFOCUS, SearchButton, TextChanged }
+    public enum EndStyle { Add, AddContextMenu, AddRow, AllowEdit, AllRowStyle, BindingRowGridHandler, ChangedFixedRowNoSortFilter, Columns, Current, DEFAULT, EachProrate, EmptyLastVisibleCol, EmptyRowAndAutoFitRow, EmptyRowEnd, FirstRowStyle, HL_Edit_Row, IsRaiseProgBarEvent, Last, LastBottom, Level1, MergeSortVertical, None, Visible }
+    public partial class CodeHelpEventArgs : System.EventArgs
+    {
+        public CodeHelpEventArgs(int p0, object p1, string p2, string p3, CodeHelpEnum p4) { }
+        public bool Cancel { get; set; }
+        public int Col { get; set; }
+        public string ColumnName { get; set; }
+        public string EditValue { get; set; }
+        public Selneza.Asp.Windows.BpControls.IHelpForm IHelpForm { get; set; }
+        public object OriginValue { get; set; }
+        public int Row { get; set; }
+        public CodeHelpEnum Source { get; set; }
+    }
+    public delegate void CodeHelpEventHandler(object p0, CodeHelpEventArgs p1);
+    public delegate void FlexGridDBEventHandler(object p0, FlexGridDBEvents p1);
     public partial class FlexGrid : Control
     {
         public object this[string p0] { get { throw new System.NotImplementedException(); } set { } }
@@ -167,9 +315,21 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
         public bool Success { get; set; }
         public DataRow Value { get; set; }
     }
+    public static partial class MergeSort
+    {
+        public enum CalcuEnums { CNT, cntRowA, Count, COUNT, CountA, NONE, None, Sum, SUM, sum, 매출Sum, 매출SummationCount }
+    }
+    public partial class FlexGridDataChecker
+    {
+        public bool ContainsSkip(string p0) { throw new System.NotImplementedException(); }
+        public System.Collections.Generic.List<string> NotNull { get; set; }
+        public System.Collections.Generic.List<string> Skip { get; set; }
+    }
 }
 namespace Selneza.Asp.Windows.OneControls.OneGrids
 {
+    public enum ItemSizeMode { AnchorRight, AutoSizeMax, Both, ByAuto, Column, Default, DOUBLE, EqualPixel, FitToParentWidth, FixedMode, HeightAuto, ImageSize, Maximum, Medium, MostLeft, Normal, Percent, Percent100XLE1, Percentage, ReSizeControl, Rows2, SameCellSize, SizeItemHeight, Standard, Standard2, UseWidth, Width, Wrap }
+    public enum SizeMode { AbsolutePercent, AUTO_CONTROLS, AutoSize, AutoWidth, BottomLine, Column, Control, ControlTotalWidth, Custom, Fill, Fixed, None, Normal, Overide, Percent, Percent50, Percentage, Receipt, Resize, Small, Split, Vertical, Width }
     public partial class OneGrid : UserControl
     {
         public event ItemFocusEventHandler BeforeItemFocusChange;
@@ -191,4 +351,30 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
         public ItemSizeMode ItemSizeMode { get; set; }
         public SizeMode SizeMode { get; set; }
     }
+    public partial class OneGridItemCollection
+    {
+        public void AddRange(OneGridItem[] p0) { }
+    }
+}
+namespace Selneza.Asp.Windows.OneControls.FlexGrids.Events
+{
+    public delegate void CellDoubleClickEventHandler(object p0, CellDoubleClickEventArgs p1);
+    public partial class GridKeyDownEventArgs : System.EventArgs
+    {
+        public bool Cancel { get; set; }
+        public object Col { get; set; }
+        public object ColumnName { get; set; }
+        public object KeyCode { get; set; }
+        public int Row { get; set; }
+    }
+}
+namespace Selneza.Asp.Windows.OneControls.OneGrids.Events
+{
+    public partial class ItemFocusEventArgs : System.EventArgs
+    {
+        public bool Cancel { get; set; }
+        public object Control { get; set; }
+        public KeyDirectionEnums KeyDirection { get; set; }
+    }
+    public delegate void ItemFocusEventHandler(object p0, ItemFocusEventArgs p1);
 }
