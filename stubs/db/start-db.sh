@@ -5,6 +5,7 @@
 #
 #   BBCM020_DB_PORT  TCP port on 127.0.0.1 (default 3366)
 #   BBCM020_DB_DIR   data folder (default /tmp/bbcm020-mariadb)
+#   BBCM020_DB_KEEP  1: keep an existing database instead of reloading it (the program's start)
 #
 # Connection string for the C# side:
 #   Server=127.0.0.1;Port=3366;Database=bbcm020;User ID=bbcm020;Password=bbcm020;CharSet=utf8mb4
@@ -62,6 +63,10 @@ SQL=(mariadb --no-defaults --socket="$SOCK" -u"$ME" --default-character-set=utf8
 if ! "${SQL[@]}" -e "SELECT 1" >/dev/null 2>&1; then
     echo "start-db.sh: a server answers on $PORT but not on $SOCK as $ME; cannot reload the schema" >&2
     exit 1
+fi
+
+if [ "${BBCM020_DB_KEEP:-0}" = 1 ] && "${SQL[@]}" -e "USE bbcm020; SELECT 1 FROM LS_ISU_H LIMIT 1" >/dev/null 2>&1; then
+    echo "start-db.sh: keeping database bbcm020 (BBCM020_DB_KEEP=1)"; exit 0
 fi
 
 "${SQL[@]}" <<'EOF'

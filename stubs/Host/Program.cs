@@ -1,0 +1,107 @@
+// Stand-in for the ERP shell (see README): signs in from the settings, opens the BBCM020 page in a main window
+// with the shell's toolbar, and routes toolbar buttons, function keys and the page's title-bar buttons to the page.
+using System;
+using System.Configuration;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Selneza.Asp.Pages.Business;
+using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.Base.TitleBar;
+using Selneza.Asp.Windows.Forms;
+
+namespace Host
+{
+    public static class Program
+    {
+        /// <summary>A setting: the environment (BBCM020_&lt;key&gt;) first, then the shell's config file.</summary>
+        public static string Setting(string key)
+        {
+            string value = Environment.GetEnvironmentVariable("BBCM020_" + key);
+            return string.IsNullOrEmpty(value) ? ConfigurationManager.AppSettings[key] ?? string.Empty : value;
+        }
+
+        /// <summary>Signs in as the settings say.</summary>
+        public static void SignIn()
+        {
+            string dir = Setting("ExecuteDir");
+            if (dir == string.Empty) dir = Path.Combine(Path.GetTempPath(), "bbcm020-ini");
+            IGlobal.SignIn(Setting("ConnectionString"), Setting("CompanyCode"), Setting("UserId"), Setting("PageCode"), dir);
+        }
+
+        [STAThread]
+        public static int Main()
+        {
+            Application.EnableVisualStyles();
+            try
+            {
+                SignIn();
+                Application.Run(new MainForm(new BBCM020()));
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine(ex);
+                MessageBox.Show(ex.Message, "BBCM020");
+                return 1;
+            }
+        }
+    }
+
+    /// <summary>The shell's main window: toolbar, title-bar buttons of the page, the page itself.</summary>
+    public class MainForm : Form
+    {
+        private readonly PageBase m_page;
+
+        public MainForm(PageBase page)
+        {
+            m_page = page;
+            Text = "출고등록 (BBCM020)";
+            Size = new Size(1500, 900);
+            KeyPreview = true;
+
+            ToolStrip toolbar = new ToolStrip();
+            AddTool(toolbar, "조회", "SELECT");
+            AddTool(toolbar, "삭제", "DELETE");
+            AddTool(toolbar, "인쇄", "PRINT");
+            AddTool(toolbar, "닫기", "CLOSE");
+
+            FlowLayoutPanel titleBar = new FlowLayoutPanel();
+            titleBar.Dock = DockStyle.Top;
+            titleBar.Height = 30;
+            titleBar.FlowDirection = FlowDirection.RightToLeft;
+
+            page.Dock = DockStyle.Fill;
+            Controls.Add(page);
+            Controls.Add(titleBar);
+            Controls.Add(toolbar);
+
+            // the page fills CustomButtonItems in InitializeComponent; it shows, hides and renames them itself
+            foreach (ButtonVS button in page.CustomButtonItems)
+            {
+                ButtonVS b = button;
+                b.AutoSize = true;
+                b.Click += delegate { m_page.RunCustomButton(b); };
+                titleBar.Controls.Add(b);
+            }
+        }
+
+        private void AddTool(ToolStrip toolbar, string text, string action)
+        {
+            ToolStripButton b = new ToolStripButton(text);
+            b.Click += delegate
+            {
+                if (m_page.RunToolBar(action) && action == "CLOSE") Close();
+            };
+            toolbar.Items.Add(b);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            Keys code = e.KeyCode;
+            if (code >= Keys.F1 && code <= Keys.F12 && m_page.RunKey(e.KeyData))
+                e.Handled = true;
+            base.OnKeyDown(e);
+        }
+    }
+}
