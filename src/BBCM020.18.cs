@@ -21,7 +21,6 @@ using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Pages.Common;
 
-using Selneza.BCL.Util.ICube;
 
 using C1.Win.C1FlexGrid;
 
