@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
-using System.Reflection;
 using System.Windows.Forms;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base;
@@ -234,13 +233,7 @@ namespace Selneza.Asp.Pages.Common.BPM
         /// <summary>The procedure call of IMFrame.Invoke in one transaction, answering text.</summary>
         public static string[] InvokeTransaction(string spName, object[] args)
         {
-            MethodInfo tx = typeof(IGlobal.IMFrame).GetMethod("InvokeTransaction", new Type[] { typeof(string), typeof(object[]) });
-            if (tx != null)
-            {
-                try { return (string[])tx.Invoke(null, new object[] { spName, args }); }
-                catch (TargetInvocationException ex) { throw ex.InnerException ?? ex; }
-            }
-            return ToStrings(IGlobal.IMFrame.Invoke(spName, args));
+            return IGlobal.IMFrame.InvokeTransaction(spName, args);
         }
 
         internal static object[] ToObjects(object result)
@@ -251,14 +244,6 @@ namespace Selneza.Asp.Pages.Common.BPM
             return dt != null && dt.Rows.Count > 0 ? dt.Rows[0].ItemArray : new object[0];
         }
 
-        internal static string[] ToStrings(object result)
-        {
-            object[] values = ToObjects(result);
-            string[] text = new string[values.Length];
-            for (int i = 0; i < values.Length; i++)
-                text[i] = values[i] == null || values[i] == DBNull.Value ? string.Empty : Convert.ToString(values[i], CultureInfo.InvariantCulture);
-            return text;
-        }
 
         /// <summary>Takes a control off the screen (removes it from its parent).</summary>
         public static void RemoveMeFromParent(object control)
