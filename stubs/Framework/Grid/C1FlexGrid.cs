@@ -510,7 +510,7 @@ namespace C1.Win.C1FlexGrid
             if (col >= ColList.Count) col = ColList.Count - 1;
             if (col < FixedCols && ColList.Count > FixedCols) col = FirstVisibleCol();
             if (row == _row && col == _col) { EnsureVisible(row, col); return true; }
-            if (IsEditing && !FinishEditing(false)) return false;
+            if (IsEditing) FinishEditing(false);
             CellRange oldR = new CellRange(_row, _col), newR = new CellRange(row, col);
             RangeEventArgs be = new RangeEventArgs(oldR, newR);
             OnBeforeRowColChange(be);

@@ -10,6 +10,7 @@ using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids.Events;
 using Selneza.BCL.Windows.Controls;
+using TextBoxBase = System.Windows.Forms.TextBoxBase;
 
 namespace Selneza.Asp.Windows.OneControls.OneGrids
 {
@@ -41,6 +42,7 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
             if (item == null || _items.Contains(item)) return;
             _items.Add(item);
             _owner.Controls.Add(item);
+            foreach (Control c in item.Controls) _owner.HookKeys(c, c);
             _owner.LayoutItems();
         }
         public int Count { get { return _items.Count; } }
@@ -149,38 +151,33 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
             if (inner != null && inner.CanFocus) inner.Focus(); else c.Focus();
         }
 
-        /// <summary>The input control (direct child of an item) that holds <paramref name="c"/>.</summary>
-        Control OwnerInput(Control c)
+        /// <summary>Hooks Enter and the arrow keys on every control inside an input control (also ones added later).</summary>
+        internal void HookKeys(Control input, Control part)
         {
-            for (Control x = c; x != null && x != this; x = x.Parent) if (x.Parent is OneGridItem) return x;
-            return null;
+            if (part == null || _keyHooked.Contains(part)) return;
+            _keyHooked.Add(part);
+            part.KeyDown += (s, e) => OnInputKeyDown(input, (Control)s, e);
+            part.ControlAdded += (s, e) => HookKeys(input, e.Control);
+            foreach (Control c in part.Controls) HookKeys(input, c);
+        }
+        readonly List<Control> _keyHooked = new List<Control>();
+
+        void OnInputKeyDown(Control input, Control focused, KeyEventArgs e)
+        {
+            if (e.Handled || e.Control || e.Alt) return;
+            Keys k = e.KeyCode;
+            if (k != Keys.Enter && k != Keys.Up && k != Keys.Down && k != Keys.Left && k != Keys.Right) return;
+            ComboBox cb = focused as ComboBox;
+            if (cb != null && (cb.DroppedDown || k == Keys.Up || k == Keys.Down)) return;
+            TextBoxBase tb = focused as TextBoxBase;
+            if (tb != null && tb.Multiline && k != Keys.Enter) return;
+            if (k == Keys.Left && tb != null && (tb.SelectionStart > 0 || tb.SelectionLength > 0)) return;
+            if (k == Keys.Right && tb != null && tb.SelectionStart + tb.SelectionLength < tb.TextLength) return;
+            KeyDirectionEnums dir = k == Keys.Enter || k == Keys.Right ? KeyDirectionEnums.Right : k == Keys.Left ? KeyDirectionEnums.Left : k == Keys.Up ? KeyDirectionEnums.Up : KeyDirectionEnums.Down;
+            e.Handled = e.SuppressKeyPress = true;
+            MoveFocus(input, dir);
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            Keys k = keyData & Keys.KeyCode;
-            if ((keyData & (Keys.Control | Keys.Alt)) == 0 && (k == Keys.Enter || k == Keys.Up || k == Keys.Down || k == Keys.Left || k == Keys.Right))
-            {
-                Control focused = FindFocused(this);
-                Control input = OwnerInput(focused);
-                if (input != null && !(focused is ComboBox && ((ComboBox)focused).DroppedDown))
-                {
-                    TextBox tb = focused as TextBox;
-                    if (k == Keys.Left && tb != null && (tb.SelectionStart > 0 || tb.SelectionLength > 0)) return base.ProcessCmdKey(ref msg, keyData);
-                    if (k == Keys.Right && tb != null && tb.SelectionStart + tb.SelectionLength < tb.TextLength) return base.ProcessCmdKey(ref msg, keyData);
-                    if ((k == Keys.Up || k == Keys.Down) && focused is ComboBox) return base.ProcessCmdKey(ref msg, keyData);
-                    KeyDirectionEnums dir = k == Keys.Enter || k == Keys.Right ? KeyDirectionEnums.Right : k == Keys.Left ? KeyDirectionEnums.Left : k == Keys.Up ? KeyDirectionEnums.Up : KeyDirectionEnums.Down;
-                    MoveFocus(input, dir);
-                    return true;
-                }
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
-        }
-        static Control FindFocused(Control root)
-        {
-            foreach (Control c in root.Controls) { if (c.Focused) return c; if (c.ContainsFocus) return FindFocused(c); }
-            return root.Focused ? root : null;
-        }
         /// <summary>Raises BeforeItemFocusChange for leaving <paramref name="from"/>; unless cancelled, focuses the next/previous enabled input.</summary>
         public void MoveFocus(Control from, KeyDirectionEnums dir)
         {
@@ -201,7 +198,7 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
             _grid = grid;
             foreach (Control c in GetInputControls()) Hook(c);
         }
-        internal void OnItemControlAdded(Control c) { if (_grid != null) Hook(c); }
+        internal void OnItemControlAdded(Control c) { HookKeys(c, c); if (_grid != null) Hook(c); }
 
         static string[] BindingColumns(Control c)
         {
