@@ -416,7 +416,8 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
         }
         public void AddFinished(string col, bool focus) { AddFinished(col, focus, -1); }
 
-        /// <summary>Removes a row. A saved row raises DBHandler(DELETE) first while IsRaiseDBHandlerEvent is on; Success=false keeps it.</summary>
+        /// <summary>Removes a row. A saved row raises DBHandler(DELETE) first; Success=false keeps it. (IsRaiseDBHandlerEvent gates
+        /// only the insert/update events of RaiseDBHandler: the page switches it off because it saves in bulk.)</summary>
         public void Remove(int row) { RemoveRow(row, false); }
         /// <summary>Removes a row like Remove, but also when the DB event reports failure.</summary>
         public void RemoveForce(int row) { RemoveRow(row, true); }
@@ -425,7 +426,7 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
             DataRow dr = DataRowAt(row);
             if (dr == null) return;
             CHECK_STATE st = GetCheckState(row);
-            if (IsSavedState(st) && IsRaiseDBHandlerEvent && DBHandler != null)
+            if (IsSavedState(st) && DBHandler != null)
             {
                 FlexGridDBEvents e = new FlexGridDBEvents { DBAction = DBAction.DELETE, CHECK_STATE = st, Row = dr, Value = dr, Success = true };
                 DBHandler(this, e);
