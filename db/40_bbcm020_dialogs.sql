@@ -1217,7 +1217,7 @@ DELIMITER //
 -- issues, 7 ISU_DT, 8 grouping ('0' one issue per customer, '1' one per order), 9 PROC_FG, 10 WH_CD, 11 LC_CD,
 -- 12 user, 13 ip, 14-15 SO_DT from/to, 16 VAT_FG, 17 TR_CD, 18 trade group, 19 area, 20 area group (not kept on the
 -- stand-in customers, ignored), 21 PLN_CD, 22 MGMT_CD, 23 PJT_CD, 24-25 DUE_DT from/to, 26-27 SHIPREQ_DT from/to,
--- 28 CUST_DC, 29 CUST_DT (N4911 only).
+-- 28 CUST_DC, 29 CUST_DT (used by N4911 only).
 -- Every open order line found is issued in full (what is left of it) on new issues (MAP_FG '1', SO_FG '0') and
 -- saved; the result is one row per new issue (LS_ISU_H columns with names) with TOTAL_APPLY_COUNT = number of
 -- lines written in all.
@@ -1228,7 +1228,8 @@ CREATE PROCEDURE USP_BBCM020_LSO_BULK_INS_SELECT(IN P_LANG VARCHAR(5), IN P_CO_C
         IN P_USER_ID VARCHAR(30), IN P_IP VARCHAR(50), IN P_SO_DT_FR VARCHAR(8), IN P_SO_DT_TO VARCHAR(8), IN P_VAT_FG VARCHAR(5),
         IN P_TR_CD VARCHAR(20), IN P_TRGRP_CD VARCHAR(10), IN P_AREA_CD VARCHAR(10), IN P_AREA_GRP VARCHAR(10),
         IN P_PLN_CD VARCHAR(10), IN P_MGMT_CD VARCHAR(20), IN P_PJT_CD VARCHAR(20), IN P_DUE_DT_FR VARCHAR(8),
-        IN P_DUE_DT_TO VARCHAR(8), IN P_SHIPREQ_DT_FR VARCHAR(8), IN P_SHIPREQ_DT_TO VARCHAR(8))
+        IN P_DUE_DT_TO VARCHAR(8), IN P_SHIPREQ_DT_FR VARCHAR(8), IN P_SHIPREQ_DT_TO VARCHAR(8),
+        IN P_CUST_DC VARCHAR(100), IN P_CUST_DT VARCHAR(5))
 BEGIN
     CALL USP_BBCM020_LSO_BULK_INS_RUN(P_CO_CD, P_DIV_CD, P_DEPT_FILTER, P_EMP_FILTER, P_DEPT_CD, P_EMP_CD, P_ISU_DT, P_GROUP_FG,
          P_PROC_FG, P_WH_CD, P_LC_CD, P_USER_ID, P_IP, P_SO_DT_FR, P_SO_DT_TO, P_VAT_FG, P_TR_CD, P_TRGRP_CD, P_AREA_CD,
@@ -2070,6 +2071,285 @@ BEGIN
       FROM ZL_WC_TRINFO W
       LEFT JOIN MA_TRADE T ON T.CO_CD = W.CO_CD AND T.TR_CD = W.RTECHO_TR_CD
      WHERE W.CO_CD = P_CO_CD AND W.TR_CD = P_TR_CD;
+END //
+
+DELIMITER ;
+
+DELIMITER //
+
+-- ---------------------------------------------------------------------------------------------
+-- customer item helps (BBCM020_SITEM_HELP_CUSTOM.2.cs:526-547), 24 parameters: 0 lang, 1 co, 2 where text (built by
+-- src/, columns of V_HELP_ITEM as SITEM.*; applied like USP_COMMON_BPM_SITEM_HELP does, dropped when it does not run),
+-- 3 ODR_FG, 4 ACCT_FG, 5 SETITEM_FG, 6 LOT_FG, 7 USE_YN, 8 ITEM_CD, 9 ITEM_NM, 10 ITEM_DC, 11 PRTITEM_NM,
+-- 12 match ('0' starts with, '1' contains, 'X' exact code), 13 order (0 code, 1 name, 2 spec), 14 phantom ('1' include),
+-- 15 ITEMGRP_CD, 16-18 Z1..Z3 (ignored), 19 DIV_CD, 20 ISU_DT, 21 UMVAT_FG, 22 WH_CD, 23 TR_CD.
+-- Rows: the item help columns plus ACCT_FG_NM, ODR_FG_NM, INV_QT (stock of the warehouse on the date), RES_QT (open
+-- order quantity, stock units), ISU_UM / VAT_UM (the customer's or the general price on the date) and UM (the one
+-- UMVAT_FG shows).
+-- ---------------------------------------------------------------------------------------------
+CREATE PROCEDURE USP_BBCM020_SITEM_HELP_ROWS(IN P_CO_CD VARCHAR(10), IN P_WHERE TEXT,
+        IN P_ODR_FG VARCHAR(10), IN P_ACCT_FG VARCHAR(10), IN P_SETITEM_FG VARCHAR(10), IN P_LOT_FG VARCHAR(10),
+        IN P_USE_YN VARCHAR(5), IN P_ITEM_CD VARCHAR(100), IN P_ITEM_NM VARCHAR(100), IN P_ITEM_DC VARCHAR(100),
+        IN P_PRTITEM_NM VARCHAR(100), IN P_FILTER_FG VARCHAR(10), IN P_ORDER_FG VARCHAR(10), IN P_PHANTOM_YN VARCHAR(5),
+        IN P_ITEMGRP_CD VARCHAR(20), IN P_DIV_CD VARCHAR(10), IN P_ISU_DT VARCHAR(8), IN P_UMVAT_FG VARCHAR(5),
+        IN P_WH_CD VARCHAR(10), IN P_TR_CD VARCHAR(20))
+BEGIN
+    DECLARE v_failed INT DEFAULT 0;
+    DECLARE v_where TEXT DEFAULT IF(P_WHERE LIKE '%/*AFTER_RETRIEVE*/%', NULL, NULLIF(TRIM(P_WHERE), ''));
+    DECLARE v_base TEXT;
+    DECLARE CONTINUE HANDLER FOR SQLEXCEPTION SET v_failed = 1;
+
+    SET v_where = NULLIF(REGEXP_REPLACE(v_where, '^(?i)AND\\s+', ''), '');
+    SET @s_co = P_CO_CD, @s_odr = NULLIF(P_ODR_FG, ''), @s_acct = NULLIF(P_ACCT_FG, ''), @s_set = NULLIF(P_SETITEM_FG, ''),
+        @s_lot = NULLIF(P_LOT_FG, ''), @s_use = NULLIF(P_USE_YN, ''), @s_cd = NULLIF(TRIM(P_ITEM_CD), ''),
+        @s_fg = IFNULL(NULLIF(P_FILTER_FG, ''), '0'), @s_nm = NULLIF(P_ITEM_NM, ''), @s_dc = NULLIF(P_ITEM_DC, ''),
+        @s_prt = NULLIF(P_PRTITEM_NM, ''), @s_ph = IFNULL(NULLIF(P_PHANTOM_YN, ''), '1'), @s_grp = NULLIF(P_ITEMGRP_CD, ''),
+        @s_dt = IFNULL(NULLIF(P_ISU_DT, ''), DATE_FORMAT(CURDATE(), '%Y%m%d')), @s_wh = NULLIF(P_WH_CD, ''),
+        @s_tr = IFNULL(P_TR_CD, ''), @s_umvat = IFNULL(P_UMVAT_FG, '0'), @s_div = NULLIF(P_DIV_CD, '');
+
+    SET v_base = CONCAT(
+        'SELECT Z.*, CAST(IF(? = ''1'', Z.VAT_UM, Z.ISU_UM) AS DECIMAL(19,6)) AS UM FROM (',
+        'SELECT SITEM.*, CA.NAME AS ACCT_FG_NM, CO.NAME AS ODR_FG_NM,',
+        ' CAST(IFNULL((SELECT SUM(R.RCV_QT) FROM LS_STOCK_RCV R WHERE R.CO_CD = SITEM.CO_CD AND R.ITEM_CD = SITEM.ITEM_CD',
+        '   AND R.RCV_DT <= ? AND (? IS NULL OR R.WH_CD = ?) AND (? IS NULL OR R.DIV_CD = ?)), 0)',
+        ' - IFNULL((SELECT SUM(D.ISU_QT) FROM LS_ISU_D D JOIN LS_ISU_H H ON H.CO_CD = D.CO_CD AND H.ISU_NB = D.ISU_NB',
+        '   WHERE D.CO_CD = SITEM.CO_CD AND D.ITEM_CD = SITEM.ITEM_CD AND H.ISU_DT <= ? AND (? IS NULL OR H.WH_CD = ?)), 0)',
+        '   AS DECIMAL(19,6)) AS INV_QT,',
+        ' CAST(IFNULL((SELECT SUM(V.REMAIN_QT * V.UNITCHNG_NB) FROM V_BBCM020_SO_OPEN V WHERE V.CO_CD = SITEM.CO_CD',
+        '   AND V.ITEM_CD = SITEM.ITEM_CD AND V.REMAIN_QT > 0 AND V.CLOSE_YN = ''0''), 0) AS DECIMAL(19,6)) AS RES_QT,',
+        ' IFNULL((SELECT U.UM FROM SL_ITEM_UM U WHERE U.CO_CD = SITEM.CO_CD AND U.ITEM_CD = SITEM.ITEM_CD AND U.EXCH_CD = ''KRW''',
+        '   AND U.START_DT <= ? AND U.UM_FG = '''' AND U.TR_CD IN ('''', ?) ORDER BY (U.TR_CD <> '''') DESC, U.START_DT DESC LIMIT 1),',
+        '   SITEM.STD_UM) AS ISU_UM,',
+        ' IFNULL((SELECT U.VAT_UM FROM SL_ITEM_UM U WHERE U.CO_CD = SITEM.CO_CD AND U.ITEM_CD = SITEM.ITEM_CD AND U.EXCH_CD = ''KRW''',
+        '   AND U.START_DT <= ? AND U.UM_FG = '''' AND U.TR_CD IN ('''', ?) ORDER BY (U.TR_CD <> '''') DESC, U.START_DT DESC LIMIT 1),',
+        '   SITEM.STD_UM * (1 + FN_BBCM020_VAT_RT(SITEM.CO_CD, SITEM.VAT_FG))) AS VAT_UM',
+        ' FROM V_HELP_ITEM SITEM',
+        ' LEFT JOIN MA_CODE CA ON CA.CO_CD = SITEM.CO_CD AND CA.FIELD_CD = ''ACCT_FG'' AND CA.CODE = SITEM.ACCT_FG',
+        ' LEFT JOIN MA_CODE CO ON CO.CO_CD = SITEM.CO_CD AND CO.FIELD_CD = ''ODR_FG'' AND CO.CODE = SITEM.ODR_FG',
+        ' WHERE SITEM.CO_CD = ?',
+        ' AND (? IS NULL OR SITEM.ODR_FG = ?) AND (? IS NULL OR SITEM.ACCT_FG = ?) AND (? IS NULL OR SITEM.SETITEM_FG = ?)',
+        ' AND (? IS NULL OR SITEM.LOT_FG = ?) AND (? IS NULL OR SITEM.USE_YN = ?)',
+        ' AND (? IS NULL OR (? = ''X'' AND SITEM.ITEM_CD = ?) OR (? = ''1'' AND SITEM.ITEM_CD LIKE CONCAT(''%'', ?, ''%''))',
+        '      OR (? NOT IN (''X'', ''1'') AND SITEM.ITEM_CD LIKE CONCAT(?, ''%'')))',
+        ' AND (? IS NULL OR SITEM.ITEM_NM LIKE CONCAT(''%'', ?, ''%'')) AND (? IS NULL OR SITEM.ITEM_DC LIKE CONCAT(''%'', ?, ''%''))',
+        ' AND (? IS NULL OR SITEM.PRTITEM_NM LIKE CONCAT(''%'', ?, ''%''))',
+        ' AND (? = ''1'' OR SITEM.PHANTOM_YN = ''0'') AND (? IS NULL OR SITEM.ITEMGRP_CD = ?)');
+    SET @s_order = CASE P_ORDER_FG WHEN '1' THEN ') Z ORDER BY Z.ITEM_NM, Z.ITEM_CD' WHEN '2' THEN ') Z ORDER BY Z.ITEM_DC, Z.ITEM_CD'
+                                   ELSE ') Z ORDER BY Z.ITEM_CD' END;
+    IF v_where IS NOT NULL THEN
+        SET @s = CONCAT(v_base, ' AND (', v_where, ')', @s_order);
+        PREPARE st FROM @s;
+        IF v_failed = 0 THEN
+            EXECUTE st USING @s_umvat, @s_dt, @s_wh, @s_wh, @s_div, @s_div, @s_dt, @s_wh, @s_wh, @s_dt, @s_tr, @s_dt, @s_tr,
+                             @s_co, @s_odr, @s_odr, @s_acct, @s_acct, @s_set, @s_set, @s_lot, @s_lot, @s_use, @s_use,
+                             @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_nm, @s_nm, @s_dc, @s_dc, @s_prt, @s_prt,
+                             @s_ph, @s_grp, @s_grp;
+            DEALLOCATE PREPARE st;
+        END IF;
+    END IF;
+    IF v_where IS NULL OR v_failed = 1 THEN
+        SET @s = CONCAT(v_base, @s_order);
+        PREPARE st FROM @s;
+        EXECUTE st USING @s_umvat, @s_dt, @s_wh, @s_wh, @s_div, @s_div, @s_dt, @s_wh, @s_wh, @s_dt, @s_tr, @s_dt, @s_tr,
+                         @s_co, @s_odr, @s_odr, @s_acct, @s_acct, @s_set, @s_set, @s_lot, @s_lot, @s_use, @s_use,
+                         @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_nm, @s_nm, @s_dc, @s_dc, @s_prt, @s_prt,
+                         @s_ph, @s_grp, @s_grp;
+        DEALLOCATE PREPARE st;
+    END IF;
+END //
+
+-- vallarel (default of the custom help)
+CREATE PROCEDURE USP_BBCM020_SITEM_HELP_36586(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_WHERE TEXT,
+        IN P_ODR_FG VARCHAR(10), IN P_ACCT_FG VARCHAR(10), IN P_SETITEM_FG VARCHAR(10), IN P_LOT_FG VARCHAR(10),
+        IN P_USE_YN VARCHAR(5), IN P_ITEM_CD VARCHAR(100), IN P_ITEM_NM VARCHAR(100), IN P_ITEM_DC VARCHAR(100),
+        IN P_PRTITEM_NM VARCHAR(100), IN P_FILTER_FG VARCHAR(10), IN P_ORDER_FG VARCHAR(10), IN P_PHANTOM_YN VARCHAR(5),
+        IN P_ITEMGRP_CD VARCHAR(20), IN P_Z1 VARCHAR(20), IN P_Z2 VARCHAR(20), IN P_Z3 VARCHAR(20), IN P_DIV_CD VARCHAR(10),
+        IN P_ISU_DT VARCHAR(8), IN P_UMVAT_FG VARCHAR(5), IN P_WH_CD VARCHAR(10), IN P_TR_CD VARCHAR(20))
+BEGIN
+    CALL USP_BBCM020_SITEM_HELP_ROWS(P_CO_CD, P_WHERE, P_ODR_FG, P_ACCT_FG, P_SETITEM_FG, P_LOT_FG, P_USE_YN, P_ITEM_CD,
+         P_ITEM_NM, P_ITEM_DC, P_PRTITEM_NM, P_FILTER_FG, P_ORDER_FG, P_PHANTOM_YN, P_ITEMGRP_CD, P_DIV_CD, P_ISU_DT,
+         P_UMVAT_FG, P_WH_CD, P_TR_CD);
+END //
+
+-- ixberix
+CREATE PROCEDURE USP_BBCM020_SITEM_HELP_38113(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_WHERE TEXT,
+        IN P_ODR_FG VARCHAR(10), IN P_ACCT_FG VARCHAR(10), IN P_SETITEM_FG VARCHAR(10), IN P_LOT_FG VARCHAR(10),
+        IN P_USE_YN VARCHAR(5), IN P_ITEM_CD VARCHAR(100), IN P_ITEM_NM VARCHAR(100), IN P_ITEM_DC VARCHAR(100),
+        IN P_PRTITEM_NM VARCHAR(100), IN P_FILTER_FG VARCHAR(10), IN P_ORDER_FG VARCHAR(10), IN P_PHANTOM_YN VARCHAR(5),
+        IN P_ITEMGRP_CD VARCHAR(20), IN P_Z1 VARCHAR(20), IN P_Z2 VARCHAR(20), IN P_Z3 VARCHAR(20), IN P_DIV_CD VARCHAR(10),
+        IN P_ISU_DT VARCHAR(8), IN P_UMVAT_FG VARCHAR(5), IN P_WH_CD VARCHAR(10), IN P_TR_CD VARCHAR(20))
+BEGIN
+    CALL USP_BBCM020_SITEM_HELP_ROWS(P_CO_CD, P_WHERE, P_ODR_FG, P_ACCT_FG, P_SETITEM_FG, P_LOT_FG, P_USE_YN, P_ITEM_CD,
+         P_ITEM_NM, P_ITEM_DC, P_PRTITEM_NM, P_FILTER_FG, P_ORDER_FG, P_PHANTOM_YN, P_ITEMGRP_CD, P_DIV_CD, P_ISU_DT,
+         P_UMVAT_FG, P_WH_CD, P_TR_CD);
+END //
+
+-- garbenix
+CREATE PROCEDURE USP_BBCM020_SITEM_HELP_N6941(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_WHERE TEXT,
+        IN P_ODR_FG VARCHAR(10), IN P_ACCT_FG VARCHAR(10), IN P_SETITEM_FG VARCHAR(10), IN P_LOT_FG VARCHAR(10),
+        IN P_USE_YN VARCHAR(5), IN P_ITEM_CD VARCHAR(100), IN P_ITEM_NM VARCHAR(100), IN P_ITEM_DC VARCHAR(100),
+        IN P_PRTITEM_NM VARCHAR(100), IN P_FILTER_FG VARCHAR(10), IN P_ORDER_FG VARCHAR(10), IN P_PHANTOM_YN VARCHAR(5),
+        IN P_ITEMGRP_CD VARCHAR(20), IN P_Z1 VARCHAR(20), IN P_Z2 VARCHAR(20), IN P_Z3 VARCHAR(20), IN P_DIV_CD VARCHAR(10),
+        IN P_ISU_DT VARCHAR(8), IN P_UMVAT_FG VARCHAR(5), IN P_WH_CD VARCHAR(10), IN P_TR_CD VARCHAR(20))
+BEGIN
+    CALL USP_BBCM020_SITEM_HELP_ROWS(P_CO_CD, P_WHERE, P_ODR_FG, P_ACCT_FG, P_SETITEM_FG, P_LOT_FG, P_USE_YN, P_ITEM_CD,
+         P_ITEM_NM, P_ITEM_DC, P_PRTITEM_NM, P_FILTER_FG, P_ORDER_FG, P_PHANTOM_YN, P_ITEMGRP_CD, P_DIV_CD, P_ISU_DT,
+         P_UMVAT_FG, P_WH_CD, P_TR_CD);
+END //
+
+-- fenlavio
+CREATE PROCEDURE USP_BBCM020_SITEM_HELP_N9811(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_WHERE TEXT,
+        IN P_ODR_FG VARCHAR(10), IN P_ACCT_FG VARCHAR(10), IN P_SETITEM_FG VARCHAR(10), IN P_LOT_FG VARCHAR(10),
+        IN P_USE_YN VARCHAR(5), IN P_ITEM_CD VARCHAR(100), IN P_ITEM_NM VARCHAR(100), IN P_ITEM_DC VARCHAR(100),
+        IN P_PRTITEM_NM VARCHAR(100), IN P_FILTER_FG VARCHAR(10), IN P_ORDER_FG VARCHAR(10), IN P_PHANTOM_YN VARCHAR(5),
+        IN P_ITEMGRP_CD VARCHAR(20), IN P_Z1 VARCHAR(20), IN P_Z2 VARCHAR(20), IN P_Z3 VARCHAR(20), IN P_DIV_CD VARCHAR(10),
+        IN P_ISU_DT VARCHAR(8), IN P_UMVAT_FG VARCHAR(5), IN P_WH_CD VARCHAR(10), IN P_TR_CD VARCHAR(20))
+BEGIN
+    CALL USP_BBCM020_SITEM_HELP_ROWS(P_CO_CD, P_WHERE, P_ODR_FG, P_ACCT_FG, P_SETITEM_FG, P_LOT_FG, P_USE_YN, P_ITEM_CD,
+         P_ITEM_NM, P_ITEM_DC, P_PRTITEM_NM, P_FILTER_FG, P_ORDER_FG, P_PHANTOM_YN, P_ITEMGRP_CD, P_DIV_CD, P_ISU_DT,
+         P_UMVAT_FG, P_WH_CD, P_TR_CD);
+END //
+
+-- ---------------------------------------------------------------------------------------------
+-- privitix sales history help (BBCM020_HelpDlg_S2833), 19 parameters: lang, co, close flag ('0'), div, dept, emp,
+-- WH_CD, TR_CD, PLN_FG, PLN_CD, MGMT_CD, PJT_CD, ITEM_FG, ITEM_LIKE, ETC_FG, ETC_LIKE, selected customer, ITEM_CD,
+-- mode: '1' items sold to the customer (the newest sale per item), '2' the customer's sales of ITEM_CD,
+-- '3' the other customers' sales of ITEM_CD. Columns: ISU_DT, ITEM_*, ISU_QT, SO_QT, STANDARD_UM (general price),
+-- RCV_UM (latest receipt price), ISU_UM, VAT_UM, PLUS_RT (margin %), VAT_FG, ITEMGRP_NM, ATTR_NM, FLAG '1',
+-- ISU_NB, ISU_SQ, ISUG_AM, ISUV_AM, ISUH_AM.
+-- ---------------------------------------------------------------------------------------------
+CREATE PROCEDURE USP_BBCM020_SITEM_HELP_SELECT_S2833(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_PROC_FG VARCHAR(5),
+        IN P_DIV_CD VARCHAR(10), IN P_DEPT_CD VARCHAR(10), IN P_EMP_CD VARCHAR(10), IN P_WH_CD VARCHAR(10),
+        IN P_TR_CD VARCHAR(20), IN P_PLN_FG VARCHAR(5), IN P_PLN_CD VARCHAR(10), IN P_MGMT_CD VARCHAR(20),
+        IN P_PJT_CD VARCHAR(20), IN P_ITEM_FG VARCHAR(5), IN P_ITEM_LIKE VARCHAR(100), IN P_ETC_FG VARCHAR(5),
+        IN P_ETC_LIKE VARCHAR(200), IN P_SEL_TR_CD VARCHAR(20), IN P_ITEM_CD VARCHAR(30), IN P_MODE VARCHAR(5))
+BEGIN
+    DECLARE v_tr VARCHAR(20) DEFAULT IFNULL(NULLIF(P_SEL_TR_CD, ''), NULLIF(P_TR_CD, ''));
+    SELECT Y.*,
+           CAST(IF(Y.ISU_UM = 0, 0, (Y.ISU_UM - Y.RCV_UM) * 100 / Y.ISU_UM) AS DECIMAL(19,6)) AS PLUS_RT
+      FROM (
+    SELECT H.ISU_DT, D.ITEM_CD, I.ITEM_NM, I.ITEM_DC, I.UNIT_DC, I.UNITMANG_DC, D.ISU_QT, D.SO_QT,
+           IFNULL((SELECT U.UM FROM SL_ITEM_UM U WHERE U.CO_CD = D.CO_CD AND U.ITEM_CD = D.ITEM_CD AND U.TR_CD = ''
+                      AND U.UM_FG = '' AND U.EXCH_CD = 'KRW' AND U.START_DT <= H.ISU_DT ORDER BY U.START_DT DESC LIMIT 1), I.STD_UM) AS STANDARD_UM,
+           IFNULL((SELECT R.RCV_UM FROM LS_STOCK_RCV R WHERE R.CO_CD = D.CO_CD AND R.ITEM_CD = D.ITEM_CD AND R.RCV_DT <= H.ISU_DT
+                    ORDER BY R.RCV_DT DESC, R.RCV_NB DESC LIMIT 1), 0) AS RCV_UM,
+           D.ISU_UM, D.VAT_UM, H.VAT_FG, H.UMVAT_FG, G.ITEMGRP_NM, H.TR_CD, T.TR_NM AS ATTR_NM, '1' AS FLAG,
+           D.ISU_NB, D.ISU_SQ, D.ISUG_AM, D.ISUV_AM, D.ISUH_AM,
+           ROW_NUMBER() OVER (PARTITION BY D.ITEM_CD ORDER BY H.ISU_DT DESC, D.ISU_NB DESC, D.ISU_SQ DESC) AS RN
+      FROM LS_ISU_D D
+      JOIN LS_ISU_H H        ON H.CO_CD = D.CO_CD AND H.ISU_NB = D.ISU_NB
+      LEFT JOIN MA_ITEM I    ON I.CO_CD = D.CO_CD AND I.ITEM_CD = D.ITEM_CD
+      LEFT JOIN MA_ITEMGRP G ON G.CO_CD = I.CO_CD AND G.ITEMGRP_CD = I.ITEMGRP_CD
+      LEFT JOIN MA_TRADE T   ON T.CO_CD = H.CO_CD AND T.TR_CD = H.TR_CD
+     WHERE D.CO_CD = P_CO_CD
+       AND (NULLIF(P_PROC_FG, '') IS NULL OR IFNULL(H.PROC_FG, '0') = P_PROC_FG OR P_MODE <> '1')
+       AND (NULLIF(P_DIV_CD, '') IS NULL OR H.DIV_CD = P_DIV_CD)
+       AND (NULLIF(P_DEPT_CD, '') IS NULL OR H.DEPT_CD = P_DEPT_CD)
+       AND (NULLIF(P_EMP_CD, '') IS NULL OR H.EMP_CD = P_EMP_CD)
+       AND (P_MODE = '3' OR v_tr IS NULL OR H.TR_CD = v_tr)
+       AND (P_MODE <> '3' OR v_tr IS NULL OR H.TR_CD <> v_tr)
+       AND (P_MODE = '1' OR D.ITEM_CD = IFNULL(P_ITEM_CD, ''))
+       AND (P_MODE <> '1' OR NULLIF(P_WH_CD, '') IS NULL OR H.WH_CD = P_WH_CD)
+       AND (P_MODE <> '1' OR NULLIF(P_PLN_CD, '') IS NULL
+            OR (IFNULL(P_PLN_FG, '2') = '2' AND H.PLN_CD = P_PLN_CD) OR (P_PLN_FG = '1' AND T.PLN_CD = P_PLN_CD)
+            OR (P_PLN_FG = '0' AND I.PLN_CD = P_PLN_CD))
+       AND (P_MODE <> '1' OR NULLIF(P_MGMT_CD, '') IS NULL OR D.MGMT_CD = P_MGMT_CD)
+       AND (P_MODE <> '1' OR NULLIF(P_PJT_CD, '') IS NULL OR D.PJT_CD = P_PJT_CD)
+       AND (P_MODE <> '1' OR NULLIF(P_ITEM_LIKE, '') IS NULL
+            OR CASE IFNULL(P_ITEM_FG, '0') WHEN '1' THEN I.ITEM_NM LIKE CONCAT('%', P_ITEM_LIKE, '%')
+                                           WHEN '2' THEN I.ITEM_DC LIKE CONCAT('%', P_ITEM_LIKE, '%')
+                                           ELSE D.ITEM_CD LIKE CONCAT('%', P_ITEM_LIKE, '%') END)
+       AND (P_MODE <> '1' OR NULLIF(P_ETC_LIKE, '') IS NULL
+            OR (IFNULL(P_ETC_FG, '0') = '0' AND H.ISU_NB LIKE CONCAT('%', P_ETC_LIKE, '%'))
+            OR (P_ETC_FG = '1' AND H.REMARK_DC LIKE CONCAT('%', P_ETC_LIKE, '%'))
+            OR (P_ETC_FG = '2' AND D.REMARK_DC LIKE CONCAT('%', P_ETC_LIKE, '%')))
+      ) Y
+     WHERE P_MODE <> '1' OR Y.RN = 1
+     ORDER BY IF(P_MODE = '1', Y.ITEM_CD, ''), Y.ISU_DT DESC, Y.ISU_NB DESC, Y.ISU_SQ DESC;
+END //
+
+-- saved line edited in the help (HelpDlg_S2833.cs:688), 12 parameters: lang, co, ISU_NB, ISU_SQ, ISU_QT, ISU_UM, VAT_UM,
+-- ISUG_AM, ISUV_AM, ISUH_AM, user, ip. SO_QT follows ISU_QT (the dialog sets SO_QT = ISU_QT).
+CREATE PROCEDURE USP_BBCM020_SITEM_HELP_UPDATE_S2833(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ISU_NB VARCHAR(20),
+        IN P_ISU_SQ DECIMAL(5,0), IN P_ISU_QT DECIMAL(19,6), IN P_ISU_UM DECIMAL(19,6), IN P_VAT_UM DECIMAL(19,6),
+        IN P_ISUG_AM DECIMAL(19,6), IN P_ISUV_AM DECIMAL(19,6), IN P_ISUH_AM DECIMAL(19,6), IN P_USER_ID VARCHAR(30),
+        IN P_IP VARCHAR(50))
+BEGIN
+    UPDATE LS_ISU_D SET ISU_QT = IFNULL(P_ISU_QT, 0), SO_QT = IFNULL(P_ISU_QT, 0), ISU_UM = IFNULL(P_ISU_UM, 0),
+           VAT_UM = IFNULL(P_VAT_UM, 0), ISUG_AM = IFNULL(P_ISUG_AM, 0), ISUV_AM = IFNULL(P_ISUV_AM, 0),
+           ISUH_AM = IFNULL(P_ISUH_AM, 0), MODIFY_DT = DATE_FORMAT(NOW(), '%Y%m%d%H%i%s'), MODIFY_ID = P_USER_ID, MODIFY_IP = P_IP
+     WHERE CO_CD = P_CO_CD AND ISU_NB = P_ISU_NB AND ISU_SQ = P_ISU_SQ;
+END //
+
+-- privitix "매출반영" (BBCM020.21.cs:339), 6 parameters: lang, co, the current header row (JSON object: TR_CD, ISU_DT,
+-- WH_CD, LC_CD, DIV_CD, DEPT_CD, EMP_CD, SO_FG, UMVAT_FG, PLN_CD, SHIP_CD, PROC_FG, MGMT_CD, PJT_CD, EXCH_CD, EXCH_RT …),
+-- the picked rows grouped by VAT kind (JSON object {"0": [rows], "1": [rows]}; a row gives ITEM_CD, SO_QT / ISU_QT,
+-- ISU_UM, VAT_UM and the amounts), user, ip. One new issue per VAT kind (MAP_FG '0'); amounts not sent are computed.
+-- Result: the new headers (ISU_NB, VAT_FG, LINE_CNT).
+CREATE PROCEDURE USP_BBCM020_SYVIVIK_INSERT_BULK(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_HEADER LONGTEXT,
+        IN P_ROWS LONGTEXT, IN P_USER_ID VARCHAR(30), IN P_IP VARCHAR(50))
+BEGIN
+    DECLARE v_keys LONGTEXT DEFAULT JSON_KEYS(IFNULL(NULLIF(P_ROWS, ''), '{}'));
+    DECLARE v_nk, v_k, v_n, v_i INT DEFAULT 0;
+    DECLARE v_vat VARCHAR(5);
+    DECLARE v_arr, v_r LONGTEXT;
+    DECLARE v_nb VARCHAR(20);
+    DECLARE v_dt VARCHAR(8) DEFAULT NULLIF(JSON_VALUE(P_HEADER, '$.ISU_DT'), '');
+    DECLARE v_umvat VARCHAR(5) DEFAULT IFNULL(NULLIF(JSON_VALUE(P_HEADER, '$.UMVAT_FG'), ''), '0');
+    DECLARE v_now VARCHAR(14) DEFAULT DATE_FORMAT(NOW(), '%Y%m%d%H%i%s');
+    DECLARE v_item VARCHAR(30);
+    DECLARE v_qt, v_um, v_vum, v_chg DECIMAL(19,6);
+    DECLARE v_list TEXT DEFAULT '';
+    DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
+
+    IF v_dt IS NULL OR NULLIF(JSON_VALUE(P_HEADER, '$.TR_CD'), '') IS NULL THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = '출고일자와 고객을 입력하십시오. (ISU_DT, TR_CD required)';
+    END IF;
+    SET v_nk = IFNULL(JSON_LENGTH(v_keys), 0);
+    START TRANSACTION;
+    WHILE v_k < v_nk DO
+        SET v_vat = JSON_VALUE(v_keys, CONCAT('$[', v_k, ']'));
+        SET v_arr = JSON_EXTRACT(P_ROWS, CONCAT('$."', v_vat, '"'));
+        SET v_n = IFNULL(JSON_LENGTH(v_arr), 0);
+        IF v_n > 0 THEN
+            CALL USP_BBCM020_NEW_ISU_NB(P_CO_CD, v_dt, v_nb);
+            INSERT INTO LS_ISU_H (CO_CD, ISU_NB, TR_CD, ISU_DT, WH_CD, LC_CD, SO_FG, EXCH_CD, EXCH_RT, EMP_CD, DEPT_CD, DIV_CD,
+                                  MGMT_CD, PJT_CD, VAT_FG, MAP_FG, SHIP_CD, PLN_CD, PROC_FG, UMVAT_FG, INSERT_DT, INSERT_ID, INSERT_IP)
+            VALUES (P_CO_CD, v_nb, JSON_VALUE(P_HEADER, '$.TR_CD'), v_dt, NULLIF(JSON_VALUE(P_HEADER, '$.WH_CD'), ''),
+                    NULLIF(JSON_VALUE(P_HEADER, '$.LC_CD'), ''), IFNULL(NULLIF(JSON_VALUE(P_HEADER, '$.SO_FG'), ''), '0'),
+                    IFNULL(NULLIF(JSON_VALUE(P_HEADER, '$.EXCH_CD'), ''), 'KRW'),
+                    IFNULL(CAST(NULLIF(JSON_VALUE(P_HEADER, '$.EXCH_RT'), '') AS DECIMAL(19,6)), 1),
+                    NULLIF(JSON_VALUE(P_HEADER, '$.EMP_CD'), ''), NULLIF(JSON_VALUE(P_HEADER, '$.DEPT_CD'), ''),
+                    NULLIF(JSON_VALUE(P_HEADER, '$.DIV_CD'), ''), NULLIF(JSON_VALUE(P_HEADER, '$.MGMT_CD'), ''),
+                    NULLIF(JSON_VALUE(P_HEADER, '$.PJT_CD'), ''), v_vat, '0', NULLIF(JSON_VALUE(P_HEADER, '$.SHIP_CD'), ''),
+                    NULLIF(JSON_VALUE(P_HEADER, '$.PLN_CD'), ''), IFNULL(NULLIF(JSON_VALUE(P_HEADER, '$.PROC_FG'), ''), '0'),
+                    v_umvat, v_now, P_USER_ID, P_IP);
+            SET v_list = CONCAT(v_list, IF(v_list = '', '', ','), v_nb);
+            SET v_i = 0;
+            WHILE v_i < v_n DO
+                SET v_r = JSON_EXTRACT(v_arr, CONCAT('$[', v_i, ']'));
+                SET v_item = JSON_VALUE(v_r, '$.ITEM_CD');
+                SET v_qt = CAST(IFNULL(NULLIF(JSON_VALUE(v_r, '$.SO_QT'), ''), IFNULL(NULLIF(JSON_VALUE(v_r, '$.ISU_QT'), ''), '0')) AS DECIMAL(19,6));
+                SET v_um = CAST(IFNULL(NULLIF(JSON_VALUE(v_r, '$.ISU_UM'), ''), '0') AS DECIMAL(19,6));
+                SET v_vum = CAST(IFNULL(NULLIF(JSON_VALUE(v_r, '$.VAT_UM'), ''), '0') AS DECIMAL(19,6));
+                SELECT IFNULL(MAX(UNITCHNG_NB), 1) INTO v_chg FROM MA_ITEM WHERE CO_CD = P_CO_CD AND ITEM_CD = v_item;
+                INSERT INTO LS_ISU_D (CO_CD, ISU_NB, ISU_SQ, ITEM_CD, SO_QT, ISU_QT, ISU_UM, VAT_UM, ISUG_AM, ISUV_AM, ISUH_AM,
+                                      EXCH_CD, EXCH_RT, USE_YN, EXPIRE_YN, LC_CD, MGMT_CD, PJT_CD, INSERT_DT, INSERT_ID, INSERT_IP)
+                VALUES (P_CO_CD, v_nb, v_i + 1, v_item, v_qt, v_qt * v_chg, v_um, v_vum,
+                        IFNULL(CAST(NULLIF(JSON_VALUE(v_r, '$.ISUG_AM'), '') AS DECIMAL(19,6)), FN_BBCM020_AM(P_CO_CD, 'G', v_qt, v_um, v_vum, v_umvat, v_vat)),
+                        IFNULL(CAST(NULLIF(JSON_VALUE(v_r, '$.ISUV_AM'), '') AS DECIMAL(19,6)), FN_BBCM020_AM(P_CO_CD, 'V', v_qt, v_um, v_vum, v_umvat, v_vat)),
+                        IFNULL(CAST(NULLIF(JSON_VALUE(v_r, '$.ISUH_AM'), '') AS DECIMAL(19,6)), FN_BBCM020_AM(P_CO_CD, 'H', v_qt, v_um, v_vum, v_umvat, v_vat)),
+                        IFNULL(NULLIF(JSON_VALUE(P_HEADER, '$.EXCH_CD'), ''), 'KRW'), 1, '1', '1',
+                        NULLIF(JSON_VALUE(P_HEADER, '$.LC_CD'), ''), NULLIF(JSON_VALUE(P_HEADER, '$.MGMT_CD'), ''),
+                        NULLIF(JSON_VALUE(P_HEADER, '$.PJT_CD'), ''), v_now, P_USER_ID, P_IP);
+                SET v_i = v_i + 1;
+            END WHILE;
+        END IF;
+        SET v_k = v_k + 1;
+    END WHILE;
+    COMMIT;
+    SELECT H.ISU_NB, H.VAT_FG, CAST((SELECT COUNT(*) FROM LS_ISU_D D WHERE D.CO_CD = H.CO_CD AND D.ISU_NB = H.ISU_NB) AS DECIMAL(9,0)) AS LINE_CNT
+      FROM LS_ISU_H H WHERE H.CO_CD = P_CO_CD AND FIND_IN_SET(H.ISU_NB, v_list) > 0 ORDER BY H.ISU_NB;
 END //
 
 DELIMITER ;
