@@ -77,6 +77,7 @@ namespace Selneza.Asp.Windows.BpControls
             int x = _visibleLabel ? _label.Width + 3 : 0;
             foreach (Control c in Parts)
             {
+                if (c == null) continue; // a derived part not made yet
                 if (!c.Visible && c is Button) continue;
                 if (c is Button) x -= 2;
                 c.Location = new Point(x, 0);
@@ -94,7 +95,7 @@ namespace Selneza.Asp.Windows.BpControls
         {
             base.OnGotFocus(e);
             foreach (Control c in Parts)
-                if (c.CanFocus && !(c is Button)) { c.Focus(); break; }
+                if (c != null && c.CanFocus && !(c is Button)) { c.Focus(); break; }
         }
 
         void ISupportInitialize.BeginInit() { _init++; SuspendLayout(); }
