@@ -591,19 +591,4 @@ namespace Selneza.Asp.Windows.BpControls
         public string DatePickerJpMaskFormat2 { get { return _b.Mask; } set { _b.Mask = value; } }
     }
 
-    /// <summary>
-    /// Custom layout of a condition panel for a selector combo and the text control it drives when the
-    /// text control is a plain L_Text (the panel's own method takes the code-help kind): the text sits
-    /// right after the combo.
-    /// </summary>
-    public static class OneGridLayoutExtensions
-    {
-        public static void CustomLayoutAddSetItemControl(this Selneza.Asp.Windows.OneControls.OneGrids.OneGrid grid, L_Combo combo, L_Text text)
-        {
-            var full = text as L_Text_Button_Text;
-            if (full != null) { grid.CustomLayoutAddSetItemControl(combo, full); return; }
-            if (combo != null && text != null && combo.Parent != null && text.Parent == combo.Parent)
-                text.Left = combo.Right + 2;
-        }
-    }
 }

@@ -99,7 +99,7 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
 
         public void InitCustomLayout() { _customLayout.Clear(); UseCustomLayout = true; }
         /// <summary>Places the two controls side by side on one line of the custom layout.</summary>
-        public void CustomLayoutAddSetItemControl(L_Combo combo, L_Text_Button_Text text)
+        public void CustomLayoutAddSetItemControl(L_Combo combo, L_Text text)
         {
             if (combo == null && text == null) return;
             if (combo != null) _customLayout.Add(combo);
