@@ -13,8 +13,10 @@ namespace C1.Win.C1FlexGrid
     /// each later row shows one DataRow. Columns 0..Cols.Fixed-1 are fixed (a row-header column); the others
     /// are addressed by index or by name and read/write the DataTable column of the same name.
     /// </summary>
-    public partial class C1FlexGrid : System.Windows.Forms.Control
+    public partial class C1FlexGrid : System.Windows.Forms.Control, System.ComponentModel.ISupportInitialize
     {
+        void System.ComponentModel.ISupportInitialize.BeginInit() { SuspendLayout(); }
+        void System.ComponentModel.ISupportInitialize.EndInit() { ResumeLayout(false); Invalidate(); }
         internal readonly List<RowCol> ColList = new List<RowCol>();
         internal readonly List<DataRow> DataRows = new List<DataRow>();
         internal int FixedRows = 1;
