@@ -61,11 +61,12 @@ namespace Selneza.BCL.Windows.Controls
             set { _visibleButton = value; _button.Visible = value; LayoutParts(); }
         }
 
-        /// <summary>Display mask: '#' marks a digit ("####/##/##" full date, "##/##" month/day).</summary>
+        /// <summary>Display mask: '#' marks a digit ("####/##/##" full date, "####/##" year/month). A picker always holds at
+        /// least a year and month, so a shorter designer mask ("##/##") shows the full date.</summary>
         public string Mask
         {
             get { return _mask; }
-            set { _mask = string.IsNullOrEmpty(value) ? "####/##/##" : value; _box.Mask = _mask; ShowDigits(); }
+            set { _mask = string.IsNullOrEmpty(value) || value.Replace("/", "").Length < 6 ? "####/##/##" : value; _box.Mask = _mask; ShowDigits(); }
         }
 
         private int DigitCount { get { int n = 0; foreach (char c in _mask) if (c == '#' || c == '0' || c == '9') n++; return n; } }
