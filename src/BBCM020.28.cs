@@ -82,11 +82,14 @@ namespace Selneza.Asp.Pages.Business
             }
         }
 
-        // 출고 행의 마지막 칸에서 Enter : 품목 내역으로 이동
+        // 출고 행의 마지막 칸에서 Enter : 품목 내역으로 이동 (새 출고는 첫 내역 행을 만든다)
         private void _flexH_KeyEnter( object sender, GridKeyDownEventArgs e )
         {
             try
             {
+                if ( _flexH.IsLastCol && _flexH.Equals( _flexTab1_H ) && _flexD.RowCount == 0 && !IsEmpty( _flexH["ISU_DT"] ) )
+                    _flex_AddNewRow( _flexD, false );
+
                 if ( _flexH.IsLastCol && _flexD.Rows.Count > _flexD.Rows.Fixed )
                 {
                     e.Cancel = true;
