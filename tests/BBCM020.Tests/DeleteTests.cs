@@ -1,0 +1,53 @@
+using C1.Win.C1FlexGrid;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Xunit;
+
+namespace BBCM020.Tests
+{
+    // 삭제 : 체크한 출고가 확인 후 데이터베이스에서 지워진다. 체크가 없으면 안내만 한다.
+    public class DeleteTests
+    {
+        static int Find(FlexGrid h, string isuNb)
+        {
+            for (int i = h.Rows.Fixed; i < h.Rows.Count; i++)
+                if (h[i, "ISU_NB"].ToString() == isuNb) return i;
+            return -1;
+        }
+
+        [Fact]
+        public void Checked_issue_is_deleted_after_confirmation()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                string isuNb = SaveSearchTests.NewIssue(p, "ITEM-002", 1, 500);
+                p.Page.RunToolBar("SELECT");
+                FlexGrid h = p.Get<FlexGrid>("_flexH");
+                int row = Find(h, isuNb);
+                h.SetCellCheck(row, "S", CheckEnum.Checked);
+
+                p.Answer = System.Windows.Forms.DialogResult.No;
+                p.Page.RunToolBar("DELETE");
+                p.Page.RunToolBar("SELECT");
+                Assert.True(Find(h, isuNb) >= h.Rows.Fixed);
+
+                h.SetCellCheck(Find(h, isuNb), "S", CheckEnum.Checked);
+                p.Answer = System.Windows.Forms.DialogResult.Yes;
+                p.Page.RunToolBar("DELETE");
+                p.Page.RunToolBar("SELECT");
+                Assert.Equal(-1, Find(h, isuNb));
+            }
+        }
+
+        [Fact]
+        public void Nothing_checked_only_tells_the_user()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
+                p.Messages = string.Empty;
+                p.Page.RunToolBar("DELETE");
+                Assert.Contains("선택된 데이터가 없습니다", p.Messages);
+            }
+        }
+    }
+}
