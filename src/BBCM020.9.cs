@@ -451,7 +451,7 @@ namespace Selneza.Asp.Pages.Business
                         }
                         return;
                     }
-                    if (e.ColumnName == CL("MGMT_NM"))
+                    else if (e.ColumnName == CL("MGMT_NM"))
                     { // 관리구분
                         strCodeField   = "MGMT_CD";
                         sCodeName      = CL("MGMT_NM");

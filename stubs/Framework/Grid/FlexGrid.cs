@@ -5,7 +5,6 @@ using System.Collections.Specialized;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
-using System.Reflection;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using Selneza.Asp.Pages.Common;
@@ -743,42 +742,8 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
             return e;
         }
 
-        /// <summary>Creates the IHelpForm of Controls for a help definition: a constructor taking CODEHELP_DEF first
-        /// (other parameters get defaults), else the parameterless one with a CODEHELP_DEF property set.</summary>
-        internal static IHelpForm CreateHelpForm(CODEHELP_DEF def)
-        {
-            try
-            {
-                Type t = typeof(IHelpForm);
-                MethodInfo factory = null;
-                foreach (MethodInfo m in t.GetMethods(BindingFlags.Public | BindingFlags.Static))
-                {
-                    ParameterInfo[] ps = m.GetParameters();
-                    if (t.IsAssignableFrom(m.ReturnType) && ps.Length >= 1 && ps[0].ParameterType == typeof(CODEHELP_DEF)) { factory = m; break; }
-                }
-                if (factory != null) return (IHelpForm)factory.Invoke(null, DefaultArgs(factory.GetParameters(), def));
-                ConstructorInfo best = null;
-                foreach (ConstructorInfo ci in t.GetConstructors())
-                {
-                    ParameterInfo[] ps = ci.GetParameters();
-                    if (ps.Length >= 1 && ps[0].ParameterType == typeof(CODEHELP_DEF) && (best == null || ps.Length < best.GetParameters().Length)) best = ci;
-                }
-                if (best != null) return (IHelpForm)best.Invoke(DefaultArgs(best.GetParameters(), def));
-                IHelpForm f = (IHelpForm)Activator.CreateInstance(t);
-                foreach (PropertyInfo p in t.GetProperties())
-                    if (p.PropertyType == typeof(CODEHELP_DEF) && p.CanWrite) p.SetValue(f, def, null);
-                return f;
-            }
-            catch (TargetInvocationException ex) { throw ex.InnerException ?? ex; }
-        }
-        static object[] DefaultArgs(ParameterInfo[] ps, CODEHELP_DEF def)
-        {
-            object[] a = new object[ps.Length];
-            a[0] = def;
-            for (int i = 1; i < ps.Length; i++)
-                a[i] = ps[i].IsOptional && ps[i].DefaultValue != DBNull.Value ? ps[i].DefaultValue : (ps[i].ParameterType.IsValueType ? Activator.CreateInstance(ps[i].ParameterType) : null);
-            return a;
-        }
+        /// <summary>The code help of a column's help definition (Controls' IHelpForm looks codes up in the database).</summary>
+        internal static IHelpForm CreateHelpForm(CODEHELP_DEF def) { return new IHelpForm(def, null, null, null, null); }
 
         // ------------------------------------------------------------------ context menu and drawing hooks
         internal override void OnBodyRightClick(Point location)
