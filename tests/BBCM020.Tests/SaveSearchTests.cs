@@ -9,15 +9,15 @@ namespace BBCM020.Tests
     // 새 출고 입력 → 저장 → 조회 : 헤더와 내역이 데이터베이스에 저장되고 다시 조회된다.
     public class SaveSearchTests
     {
-        internal static string NewIssue(OpenPage p, string item, decimal qty, decimal price)
+        internal static string NewIssue(OpenPage p, string item, decimal qty, decimal price, string wh = "W100", string date = null)
         {
-            p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
+            p.Get<L_Text_Button_Text>("oWH_CD").AControlText = wh;
             p.Page.RunToolBar("SELECT");
             FlexGrid h = p.Get<FlexGrid>("_flexH");
             FlexGrid d = p.Get<FlexGrid>("_flexD");
             int r = h.Rows.Count - 1;
             Assert.Equal(CHECK_STATE.UNCHECKED, h.GetCheckState(r));
-            h[r, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
+            h[r, "ISU_DT"] = date ?? DateTime.Today.ToString("yyyyMMdd");
             h[r, "TR_CD"] = "C001";
             h[r, p.Page.CL("ATTR_NM")] = "고객1";
             h[r, "SO_FG"] = "0";
@@ -29,7 +29,7 @@ namespace BBCM020.Tests
             p.Call("_flex_AddNewRow", d, false);
             int l = d.Rows.Count - 1;
             d[l, "ITEM_CD"] = item;
-            d[l, "LC_CD"] = "L110";
+            d[l, "LC_CD"] = wh == "W200" ? "L210" : "L110";
             d[l, "SO_QT"] = qty;
             d[l, "ISU_QT"] = qty;
             d[l, "ISU_UM"] = price;
