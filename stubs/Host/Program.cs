@@ -2,10 +2,13 @@
 // with the shell's toolbar, and routes toolbar buttons, function keys and the page's title-bar buttons to the page.
 using System;
 using System.Configuration;
+using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Selneza.Asp.Pages.Business;
+using Selneza.Asp.Pages.Common;
+using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Base.TitleBar;
 using Selneza.Asp.Windows.Forms;
@@ -29,14 +32,31 @@ namespace Host
             IGlobal.SignIn(Setting("ConnectionString"), Setting("CompanyCode"), Setting("UserId"), Setting("PageCode"), dir);
         }
 
+        /// <summary>Opens the page as another screen would on a document: the caller's row of that issue number.</summary>
+        public static void CallPage(PageBase page, string issueNumber)
+        {
+            DataTable dt = (DataTable)IGlobal.IMFrame.Invoke("USP_COMMON_PAGE_CALL_ROW", IGlobal.InfoCompany.CompanyCode, IGlobal.CurrentPage.PageCode, issueNumber);
+            if (dt.Rows.Count == 0) throw new InvalidOperationException("No issue " + issueNumber);
+            OpenEditMenuInFlexGrid.PageCalledParam param = new OpenEditMenuInFlexGrid.PageCalledParam();
+            param.CalledDataRow = dt.Rows[0];
+            PageCallArgs args = new PageCallArgs();
+            args.CallerCode = "HOST";
+            args.Parameter = param;
+            page.ExecuteCall(args);
+        }
+
+        /// <summary>Start: Host.exe [issue number] — with a number the page opens on that issue, as when another screen calls it.</summary>
         [STAThread]
-        public static int Main()
+        public static int Main(string[] args)
         {
             Application.EnableVisualStyles();
             try
             {
                 SignIn();
-                Application.Run(new MainForm(new BBCM020()));
+                BBCM020 page = new BBCM020();
+                MainForm form = new MainForm(page);
+                if (args.Length > 0) form.Shown += delegate { CallPage(page, args[0]); };
+                Application.Run(form);
                 return 0;
             }
             catch (Exception ex)

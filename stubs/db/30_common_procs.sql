@@ -336,6 +336,13 @@ BEGIN
      ORDER BY START_DT DESC LIMIT 1;
 END //
 
+-- the shell opening a page on a document (the caller's row): the issue header of that number
+CREATE PROCEDURE USP_COMMON_PAGE_CALL_ROW(IN P_CO_CD VARCHAR(10), IN P_PAGE_CD VARCHAR(30), IN P_KEY VARCHAR(30))
+BEGIN
+    SELECT CO_CD, ISU_NB, ISU_DT, DIV_CD, DEPT_CD, EMP_CD, WH_CD, MAP_FG
+      FROM LS_ISU_H WHERE CO_CD = P_CO_CD AND ISU_NB = P_KEY AND P_PAGE_CD = 'BBCM020';
+END //
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
