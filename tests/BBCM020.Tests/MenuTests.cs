@@ -1,0 +1,124 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Selneza.Asp.Windows.BpControls;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Xunit;
+
+namespace BBCM020.Tests
+{
+    // 그리드 우클릭 메뉴 : 출고 복사, LOT 일괄적용.
+    public class MenuTests
+    {
+        /// <summary>Right click on the grid body as the grid raises it; clicks the item of that name.</summary>
+        internal static void Click(OpenPage p, FlexGrid flex, string name)
+        {
+            ContextMenuStrip strip = new ContextMenuStrip();
+            p.Call("_flex_ContextMenuCustomAdd", flex, new Selneza.Asp.Windows.OneControls.Context.GridContextEventArgs { ContextMode = Selneza.Asp.Windows.OneControls.Context.ContextMode.Body, GridContext = strip });
+            ToolStripItem item = Find(strip.Items, name);
+            Assert.NotNull(item);
+            item.PerformClick();
+        }
+
+        static ToolStripItem Find(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem i in items)
+            {
+                ToolStripItem hit = i.Name == name ? i : i is ToolStripMenuItem ? Find(((ToolStripMenuItem)i).DropDownItems, name) : null;
+                if (hit != null) return hit;
+            }
+            return null;
+        }
+
+        /// <summary>Presses OK on the next modal window (the help opened by a menu item).</summary>
+        internal static void OkOnNextDialog()
+        {
+            EventHandler idle = null;
+            idle = delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.Modal)
+                        foreach (Control c in f.Controls)
+                            foreach (Control b in c.Controls)
+                                if (b is Button && b.Text == "확인") { Application.Idle -= idle; ((Button)b).PerformClick(); return; }
+            };
+            Application.Idle += idle;
+        }
+
+        // the line columns the page excludes from the copy or forces (BBCM020.10.cs, LDELIVER_COPY)
+        static readonly string[] Excluded = ("S CO_CD ISU_NB ISU_SQ ISU_NB_ORG ISU_SQ_ORG SO_NB SO_SQ REQ_NB REQ_SQ QC_NB QC_SQ ISUREQ_NB ISUREQ_SQ CLS_QT SET_ADJUST_NB " +
+            "INI_APPLY_RCV_NB INI_APPLY_RCV_SQ INI_APPLY_RCV_FG EXPIRATION_DT ICM_RCV_UM ORG_ICM_RCV_UM ICM_RCV_AM SNUMBER SNUMBER_NM SNUMBER_NMK CNUMBER CNUMBER_NM CNUMBER_NMK " +
+            "RCV_NB RCV_SQ USE_YN EXPIRE_YN").Split(' ');
+
+        [Fact]
+        public void Copied_issue_saves_as_a_second_issue_with_the_same_lines()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                string first = SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
+                FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+                DataRow src = h.GetDataRow(h.Row), srcLine = d.GetDataRow(d.Rows.Fixed);
+                object[] header = src.ItemArray, line = srcLine.ItemArray;
+
+                Click(p, h, "LDELIVER_COPY");
+                Assert.Contains("복사되었습니다", p.Messages);
+                int r = h.Row;
+                Assert.Equal(CHECK_STATE.CHECKED, h.GetCheckState(r));
+                Assert.Equal(string.Empty, h[r, "ISU_NB"].ToString());
+                Assert.Equal(string.Empty, h[r, "ISU_DT"].ToString());
+                Assert.Equal(header[src.Table.Columns.IndexOf("TR_CD")], h[r, "TR_CD"]);
+                Assert.Equal(d.Rows.Fixed + 1, d.Rows.Count);
+                foreach (DataColumn c in srcLine.Table.Columns)
+                {
+                    if (Array.IndexOf(Excluded, c.ColumnName) < 0) Assert.True(Equals(line[c.Ordinal], d[d.Rows.Fixed, c.ColumnName]), c.ColumnName);
+                    else if (c.ColumnName.EndsWith("_NB") || c.ColumnName.EndsWith("_SQ")) Assert.True(d[d.Rows.Fixed, c.ColumnName] is DBNull, c.ColumnName);
+                }
+
+                h[r, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
+                Assert.True((bool)p.Call("BulkInsertUpdateData", r));
+                string second = h[r, "ISU_NB"].ToString();
+                Assert.StartsWith("IS", second);
+                Assert.NotEqual(first, second);
+                DataTable lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", second, null);
+                Assert.Single(lines.Rows);
+                Assert.Equal("ITEM-001", lines.Rows[0]["ITEM_CD"].ToString());
+                Assert.Equal(3m, Convert.ToDecimal(lines.Rows[0]["ISU_QT"]));
+            }
+        }
+    
+        [Fact]
+        public void Lot_split_over_two_lots_saves_two_lines_of_the_same_total()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W200";
+                p.Page.RunToolBar("SELECT");
+                FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+                int r = h.Rows.Count - 1;
+                h[r, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
+                h[r, "TR_CD"] = "C001";
+                h[r, p.Page.CL("ATTR_NM")] = "고객1";
+                h[r, "SO_FG"] = "0"; h[r, "PROC_FG"] = "0"; h[r, "VAT_FG"] = "0"; h[r, "UMVAT_FG"] = "0";
+                p.Call("_flex_AddNewRow", d, false);
+                int l = d.Rows.Count - 1;
+                d[l, "ITEM_CD"] = "ITEM-003";
+                d[l, "LOT_FG"] = "1";
+                d[l, "LC_CD"] = "L210";
+                d[l, "SO_QT"] = 120m;
+                d[l, "ISU_QT"] = 120m;
+                d[l, "ISU_UM"] = 1000m;
+
+                OkOnNextDialog();   // the LOT help fills 100 from LOT-A01 and 20 from LOT-A02 (first in, first out)
+                Click(p, d, "BULK_LOT_HELPER");
+                string isuNb = h[r, "ISU_NB"].ToString();
+                Assert.StartsWith("IS", isuNb);
+                DataTable lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", isuNb, null);
+                Assert.Equal(2, lines.Rows.Count);
+                Assert.Equal("LOT-A01", lines.Rows[0]["LOT_NB"].ToString());
+                Assert.Equal("LOT-A02", lines.Rows[1]["LOT_NB"].ToString());
+                Assert.Equal(120m, Convert.ToDecimal(lines.Rows[0]["ISU_QT"]) + Convert.ToDecimal(lines.Rows[1]["ISU_QT"]));
+                Assert.Equal(20m * 1000m, Convert.ToDecimal(lines.Rows[1]["ISUG_AM"]));
+            }
+        }
+    }
+}
