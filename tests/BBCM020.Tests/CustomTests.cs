@@ -1,0 +1,80 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using MySqlConnector;
+using Selneza.Asp.Pages.Business;
+using Selneza.Asp.Windows.BpControls;
+using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Xunit;
+
+namespace BBCM020.Tests
+{
+    // 고객사(CUSTOMIZE)별 화면 : 회사 설정 CUST_CD 로 고른다.
+    public class CustomTests
+    {
+        /// <summary>Sets the company's customer code (SY_SDB_CFG.CUST_CD); the page reads it when it opens.</summary>
+        internal static void CustCode(string code)
+        {
+            Host.Program.SignIn();
+            using (MySqlConnection con = new MySqlConnection(IGlobal.ConnectionString))
+            using (MySqlCommand cmd = new MySqlCommand("UPDATE SY_SDB_CFG SET CFG_VALUE = @v WHERE CO_CD = @co AND CFG_KEY = 'CUST_CD'", con))
+            {
+                cmd.Parameters.AddWithValue("@v", code);
+                cmd.Parameters.AddWithValue("@co", IGlobal.InfoCompany.CompanyCode);
+                con.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        internal static object Field(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        internal static object Invoke(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+        }
+
+        [Fact]
+        public void Garbenix_item_help_lists_the_filtered_items_and_puts_the_two_chosen_on_lines()
+        {
+            CustCode("N6941");
+            try
+            {
+                using (OpenPage p = new OpenPage())
+                {
+                    p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
+                    p.Page.RunToolBar("SELECT");
+                    FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+                    h[h.Rows.Count - 1, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
+                    h[h.Rows.Count - 1, "TR_CD"] = "C001";
+                    p.Call("_flex_AddNewRow", d, false);
+
+                    BBCM020_SITEM_HELP_CUSTOM dlg = new BBCM020_SITEM_HELP_CUSTOM(string.Empty, null, null, null, null, null, null, null, null, false, true, false,
+                                                                                  h.GetDataRow(h.Rows.Count - 1), p.Page.customize);
+                    dlg.Show();
+                    Application.DoEvents();
+                    ((L_Combo)Field(dlg, "oAcctFg")).SelectedValue = "1";           // 계정구분 : 제품
+                    Invoke(dlg, "BpF12_Click", Field(dlg, "btnOK"), EventArgs.Empty);
+                    FlexGrid list = (FlexGrid)Field(dlg, "_flex");
+                    Assert.Equal(2, list.Rows.Count - list.Rows.Fixed);
+                    for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
+                    {
+                        Assert.StartsWith("ITEM-00", list[i, "ITEM_CD"].ToString());
+                        list.SetCellCheck(i, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
+                    }
+                    Invoke(dlg, "BpEnter_Click", Field(dlg, "btnOK"), EventArgs.Empty);
+                    Assert.Equal(DialogResult.OK, dlg.DialogResult);
+
+                    p.Call("ItemCodeInsert", d, d.Rows.Count - 1, dlg.SelectedDataRows);
+                    Assert.Equal("ITEM-001", d[d.Rows.Fixed, "ITEM_CD"].ToString());
+                    Assert.Equal("ITEM-002", d[d.Rows.Fixed + 1, "ITEM_CD"].ToString());
+                }
+            }
+            finally { CustCode(string.Empty); }
+        }
+    }
+}
