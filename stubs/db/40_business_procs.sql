@@ -179,12 +179,45 @@ BEGIN
      LIMIT 500;
 END //
 
--- saves ('I'/'U') or deletes ('D') the user-defined column values (JSON object) of a record
+-- saves ('I'/'U') or deletes ('D') the user-defined column values (JSON object) of a record; TCM_CUST rows go to that table
 CREATE PROCEDURE USP_COMMON_BPM_UCT_SAVE(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_TABLE_ID VARCHAR(30),
                                          IN P_ACTION VARCHAR(1), IN P_UCT_ID VARCHAR(100), IN P_DATA LONGTEXT,
                                          IN P_USER_ID VARCHAR(30))
 BEGIN
-    IF P_ACTION = 'D' THEN
+    IF P_TABLE_ID = 'TCM_CUST' THEN
+        -- the company's user-defined table: one row per record (USER_NB, SEQ) of the UCT id
+        IF P_ACTION = 'D' THEN
+            DELETE FROM TCM_CUST WHERE CO_CD = P_CO_CD AND UCT_ID = P_UCT_ID
+               AND USER_NB = JSON_VALUE(P_DATA, '$.USER_NB') AND SEQ = JSON_VALUE(P_DATA, '$.SEQ');
+        ELSE
+            REPLACE INTO TCM_CUST (CO_CD, UCT_ID, USER_NB, SEQ, USER_NUM1, USER_NUM2, USER_NUM3, USER_NUM4, USER_NUM5, USER_NUM6, USER_NUM7, USER_NUM8, USER_NUM9, USER_NUM10, USER_NUM11, USER_NUM12, USER_NUM13, USER_NUM14, USER_NUM15, USER_NUM16, USER_NUM17, USER_NUM18, USER_NUM19, USER_NUM20, USER_DC1, USER_DC2, USER_DC3)
+            SELECT P_CO_CD, P_UCT_ID, J.*
+              FROM JSON_TABLE(P_DATA, '$' COLUMNS(
+                   USER_NB VARCHAR(20) PATH '$.USER_NB', SEQ DECIMAL(5,0) PATH '$.SEQ',
+                   USER_NUM1 DECIMAL(19,6) PATH '$.USER_NUM1',
+                   USER_NUM2 DECIMAL(19,6) PATH '$.USER_NUM2',
+                   USER_NUM3 DECIMAL(19,6) PATH '$.USER_NUM3',
+                   USER_NUM4 DECIMAL(19,6) PATH '$.USER_NUM4',
+                   USER_NUM5 DECIMAL(19,6) PATH '$.USER_NUM5',
+                   USER_NUM6 DECIMAL(19,6) PATH '$.USER_NUM6',
+                   USER_NUM7 DECIMAL(19,6) PATH '$.USER_NUM7',
+                   USER_NUM8 DECIMAL(19,6) PATH '$.USER_NUM8',
+                   USER_NUM9 DECIMAL(19,6) PATH '$.USER_NUM9',
+                   USER_NUM10 DECIMAL(19,6) PATH '$.USER_NUM10',
+                   USER_NUM11 DECIMAL(19,6) PATH '$.USER_NUM11',
+                   USER_NUM12 DECIMAL(19,6) PATH '$.USER_NUM12',
+                   USER_NUM13 DECIMAL(19,6) PATH '$.USER_NUM13',
+                   USER_NUM14 DECIMAL(19,6) PATH '$.USER_NUM14',
+                   USER_NUM15 DECIMAL(19,6) PATH '$.USER_NUM15',
+                   USER_NUM16 DECIMAL(19,6) PATH '$.USER_NUM16',
+                   USER_NUM17 DECIMAL(19,6) PATH '$.USER_NUM17',
+                   USER_NUM18 DECIMAL(19,6) PATH '$.USER_NUM18',
+                   USER_NUM19 DECIMAL(19,6) PATH '$.USER_NUM19',
+                   USER_NUM20 DECIMAL(19,6) PATH '$.USER_NUM20',
+                   USER_DC1 VARCHAR(200) PATH '$.USER_DC1', USER_DC2 VARCHAR(200) PATH '$.USER_DC2',
+                   USER_DC3 VARCHAR(200) PATH '$.USER_DC3')) J;
+        END IF;
+    ELSEIF P_ACTION = 'D' THEN
         DELETE FROM SY_UCT_DATA WHERE CO_CD = P_CO_CD AND TABLE_ID = P_TABLE_ID AND UCT_ID = P_UCT_ID;
     ELSE
         INSERT INTO SY_UCT_DATA (CO_CD, TABLE_ID, UCT_ID, DATA_JSON, MODIFY_ID, MODIFY_DT)

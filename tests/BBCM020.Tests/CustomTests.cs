@@ -76,5 +76,33 @@ namespace BBCM020.Tests
             }
             finally { CustCode(string.Empty); }
         }
+    
+        [Fact]
+        public void Lanlanix_detail_quantities_are_read_back_with_the_same_sum()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
+                decimal sum = 0;
+                BBCM020_DATA_N7439 dlg = new BBCM020_DATA_N7439(isuNb, 1);
+                dlg.Show();
+                FlexGrid g = (FlexGrid)Field(dlg, "_flex");
+                for (int i = 0; i < 4; i++)
+                    for (int j = 1; j <= 5; j++) { g[g.Rows.Fixed + i, "USER_NUM" + j] = i * 5 + j; sum += i * 5 + j; }
+                Invoke(dlg, "CalSumQt");
+                Assert.Equal(sum, Convert.ToDecimal(((L_CurrencyText)Field(dlg, "oSUM")).AControlText));
+                Invoke(dlg, "_btnCommon_Click", Field(dlg, "_btnOK"), EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, dlg.DialogResult);
+
+                BBCM020_DATA_N7439 again = new BBCM020_DATA_N7439(isuNb, 1);
+                again.Show();
+                Application.DoEvents();
+                g = (FlexGrid)Field(again, "_flex");
+                Assert.Equal(20m, Convert.ToDecimal(g[g.Rows.Fixed + 3, "USER_NUM5"]));
+                Assert.Equal(sum, Convert.ToDecimal(((L_CurrencyText)Field(again, "oSUM")).AControlText));
+                Assert.Equal("20", ((L_CurrencyText)Field(again, "oCOUNT")).AControlText);
+                again.Close();
+            }
+        }
     }
 }
