@@ -143,6 +143,7 @@ namespace C1.Win.C1FlexGrid
             if (_table != null)
             {
                 _table.RowChanged -= Table_RowChanged;
+                _table.ColumnChanged -= Table_ColumnChanged;
                 _table.RowDeleted -= Table_RowDeleted;
                 _table.TableCleared -= Table_Cleared;
             }
@@ -155,6 +156,7 @@ namespace C1.Win.C1FlexGrid
             EnsureTableColumns();
             foreach (DataRow dr in _table.Rows) if (dr.RowState != DataRowState.Deleted && dr.RowState != DataRowState.Detached) DataRows.Add(dr);
             _table.RowChanged += Table_RowChanged;
+            _table.ColumnChanged += Table_ColumnChanged;
             _table.RowDeleted += Table_RowDeleted;
             _table.TableCleared += Table_Cleared;
             _view = new DataView(_table);
@@ -166,6 +168,10 @@ namespace C1.Win.C1FlexGrid
         {
             if (_syncing) return;
             if (e.Action == DataRowAction.Add && !DataRows.Contains(e.Row)) { DataRows.Add(e.Row); OnDataRowAdded(e.Row, false); Invalidate(); }
+        }
+        void Table_ColumnChanged(object sender, DataColumnChangeEventArgs e)
+        {
+            if (!_syncing && DataRows.Contains(e.Row)) OnDataRowChanged(e.Row);
         }
         void Table_RowDeleted(object sender, DataRowChangeEventArgs e)
         {
@@ -193,6 +199,8 @@ namespace C1.Win.C1FlexGrid
 
         /// <summary>Called when a DataRow enters the grid (byGrid: added through the grid's own AddDataRow).</summary>
         internal virtual void OnDataRowAdded(DataRow dr, bool byGrid) { }
+        /// <summary>Called when code writes a column of a grid row's DataRow directly.</summary>
+        internal virtual void OnDataRowChanged(DataRow dr) { }
         /// <summary>Called when a DataRow leaves the grid.</summary>
         internal virtual void OnDataRowRemoved(DataRow dr) { }
 

@@ -380,15 +380,22 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
 
         internal override void OnDataRowAdded(DataRow dr, bool byGrid) { if (!_states.ContainsKey(dr)) _states[dr] = CHECK_STATE.UNCHECKED; }
         internal override void OnDataRowRemoved(DataRow dr) { _states.Remove(dr); }
+        /// <summary>A blank row whose DataRow code fills after AddFinished (e.g. applied lines) becomes a new row to insert.</summary>
+        internal override void OnDataRowChanged(DataRow dr)
+        {
+            CHECK_STATE s;
+            if (dr != _adding && _states.TryGetValue(dr, out s) && s == CHECK_STATE.UNCHECKED) _states[dr] = CHECK_STATE.CHECKED;
+        }
+        DataRow _adding;
 
-        /// <summary>Appends a blank row (state UNCHECKED) and makes it current.</summary>
+        /// <summary>Appends a blank row (state UNCHECKED); the current row stays (AddFinished with focus moves to it).</summary>
         public DataRow AddDataRow()
         {
             FinishEditing(false);
             DataRow dr = EnsureTable().NewRow();
-            int r = InsertDataRow(DataRows.Count, dr);
+            InsertDataRow(DataRows.Count, dr);
             _states[dr] = CHECK_STATE.UNCHECKED;
-            MoveTo(r, Col >= FixedCols ? Col : FirstVisibleCol());
+            _adding = dr;
             return dr;
         }
         /// <summary>Inserts a blank row next to <paramref name="row"/> and makes it current.</summary>
@@ -399,13 +406,15 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
             int pos = row < FixedRows ? (position == AddRowPosition.Below ? 0 : 0) : row - FixedRows + (position == AddRowPosition.Below ? 1 : 0);
             int r = InsertDataRow(pos, dr);
             _states[dr] = CHECK_STATE.UNCHECKED;
+            _adding = dr;
             MoveTo(r, Col >= FixedCols ? Col : FirstVisibleCol());
             return dr;
         }
         /// <summary>Ends adding a row: refreshes it, selects <paramref name="col"/> and focuses the grid when asked.</summary>
         public void AddFinished(string col, bool focus, int row)
         {
-            int r = row >= FixedRows ? row : Row;
+            int r = row >= FixedRows ? row : focus && _adding != null ? IndexOfDataRow(_adding) : Row;
+            _adding = null;
             int c = string.IsNullOrEmpty(col) ? Col : Cols.IndexOf(col);
             if (c < 0) c = Col;
             if (r >= FixedRows) MoveTo(r, c);
