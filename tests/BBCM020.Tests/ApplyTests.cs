@@ -1,0 +1,128 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
+using Selneza.Asp.Pages.Business;
+using Selneza.Asp.Windows.BpControls;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Xunit;
+
+namespace BBCM020.Tests
+{
+    // 주문적용 : 수주 탭의 새 출고에 주문 내역을 골라 적용하고 저장한다.
+    public class ApplyTests
+    {
+        internal static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        internal static void Click(Form dlg, string button)
+        {
+            dlg.GetType().GetMethod("_btnCommon_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { Field<object>(dlg, button), EventArgs.Empty });
+        }
+
+        /// <summary>The page opened for the sales user, whose department-wide grant lists the orders of both customers.</summary>
+        internal static OpenPage OpenAsSales()
+        {
+            Environment.SetEnvironmentVariable("BBCM020_UserId", "sales");
+            try { return new OpenPage(); }
+            finally { Environment.SetEnvironmentVariable("BBCM020_UserId", null); }
+        }
+
+        /// <summary>Tab 1 searched, its new header row current with an issue date; the page's apply parameters.</summary>
+        internal static object[] NewHeaderOnOrderTab(OpenPage p)
+        {
+            p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
+            p.Get<Selneza.BCL.Windows.Controls.TabControlExt>("_tabMain").SelectedIndex = 1;
+            p.Page.RunToolBar("SELECT");
+            FlexGrid h = p.Get<FlexGrid>("_flexH");
+            h.Row = h.Rows.Count - 1;
+            h[h.Row, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
+            h[h.Row, "PROC_FG"] = "0";
+            DataRow r = h.GetDataRow(h.Row);
+            return new object[] { r["TR_CD"].ToString(), r["ATTR_NM"].ToString(), "0", r["VAT_FG"].ToString(), r["UMVAT_FG"].ToString(), r["PLN_CD"].ToString(), r["PLN_NM"].ToString() };
+        }
+
+        /// <summary>The order dialog shown, searched from March 2024, the list rows of the given order checked.</summary>
+        static BBCM020_GetSO_Data SearchOrders(OpenPage p, object[] param)
+        {
+            BBCM020_GetSO_Data dlg = new BBCM020_GetSO_Data(p.Page, param);
+            dlg.Show();
+            Application.DoEvents();
+            L_Date_DateJp dt = Field<L_Date_DateJp>(dlg, "oSO_DT");
+            dt.AControl.Text = "20240301";
+            dt.BControl.Text = DateTime.Today.ToString("yyyyMMdd");
+            Click(dlg, "_btnRetireve");
+            return dlg;
+        }
+
+        static int Check(FlexGrid list, string soNb, int soSq)
+        {
+            for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
+                if (list[i, "SO_NB"].ToString() == soNb && Convert.ToInt32(list[i, "SO_SQ"]) == soSq) { list.SetCellCheck(i, "S", CheckEnum.Checked); return i; }
+            throw new Exception(soNb + "/" + soSq + " not listed");
+        }
+
+        [Fact]
+        public void Checked_order_lines_become_issue_lines_and_are_saved_with_their_order()
+        {
+            using (OpenPage p = OpenAsSales())
+            {
+                object[] param = NewHeaderOnOrderTab(p);
+                BBCM020_GetSO_Data dlg = SearchOrders(p, param);
+                FlexGrid list = Field<FlexGrid>(dlg, "_flexSO_LIST");
+                Check(list, "SO202403000001", 1);
+                Check(list, "SO202403000001", 2);
+                Click(dlg, "_btnApply");
+                DataTable picked = dlg.GetApplyDataTable();
+                dlg.Close();
+                Assert.True((bool)p.Call("BulkSetAppData", picked), p.Messages);
+
+                FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+                Assert.Equal("C001", h[h.Row, "TR_CD"].ToString());
+                Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
+                Assert.Equal("ITEM-001", d[d.Rows.Fixed, "ITEM_CD"].ToString());
+                Assert.Equal(10m, Convert.ToDecimal(d[d.Rows.Fixed, "SO_QT"]));
+                Assert.Equal(140000m, Convert.ToDecimal(d[d.Rows.Fixed, "ISUG_AM"]));
+                Assert.Equal(500m, Convert.ToDecimal(d[d.Rows.Fixed + 1, "SO_QT"]));
+                Assert.Equal(25000m, Convert.ToDecimal(d[d.Rows.Fixed + 1, "ISUG_AM"]));
+
+                // 같은 주문 내역을 다시 적용하면 추가되지 않는다
+                dlg = SearchOrders(p, param);
+                Check(Field<FlexGrid>(dlg, "_flexSO_LIST"), "SO202403000001", 1);
+                Click(dlg, "_btnApply");
+                picked = dlg.GetApplyDataTable();
+                dlg.Close();
+                p.Call("BulkSetAppData", picked);
+                Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
+
+                for (int i = d.Rows.Fixed; i < d.Rows.Count; i++) d[i, "LC_CD"] = "L110";
+                Assert.True((bool)p.Call("BulkInsertUpdateData", h.Row));
+                DataTable saved = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", h[h.Row, "ISU_NB"].ToString(), null);
+                Assert.Equal(2, saved.Rows.Count);
+                Assert.Equal("SO202403000001", saved.Rows[0]["SO_NB"].ToString());
+                Assert.Equal("2", saved.Rows[1]["SO_SQ"].ToString());
+            }
+        }
+
+        [Fact]
+        public void Lines_of_two_customers_are_refused_with_the_dialogs_message()
+        {
+            using (OpenPage p = OpenAsSales())
+            {
+                p.Answer = DialogResult.OK;
+                BBCM020_GetSO_Data dlg = SearchOrders(p, NewHeaderOnOrderTab(p));
+                FlexGrid list = Field<FlexGrid>(dlg, "_flexSO_LIST");
+                Check(list, "SO202403000003", 1);
+                Check(list, "SO202403000002", 1);
+                p.Messages = string.Empty;
+                Click(dlg, "_btnApply");
+                Assert.Null(dlg.GetApplyDataTable());
+                Assert.Contains("같은 값만 선택 가능합니다", p.Messages);
+                dlg.Close();
+            }
+        }
+    }
+}
