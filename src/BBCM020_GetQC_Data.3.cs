@@ -146,8 +146,8 @@ namespace Selneza.Asp.Pages.Business
 			this.checkMultiSel.TabIndex = 5;
 			this.checkMultiSel.Text = Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1275, "같은 조건 모두 선택");
 			this.checkMultiSel.UseVisualStyleBackColor = true;
-			this.panelExt1.Controls.Add(this.textBoxExt1);
-			this.panelExt1.Controls.Add(this.checkBoxExt1);
+			this.panelExt1.Controls.Add(this.textBoxStatus);
+			this.panelExt1.Controls.Add(this.checkMultiSel);
 			this.panelExt1.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.panelExt1.Location = new System.Drawing.Point(0, 511);
 			this.panelExt1.Name = "panelExt1";

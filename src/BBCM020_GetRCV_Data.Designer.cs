@@ -103,6 +103,8 @@ namespace Selneza.Asp.Pages.Business
             // 
             // panelExt1
             // 
+            this.panelExt1.Controls.Add(this.textBoxStatus);
+            this.panelExt1.Controls.Add(this.checkMultiSel);
             this.panelExt1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelExt1.Location = new System.Drawing.Point(0, 511);
             this.panelExt1.Name = "panelExt1";
