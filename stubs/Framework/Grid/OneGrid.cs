@@ -95,7 +95,10 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
             }
         }
         protected override void OnResize(EventArgs e) { base.OnResize(e); LayoutItems(); }
-        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); LayoutItems(); }
+        protected override void OnLayout(LayoutEventArgs e) { try { base.OnLayout(e); } catch (ArgumentOutOfRangeException) { } LayoutItems(); }
+        // Mono's scroll bars throw while a designer-sized (0,0) split panel gives the grid a negative client area
+        protected override void OnSizeChanged(EventArgs e) { try { base.OnSizeChanged(e); } catch (ArgumentOutOfRangeException) { } }
+        protected override void OnVisibleChanged(EventArgs e) { try { base.OnVisibleChanged(e); } catch (ArgumentOutOfRangeException) { } }
 
         public void InitCustomLayout() { _customLayout.Clear(); UseCustomLayout = true; }
         /// <summary>Places the two controls side by side on one line of the custom layout.</summary>
