@@ -15,6 +15,10 @@ BEGIN
     DECLARE v_seq INT;
     SET P_DT = DATE_FORMAT(NOW(), '%Y%m%d%H%i%s');
     SET P_ISU_NB = IFNULL(NULLIF(P_ISU_NB, ''), NULLIF(JSON_VALUE(P_A, '$[3]'), ''));
+    -- a new header the server has already written (bulk issue from orders) is saved as a change
+    IF P_MODE = 'I' AND P_ISU_NB IS NOT NULL AND EXISTS (SELECT 1 FROM LS_ISU_H WHERE CO_CD = v_co AND ISU_NB = P_ISU_NB) THEN
+        SET P_MODE = 'U';
+    END IF;
 
     IF P_MODE = 'I' THEN
         IF v_dt IS NULL OR NULLIF(JSON_VALUE(P_A, '$[4]'), '') IS NULL THEN

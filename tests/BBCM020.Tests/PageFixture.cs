@@ -47,6 +47,54 @@ namespace BBCM020.Tests
             return (DataTable)IGlobal.IMFrame.Invoke(sp, args);
         }
 
+        /// <summary>Sets a company setting (SY_SDB_CFG) before the page opens, e.g. CUST_CD for a customer variant.</summary>
+        public static void SetSdbCfg(string key, string value)
+        {
+            using (var con = new MySqlConnector.MySqlConnection(Host.Program.Setting("ConnectionString")))
+            using (var cmd = new MySqlConnector.MySqlCommand("UPDATE SY_SDB_CFG SET CFG_VALUE = @v WHERE CO_CD = @co AND CFG_KEY = @k", con))
+            {
+                con.Open();
+                cmd.Parameters.AddWithValue("@v", value);
+                cmd.Parameters.AddWithValue("@co", Host.Program.Setting("CompanyCode"));
+                cmd.Parameters.AddWithValue("@k", key);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>The page's title-bar button of that name (the shell's click goes to OnToolBarCustom).</summary>
+        public void Press(string name)
+        {
+            foreach (var b in Page.CustomButtonItems)
+                if (b.Name == name) { Page.RunCustomButton(b); return; }
+            throw new ArgumentException(name);
+        }
+
+        /// <summary>Runs act on the dialog of type T once the page shows it (modally).</summary>
+        public static void OnDialog<T>(Action<T> act) where T : Form
+        {
+            Timer t = new Timer { Interval = 100 };
+            Form seen = null;
+            t.Tick += delegate
+            {
+                if (seen != null) { t.Stop(); t.Dispose(); act((T)seen); return; }   // a tick after it is up: its load has run
+                foreach (Form f in Application.OpenForms)
+                    if (f is T && f.Visible) seen = f;
+            };
+            t.Start();
+        }
+
+        /// <summary>A field or control of a dialog.</summary>
+        public static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        /// <summary>Runs a dialog's handler or method.</summary>
+        public static object Run(object o, string method, params object[] args)
+        {
+            return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+        }
+
         public void Dispose()
         {
             m_form.Close();

@@ -1,0 +1,45 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Selneza.Asp.Pages.Business;
+using Selneza.Asp.Windows.BpControls;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Xunit;
+
+namespace BBCM020.Tests
+{
+    // 일괄출고 / 단가변경 : 여러 출고를 한 번에 만들거나 고친다.
+    public class BulkTests
+    {
+        [Fact]
+        public void Bulk_issue_from_open_orders_makes_one_issue_per_customer_with_its_lines()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
+                p.Get<Control>("_tabMain").GetType().GetProperty("SelectedIndex").SetValue(p.Get<Control>("_tabMain"), 1);
+                p.Page.RunToolBar("SELECT");
+                p.Get<L_Text_Button_Text>("oEMP_CD").AControlText = "";    // every employee's orders
+                OpenPage.OnDialog<BBCM020_BulkLSO_Insert>(dlg =>
+                {
+                    OpenPage.Field<L_Date_DateJp>(dlg, "oSO_DT").AControlText = "20240301";
+                    OpenPage.Field<RadioButton>(dlg, "oRadioBulk1").Checked = true;    // 거래처별
+                    OpenPage.Run(dlg, "_btnOK_Click", null, EventArgs.Empty);
+                });
+                p.Press("BULK_LSO");
+
+                FlexGrid h = p.Get<FlexGrid>("_flexH");
+                int last = h.Rows.Count - 1;                                   // the blank row for the next issue
+                Assert.Contains("건별 2건, 품목 내역 총 4건", p.Messages);
+                for (int i = 0; i < 2; i++)
+                {
+                    int r = last - 2 + i;
+                    Assert.Equal(i == 0 ? "C001" : "C002", h[r, "TR_CD"].ToString());
+                    DataTable lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", h[r, "ISU_NB"], null);
+                    Assert.Equal(2, lines.Rows.Count);
+                    Assert.Equal(i == 0 ? "SO202403000001" : "SO202403000002", lines.Rows[1]["SO_NB"].ToString());
+                }
+            }
+        }
+    }
+}
