@@ -41,5 +41,39 @@ namespace BBCM020.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Unit_price_change_over_a_date_range_reprices_the_matching_lines_and_reports_the_count()
+        {
+            OpenPage.SetSdbCfg("CUST_CD", "32229");      // beldenex: 단가변경
+            try
+            {
+                using (OpenPage p = new OpenPage())
+                {
+                    string other = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
+                    SaveSearchTests.NewIssue(p, "ITEM-003", 2, 1000);
+                    string today = DateTime.Today.ToString("yyyyMMdd");
+                    OpenPage.OnDialog<BBCM020_DANGA_CHANGE>(dlg =>
+                    {
+                        OpenPage.Field<L_Date_Date>(dlg, "oISU_DT").AControlText = today;
+                        OpenPage.Field<L_Date_Date>(dlg, "oISU_DT").BControlText = today;
+                        OpenPage.Field<L_Text_Button_Text>(dlg, "oTR_CD").AControlText = "C001";
+                        OpenPage.Field<L_Text_Button_Text>(dlg, "oITEM_CD").AControlText = "ITEM-003";
+                        OpenPage.Field<L_CurrencyText>(dlg, "oDANGA").AControlText = "2500";
+                        OpenPage.Run(dlg, "_btnOK_Click", null, EventArgs.Empty);
+                    });
+                    p.Press("SET_UM");
+
+                    Assert.Contains("[1] 건의 항목이 단가 변경이 되었습니다.", p.Messages);
+                    FlexGrid d = p.Get<FlexGrid>("_flexD");                 // the page shows the lines again
+                    Assert.Equal(2500m, Convert.ToDecimal(d[d.Rows.Fixed, "ISU_UM"]));
+                    Assert.Equal(5000m, Convert.ToDecimal(d[d.Rows.Fixed, "ISUG_AM"]));
+                    Assert.Equal(5500m, Convert.ToDecimal(d[d.Rows.Fixed, "ISUH_AM"]));
+                    DataTable kept = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", other, null);
+                    Assert.Equal(100m, Convert.ToDecimal(kept.Rows[0]["ISU_UM"]));
+                }
+            }
+            finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
+        }
     }
 }
