@@ -1,0 +1,78 @@
+using System;
+using System.Windows.Forms;
+using Selneza.Asp.Pages.Business;
+using Selneza.Asp.Windows.Base.TitleBar;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.BCL.Windows.Controls;
+using Xunit;
+
+namespace BBCM020.Tests
+{
+    // talvinia: 출고의 Commercial Invoice / Packing List 입력
+    public class InvoiceTests : IDisposable
+    {
+        public InvoiceTests() { OpenPage.SetSdbCfg("CUST_CD", "N9323"); }
+        public void Dispose() { OpenPage.SetSdbCfg("CUST_CD", ""); }
+
+        static void Type(FlexGrid g, int row, string col, string text)
+        {
+            g.StartEditing(row, g.Cols[col].Index, text);
+            g.FinishEditing();
+        }
+
+        [Fact]
+        public void Invoice_fields_saved_for_an_issue_are_read_back_on_the_next_opening()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
+                OpenPage.OnDialog<BBCM020_COMMINV_Insert_N9323>(dlg =>
+                {
+                    dlg.oEXPT_NM1.AControlText = "HANBIT TRADING";
+                    dlg.oPORT_DC.AControlText = "BUSAN";
+                    dlg.oINV_DT.AControlText = "20240315";
+                    OpenPage.Run(dlg, "btn_COMMON_Click", OpenPage.Field<RoundedButton>(dlg, "btn_SAVE"), EventArgs.Empty);
+                });
+                p.Page.RunCustomButton(p.Get<ButtonVS>("_btnCIInsert"));
+                Assert.Contains("저장되었습니다.", p.Messages);
+
+                string seen = null;
+                OpenPage.OnDialog<BBCM020_COMMINV_Insert_N9323>(dlg =>
+                {
+                    seen = dlg.oEXPT_NM1.AControlText + "|" + dlg.oPORT_DC.AControlText + "|" + dlg.oINV_DT.AControlText;
+                    OpenPage.Run(dlg, "btn_COMMON_Click", OpenPage.Field<RoundedButton>(dlg, "btn_CLOSE"), EventArgs.Empty);
+                });
+                p.Page.RunCustomButton(p.Get<ButtonVS>("_btnCIInsert"));
+                Assert.Equal("HANBIT TRADING|BUSAN|20240315", seen);
+            }
+        }
+
+        [Fact]
+        public void Packing_lines_saved_for_an_issue_come_back_with_the_carton_numbers_the_dialog_computed()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
+                BBCM020_PKLS_Insert_N9323 dlg = new BBCM020_PKLS_Insert_N9323("ZL_BRANEDOR_PACKING", isuNb);
+                dlg.Show();
+                FlexGrid d = OpenPage.Field<FlexGrid>(dlg, "_flexD");
+                int r = d.Rows.Fixed;
+                Type(d, r, "ITEM_RMK", "BOLT");            // first carton 1
+                Type(d, r, "CTN_QT", "3");                 // cartons 1..3
+                Type(d, r + 1, "ITEM_RMK", "NUT");         // continues at 4
+                Type(d, r + 1, "CTN_QT", "2");             // cartons 4..5
+                OpenPage.Run(dlg, "btn_COMMON_Click", OpenPage.Field<RoundedButton>(dlg, "btn_SAVE"), EventArgs.Empty);
+                dlg.Close();
+
+                dlg = new BBCM020_PKLS_Insert_N9323("ZL_BRANEDOR_PACKING", isuNb);
+                dlg.Show();
+                d = OpenPage.Field<FlexGrid>(dlg, "_flexD");
+                string cartons = "";
+                for (int i = d.Rows.Fixed; i < d.Rows.Count; i++)
+                    cartons += d[i, "ITEM_RMK"] + ":" + d[i, "FRCTN_NB"] + "-" + d[i, "TOCTN_NB"] + ";";
+                dlg.Close();
+                Assert.Equal("BOLT:1-3;NUT:4-5;:-;", cartons);
+            }
+        }
+    }
+}
