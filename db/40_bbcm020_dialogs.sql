@@ -1719,15 +1719,15 @@ BEGIN
     SET P_RET_COUNT = CAST(v_cnt AS CHAR);
 END //
 
--- talvetro "단가일괄설정" (BulkN5918_Update.cs:51), 7 parameters: lang, co, ISU_DT from, to, ITEM_CD, price (text), user.
--- Every customer's lines of the item in the range.
-CREATE PROCEDURE USP_BBCM020_BULK_UM_UPDATE_N5918(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_FR_DT VARCHAR(8),
-        IN P_TO_DT VARCHAR(8), IN P_ITEM_CD VARCHAR(30), IN P_ISU_UM VARCHAR(40), IN P_USER_ID VARCHAR(30))
+-- talvetro "단가일괄설정" (BulkN5918_Update.cs ApplyValue), 9 parameters: lang, co, ISU_DT from, to, TR_CD (empty = every
+-- customer), ITEM_CD, price, user, ip. OUT (string[]) [0] = number of lines changed.
+CREATE PROCEDURE USP_BBCM020_N5918_BULK_UPDATE(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_FR_DT VARCHAR(8),
+        IN P_TO_DT VARCHAR(8), IN P_TR_CD VARCHAR(20), IN P_ITEM_CD VARCHAR(30), IN P_UM DECIMAL(19,6), IN P_USER_ID VARCHAR(30),
+        IN P_IP VARCHAR(50), OUT P_RET_COUNT VARCHAR(20))
 BEGIN
     DECLARE v_cnt INT DEFAULT 0;
-    DECLARE v_um DECIMAL(19,6) DEFAULT CAST(NULLIF(REPLACE(TRIM(IFNULL(P_ISU_UM, '')), ',', ''), '') AS DECIMAL(19,6));
-    CALL USP_BBCM020_SET_UM_RANGE(P_CO_CD, P_FR_DT, P_TO_DT, NULL, P_ITEM_CD, v_um, P_USER_ID, NULL, v_cnt);
-    SELECT v_cnt AS UPDATE_CNT;
+    CALL USP_BBCM020_SET_UM_RANGE(P_CO_CD, P_FR_DT, P_TO_DT, P_TR_CD, P_ITEM_CD, P_UM, P_USER_ID, P_IP, v_cnt);
+    SET P_RET_COUNT = CAST(v_cnt AS CHAR);
 END //
 
 -- ---------------------------------------------------------------------------------------------

@@ -75,5 +75,35 @@ namespace BBCM020.Tests
             }
             finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
         }
+
+        [Fact]
+        public void Bulk_price_setting_reprices_every_customers_lines_of_the_item_and_searches_again()
+        {
+            OpenPage.SetSdbCfg("CUST_CD", "N5918");      // talvetro: 단가일괄설정
+            try
+            {
+                using (OpenPage p = new OpenPage())
+                {
+                    string isuNb = SaveSearchTests.NewIssue(p, "ITEM-002", 4, 500);
+                    string today = DateTime.Today.ToString("yyyyMMdd");
+                    OpenPage.OnDialog<BBCM020_BulkN5918_Update>(dlg =>
+                    {
+                        OpenPage.Field<L_Date_Date>(dlg, "oISU_DT").AControlText = today;
+                        OpenPage.Field<L_Text_Button_Text>(dlg, "oITEM_CD").AControlText = "ITEM-002";
+                        OpenPage.Field<L_CurrencyText>(dlg, "oDANGA").AControlText = "700";
+                        OpenPage.Run(dlg, "_btnOK_Click", null, EventArgs.Empty);
+                    });
+                    p.Page.RunCustomButton(p.Get<Selneza.Asp.Windows.Base.TitleBar.ButtonVS>("_btnCustomize"));
+
+                    Assert.Contains("건의 항목이 단가 변경이 되었습니다.", p.Messages);
+                    DataTable lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", isuNb, null);
+                    Assert.Equal(700m, Convert.ToDecimal(lines.Rows[0]["ISU_UM"]));
+                    Assert.Equal(2800m, Convert.ToDecimal(lines.Rows[0]["ISUG_AM"]));
+                    FlexGrid h = p.Get<FlexGrid>("_flexH");                 // searched again: the saved issue is listed
+                    Assert.Equal(CHECK_STATE.UNCHECKED, h.GetCheckState(h.Rows.Count - 1));
+                }
+            }
+            finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
+        }
     }
 }
