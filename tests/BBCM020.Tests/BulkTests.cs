@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Selneza.Asp.Pages.Business;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.BCL.Windows.Controls;
 using Xunit;
 
 namespace BBCM020.Tests
@@ -104,6 +105,46 @@ namespace BBCM020.Tests
                 }
             }
             finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
+        }
+
+        [Fact]
+        public void Return_and_reissue_saves_a_negated_copy_and_a_copy_at_the_new_price()
+        {
+            OpenPage.SetSdbCfg("KEYLOCK_CD", "DZS32822");      // obmenia (with the individual-cost setting): 반품/재출고
+            try
+            {
+                using (OpenPage p = new OpenPage())
+                {
+                    string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
+                    Selneza.Asp.Pages.Common.BPM.IcmHelp.IndividualCostMethod = 1;
+                    p.Call("ChangeControlsByTabChanged", 1);
+                    p.Call("ChangeControlsByTabChanged", 0);
+                    OpenPage.OnDialog<BBCM020_BulkISU_Returns>(dlg =>
+                    {
+                        OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<RoundedButton>(dlg, "_btnRetireve"), EventArgs.Empty);
+                        OpenPage.Field<L_Combo>(dlg, "oDISCOUNT_FG").SelectedIndex = 1;           // 할증
+                        OpenPage.Field<L_CurrencyText>(dlg, "oDISCOUNT_RATE").AControlText = "10";
+                        OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<RoundedButton>(dlg, "_btnDanga"), EventArgs.Empty);
+                        FlexGrid g = OpenPage.Field<FlexGrid>(dlg, "_flex");
+                        for (int i = g.Rows.Fixed; i < g.Rows.Count; i++)
+                            if (g[i, "ISU_NB"].ToString() == isuNb) g.SetCellCheck(i, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
+                        OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<RoundedButton>(dlg, "_btnExec"), EventArgs.Empty);
+                    });
+                    p.Press("LDELIVER_REFRESH_DZS32822");
+
+                    FlexGrid h = p.Get<FlexGrid>("_flexH");
+                    int last = h.Rows.Count - 1;
+                    DataTable back = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", h[last - 2, "ISU_NB"], null);
+                    DataTable again = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", h[last - 1, "ISU_NB"], null);
+                    Assert.Equal("-3|1000|-3300", back.Rows[0]["SO_QT"] is DBNull ? "" : string.Format("{0:0}|{1:0}|{2:0}", back.Rows[0]["SO_QT"], back.Rows[0]["ISU_UM"], back.Rows[0]["ISUH_AM"]));
+                    Assert.Equal("3|1100|3630", string.Format("{0:0}|{1:0}|{2:0}", again.Rows[0]["SO_QT"], again.Rows[0]["ISU_UM"], again.Rows[0]["ISUH_AM"]));
+                }
+            }
+            finally
+            {
+                Selneza.Asp.Pages.Common.BPM.IcmHelp.IndividualCostMethod = 0;
+                OpenPage.SetSdbCfg("KEYLOCK_CD", "");
+            }
         }
     }
 }
