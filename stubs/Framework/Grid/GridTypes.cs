@@ -103,7 +103,8 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
         부가세 = 13,
         합계 = 14,
     }
-    public enum CodeHelpEnum { CellDoubleClick, Code, CodeHelp, CodeHelpClick, Display, InplaceEditDoubleClick, KeyDown, LOSTFOCUS, SearchButton, TextChanged }
+    /// <summary>KeyDown is a typed code (CellDoubleClick), CodeHelpClick the help button (InplaceEditDoubleClick).</summary>
+    public enum CodeHelpEnum { CellDoubleClick, Code, CodeHelp, Display, InplaceEditDoubleClick, LOSTFOCUS, SearchButton, TextChanged, KeyDown = CellDoubleClick, CodeHelpClick = InplaceEditDoubleClick }
     public enum EndStyle { Add, AddContextMenu, AddRow, AllowEdit, AllRowStyle, BindingRowGridHandler, ChangedFixedRowNoSortFilter, Columns, Current, DEFAULT, EachProrate, EmptyLastVisibleCol, EmptyRowAndAutoFitRow, EmptyRowEnd, FirstRowStyle, HL_Edit_Row, IsRaiseProgBarEvent, Last, LastBottom, Level1, MergeSortVertical, None, Visible }
 
     public partial class CodeHelpEventArgs : System.EventArgs
