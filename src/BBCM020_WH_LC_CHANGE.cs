@@ -695,7 +695,7 @@ namespace Selneza.Asp.Pages.Business
                 DataRow rowH = _flexH.GetDataRow(headerRow);
                 bool bHeader = false;
 
-                if (_flexH.GetCheckState(headerRow) == Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.Checked)
+                if (_flexH.GetCheckState(headerRow) == Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.Update)
                 {
                     bHeader = true;
                     _flexH_MakeParam(out objParaH, rowH);
@@ -711,7 +711,7 @@ namespace Selneza.Asp.Pages.Business
                 for (int i = _flexD.Rows.Fixed; i <= _flexD.RowCount; i++)
                 {
                     //체크된것에 대해서만
-                    if (_flexD.GetCheckState(i) == Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.Checked)
+                    if (_flexD.GetCheckState(i) == Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.Update)
                     {
                         // A line passes if it already has a location or has been given a new one.
                         // When both are empty, the whole save is abandoned and no header or detail
@@ -770,7 +770,7 @@ namespace Selneza.Asp.Pages.Business
                         _flexH[headerRow, CL("WH_NM")] = _flexH[headerRow, CL("NEW_WH_NM")];
                         _flexH[headerRow, "NEW_WH_CD"] = "";
                         _flexH[headerRow, CL("NEW_WH_NM")] = "";
-                        _flexH.SetCheckState(headerRow, Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.UnChecked);
+                        _flexH.SetCheckState(headerRow, Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.VISIBILITY);
                     }
                     #endregion
                     #region Detail
@@ -778,7 +778,7 @@ namespace Selneza.Asp.Pages.Business
                     for (int i = _flexD.Rows.Fixed; i <= _flexD.RowCount; i++)
                     {
                         //체크된것에 대해서만
-                        if (_flexD.GetCheckState(i) == Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.Checked)
+                        if (_flexD.GetCheckState(i) == Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.Update)
                         {
                             _flexD[i, "MODIFY_DT"] = objRevPara[0];
                             _flexD[i, "MODIFY_ID"] = IGlobal.InfoUser.UserCode;
@@ -792,7 +792,7 @@ namespace Selneza.Asp.Pages.Business
                             _flexD[i, CL("NEW_WH_NM")] = "";
                             _flexD[i, "NEW_LC_CD"] = "";
                             _flexD[i, CL("NEW_LC_NM")] = "";
-                            _flexD.SetCheckState(i, Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.UnChecked);
+                            _flexD.SetCheckState(i, Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.VISIBILITY);
                         }
                     }
                     #endregion
