@@ -4,6 +4,7 @@ using Selneza.Asp.Pages.Business;
 using Selneza.Asp.Windows.Base.TitleBar;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.BCL.Windows.Controls;
+using Selneza.Asp.Windows.BpControls;
 using Xunit;
 
 namespace BBCM020.Tests
@@ -73,6 +74,52 @@ namespace BBCM020.Tests
                 dlg.Close();
                 Assert.Equal("BOLT:1-3;NUT:4-5;:-;", cartons);
             }
+        }
+
+        [Fact]
+        public void Invoice_fields_saved_as_a_form_are_listed_renamed_and_deleted()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                SaveSearchTests.NewIssue(p, "ITEM-001", 1, 1000);
+                string listed = null;
+                OpenPage.OnDialog<BBCM020_COMMINV_Insert_N9323>(dlg =>
+                {
+                    dlg.oEXPT_NM1.AControlText = "HANBIT TRADING";
+                    OpenPage.OnDialog<BBCM020_FormSave_N9323>(fs =>
+                    {
+                        OpenPage.Field<L_Text>(fs, "oCOMMINVDOCU_NM").AControlText = "SEOUL";
+                        OpenPage.Run(fs, "_btnSave_Click", null, EventArgs.Empty);
+                    });
+                    OpenPage.Run(dlg, "btn_COMMON_Click", OpenPage.Field<RoundedButton>(dlg, "btn_FORM_SAVE"), EventArgs.Empty);   // 양식저장
+                    OpenPage.OnDialog<BBCM020_FormMgm_N9323>(fm =>
+                    {
+                        FlexGrid g = OpenPage.Field<FlexGrid>(fm, "_flex");
+                        int r = g.Rows.Count - 1;
+                        listed = g[r, "COMMINVDOCU_NM"].ToString();
+                        Type(g, r, "COMMINVDOCU_NM", "SEOUL-2");
+                        OpenPage.Run(fm, "_btnSave_Click", null, EventArgs.Empty);
+                        listed += "|" + Forms();
+                        g.SetCellCheck(r, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
+                        OpenPage.Run(fm, "_btnDelete_Click", null, EventArgs.Empty);
+                        listed += "|" + Forms();
+                        OpenPage.Run(fm, "_btnClose_Click", null, EventArgs.Empty);
+                    });
+                    OpenPage.Run(dlg, "btn_COMMON_Click", OpenPage.Field<RoundedButton>(dlg, "btn_FORM_MGM"), EventArgs.Empty);    // 양식관리
+                    OpenPage.Run(dlg, "btn_COMMON_Click", OpenPage.Field<RoundedButton>(dlg, "btn_CLOSE"), EventArgs.Empty);
+                });
+                p.Page.RunCustomButton(p.Get<ButtonVS>("_btnCIInsert"));
+                Assert.Equal("SEOUL|SEOUL-2,기본 수출양식|기본 수출양식", listed);     // the sample form stays
+            }
+        }
+
+        static string Forms()
+        {
+            System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
+            foreach (System.Data.DataRow r in OpenPage.Query("USP_BBCM020_FORM_SELECT_N9323", "KOR", "1000", "1000", "ZL_BRANEDOR_PACKING_DOCU", "", 0m).Rows)
+                names.Add(r["COMMINVDOCU_NM"].ToString());
+            names.Sort(StringComparer.Ordinal);
+            return string.Join(",", names);
         }
     }
 }
