@@ -1,0 +1,150 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Selneza.Asp.Pages.Business;
+using Selneza.Asp.Windows.BpControls;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.BCL.Windows.Controls;
+using Xunit;
+
+namespace BBCM020.Tests
+{
+    // 일괄출고 / 단가변경 : 여러 출고를 한 번에 만들거나 고친다.
+    public class BulkTests
+    {
+        [Fact]
+        public void Bulk_issue_from_open_orders_makes_one_issue_per_customer_with_its_lines()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
+                p.Get<Control>("_tabMain").GetType().GetProperty("SelectedIndex").SetValue(p.Get<Control>("_tabMain"), 1);
+                p.Page.RunToolBar("SELECT");
+                p.Get<L_Text_Button_Text>("oEMP_CD").AControlText = "";    // every employee's orders
+                OpenPage.OnDialog<BBCM020_BulkLSO_Insert>(dlg =>
+                {
+                    OpenPage.Field<L_Date_DateJp>(dlg, "oSO_DT").AControlText = "20240301";
+                    OpenPage.Field<RadioButton>(dlg, "oRadioBulk1").Checked = true;    // 거래처별
+                    OpenPage.Run(dlg, "_btnOK_Click", null, EventArgs.Empty);
+                });
+                p.Press("BULK_LSO");
+
+                FlexGrid h = p.Get<FlexGrid>("_flexH");
+                int last = h.Rows.Count - 1;                                   // the blank row for the next issue
+                Assert.Contains("건별 2건, 품목 내역 총 4건", p.Messages);
+                for (int i = 0; i < 2; i++)
+                {
+                    int r = last - 2 + i;
+                    Assert.Equal(i == 0 ? "C001" : "C002", h[r, "TR_CD"].ToString());
+                    DataTable lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", h[r, "ISU_NB"], null);
+                    Assert.Equal(2, lines.Rows.Count);
+                    Assert.Equal(i == 0 ? "SO202403000001" : "SO202403000002", lines.Rows[1]["SO_NB"].ToString());
+                }
+            }
+        }
+
+        [Fact]
+        public void Unit_price_change_over_a_date_range_reprices_the_matching_lines_and_reports_the_count()
+        {
+            OpenPage.SetSdbCfg("CUST_CD", "32229");      // beldenex: 단가변경
+            try
+            {
+                using (OpenPage p = new OpenPage())
+                {
+                    string other = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
+                    SaveSearchTests.NewIssue(p, "ITEM-003", 2, 1000);
+                    string today = DateTime.Today.ToString("yyyyMMdd");
+                    OpenPage.OnDialog<BBCM020_DANGA_CHANGE>(dlg =>
+                    {
+                        OpenPage.Field<L_Date_Date>(dlg, "oISU_DT").AControlText = today;
+                        OpenPage.Field<L_Date_Date>(dlg, "oISU_DT").BControlText = today;
+                        OpenPage.Field<L_Text_Button_Text>(dlg, "oTR_CD").AControlText = "C001";
+                        OpenPage.Field<L_Text_Button_Text>(dlg, "oITEM_CD").AControlText = "ITEM-003";
+                        OpenPage.Field<L_CurrencyText>(dlg, "oDANGA").AControlText = "2500";
+                        OpenPage.Run(dlg, "_btnOK_Click", null, EventArgs.Empty);
+                    });
+                    p.Press("SET_UM");
+
+                    Assert.Contains("[1] 건의 항목이 단가 변경이 되었습니다.", p.Messages);
+                    FlexGrid d = p.Get<FlexGrid>("_flexD");                 // the page shows the lines again
+                    Assert.Equal(2500m, Convert.ToDecimal(d[d.Rows.Fixed, "ISU_UM"]));
+                    Assert.Equal(5000m, Convert.ToDecimal(d[d.Rows.Fixed, "ISUG_AM"]));
+                    Assert.Equal(5500m, Convert.ToDecimal(d[d.Rows.Fixed, "ISUH_AM"]));
+                    DataTable kept = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", other, null);
+                    Assert.Equal(100m, Convert.ToDecimal(kept.Rows[0]["ISU_UM"]));
+                }
+            }
+            finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
+        }
+
+        [Fact]
+        public void Bulk_price_setting_reprices_every_customers_lines_of_the_item_and_searches_again()
+        {
+            OpenPage.SetSdbCfg("CUST_CD", "N5918");      // talvetro: 단가일괄설정
+            try
+            {
+                using (OpenPage p = new OpenPage())
+                {
+                    string isuNb = SaveSearchTests.NewIssue(p, "ITEM-002", 4, 500);
+                    string today = DateTime.Today.ToString("yyyyMMdd");
+                    OpenPage.OnDialog<BBCM020_BulkN5918_Update>(dlg =>
+                    {
+                        OpenPage.Field<L_Date_Date>(dlg, "oISU_DT").AControlText = today;
+                        OpenPage.Field<L_Text_Button_Text>(dlg, "oITEM_CD").AControlText = "ITEM-002";
+                        OpenPage.Field<L_CurrencyText>(dlg, "oDANGA").AControlText = "700";
+                        OpenPage.Run(dlg, "_btnOK_Click", null, EventArgs.Empty);
+                    });
+                    p.Page.RunCustomButton(p.Get<Selneza.Asp.Windows.Base.TitleBar.ButtonVS>("_btnCustomize"));
+
+                    Assert.Contains("건의 항목이 단가 변경이 되었습니다.", p.Messages);
+                    DataTable lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", isuNb, null);
+                    Assert.Equal(700m, Convert.ToDecimal(lines.Rows[0]["ISU_UM"]));
+                    Assert.Equal(2800m, Convert.ToDecimal(lines.Rows[0]["ISUG_AM"]));
+                    FlexGrid h = p.Get<FlexGrid>("_flexH");                 // searched again: the saved issue is listed
+                    Assert.Equal(CHECK_STATE.UNCHECKED, h.GetCheckState(h.Rows.Count - 1));
+                }
+            }
+            finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
+        }
+
+        [Fact]
+        public void Return_and_reissue_saves_a_negated_copy_and_a_copy_at_the_new_price()
+        {
+            OpenPage.SetSdbCfg("KEYLOCK_CD", "DZS32822");      // obmenia (with the individual-cost setting): 반품/재출고
+            try
+            {
+                using (OpenPage p = new OpenPage())
+                {
+                    string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
+                    Selneza.Asp.Pages.Common.BPM.IcmHelp.IndividualCostMethod = 1;
+                    p.Call("ChangeControlsByTabChanged", 1);
+                    p.Call("ChangeControlsByTabChanged", 0);
+                    OpenPage.OnDialog<BBCM020_BulkISU_Returns>(dlg =>
+                    {
+                        OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<RoundedButton>(dlg, "_btnRetireve"), EventArgs.Empty);
+                        OpenPage.Field<L_Combo>(dlg, "oDISCOUNT_FG").SelectedIndex = 1;           // 할증
+                        OpenPage.Field<L_CurrencyText>(dlg, "oDISCOUNT_RATE").AControlText = "10";
+                        OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<RoundedButton>(dlg, "_btnDanga"), EventArgs.Empty);
+                        FlexGrid g = OpenPage.Field<FlexGrid>(dlg, "_flex");
+                        for (int i = g.Rows.Fixed; i < g.Rows.Count; i++)
+                            if (g[i, "ISU_NB"].ToString() == isuNb) g.SetCellCheck(i, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
+                        OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<RoundedButton>(dlg, "_btnExec"), EventArgs.Empty);
+                    });
+                    p.Press("LDELIVER_REFRESH_DZS32822");
+
+                    FlexGrid h = p.Get<FlexGrid>("_flexH");
+                    int last = h.Rows.Count - 1;
+                    DataTable back = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", h[last - 2, "ISU_NB"], null);
+                    DataTable again = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", h[last - 1, "ISU_NB"], null);
+                    Assert.Equal("-3|1000|-3300", back.Rows[0]["SO_QT"] is DBNull ? "" : string.Format("{0:0}|{1:0}|{2:0}", back.Rows[0]["SO_QT"], back.Rows[0]["ISU_UM"], back.Rows[0]["ISUH_AM"]));
+                    Assert.Equal("3|1100|3630", string.Format("{0:0}|{1:0}|{2:0}", again.Rows[0]["SO_QT"], again.Rows[0]["ISU_UM"], again.Rows[0]["ISUH_AM"]));
+                }
+            }
+            finally
+            {
+                Selneza.Asp.Pages.Common.BPM.IcmHelp.IndividualCostMethod = 0;
+                OpenPage.SetSdbCfg("KEYLOCK_CD", "");
+            }
+        }
+    }
+}
