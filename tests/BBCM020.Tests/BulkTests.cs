@@ -31,14 +31,16 @@ namespace BBCM020.Tests
 
                 FlexGrid h = p.Get<FlexGrid>("_flexH");
                 int last = h.Rows.Count - 1;                                   // the blank row for the next issue
-                Assert.Contains("건별 2건, 품목 내역 총 4건", p.Messages);
-                for (int i = 0; i < 2; i++)
+                Assert.Contains("건별 3건, 품목 내역 총 5건", p.Messages);
+                string[] customers = { "C001", "C002", "C003" };
+                int[] lineCounts = { 2, 2, 1 };
+                for (int i = 0; i < 3; i++)
                 {
-                    int r = last - 2 + i;
-                    Assert.Equal(i == 0 ? "C001" : "C002", h[r, "TR_CD"].ToString());
+                    int r = last - 3 + i;
+                    Assert.Equal(customers[i], h[r, "TR_CD"].ToString());
                     DataTable lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", h[r, "ISU_NB"], null);
-                    Assert.Equal(2, lines.Rows.Count);
-                    Assert.Equal(i == 0 ? "SO202403000001" : "SO202403000002", lines.Rows[1]["SO_NB"].ToString());
+                    Assert.Equal(lineCounts[i], lines.Rows.Count);
+                    Assert.Equal("SO20240300000" + (i + 1), lines.Rows[lines.Rows.Count - 1]["SO_NB"].ToString());
                 }
             }
         }

@@ -17,15 +17,7 @@ namespace BBCM020.Tests
         /// <summary>Sets the company's customer code (SY_SDB_CFG.CUST_CD); the page reads it when it opens.</summary>
         internal static void CustCode(string code)
         {
-            Host.Program.SignIn();
-            using (MySqlConnection con = new MySqlConnection(IGlobal.ConnectionString))
-            using (MySqlCommand cmd = new MySqlCommand("UPDATE SY_SDB_CFG SET CFG_VALUE = @v WHERE CO_CD = @co AND CFG_KEY = 'CUST_CD'", con))
-            {
-                cmd.Parameters.AddWithValue("@v", code);
-                cmd.Parameters.AddWithValue("@co", IGlobal.InfoCompany.CompanyCode);
-                con.Open();
-                cmd.ExecuteNonQuery();
-            }
+            OpenPage.SetSdbCfg("CUST_CD", code);
         }
 
         internal static object Field(object o, string name)

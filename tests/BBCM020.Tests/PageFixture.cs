@@ -15,8 +15,30 @@ namespace BBCM020.Tests
         public readonly Selneza.Asp.Pages.Business.BBCM020 Page;
         private readonly Form m_form;
 
+        private static bool s_fresh;
+
+        /// <summary>Reloads the sample database, so each test starts from the same data.</summary>
+        public static void FreshDatabase()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!System.IO.File.Exists(System.IO.Path.Combine(dir, "stubs/db/start-db.sh"))) dir = System.IO.Path.GetDirectoryName(dir.TrimEnd('/'));
+            System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo("bash", "stubs/db/start-db.sh");
+            psi.WorkingDirectory = dir;
+            psi.UseShellExecute = false;
+            psi.RedirectStandardOutput = true;
+            using (System.Diagnostics.Process db = System.Diagnostics.Process.Start(psi))
+            {
+                db.StandardOutput.ReadToEnd();
+                db.WaitForExit();
+                if (db.ExitCode != 0) throw new InvalidOperationException("start-db.sh failed");
+            }
+            s_fresh = true;
+        }
+
         public OpenPage()
         {
+            if (!s_fresh) FreshDatabase();
+            s_fresh = false;
             IGlobal.IMFrame.MessageAnswer = (msg, buttons) => { Messages += msg + "\n"; return Answer; };
             Host.Program.SignIn();
             Page = new Selneza.Asp.Pages.Business.BBCM020();
@@ -50,6 +72,7 @@ namespace BBCM020.Tests
         /// <summary>Sets a company setting (SY_SDB_CFG) before the page opens, e.g. CUST_CD for a customer variant.</summary>
         public static void SetSdbCfg(string key, string value)
         {
+            if (!s_fresh) FreshDatabase();
             using (var con = new MySqlConnector.MySqlConnection(Host.Program.Setting("ConnectionString")))
             using (var cmd = new MySqlConnector.MySqlCommand("UPDATE SY_SDB_CFG SET CFG_VALUE = @v WHERE CO_CD = @co AND CFG_KEY = @k", con))
             {
