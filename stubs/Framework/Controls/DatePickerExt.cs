@@ -112,6 +112,8 @@ namespace Selneza.BCL.Windows.Controls
         private void ShowDigits()
         {
             _updating = true;
+            _box.Mask = _mask;                 // the picker's own box takes the picker's mask and length,
+            _box.MaxLength = _mask.Length;     // whatever a designer set on it
             _box.Text = TextBoxBase.ApplyMask(_digits, _mask);
             _updating = false;
         }
