@@ -31,7 +31,7 @@ namespace Selneza.Asp.Pages.Business
             _btnCancel.Text = "취소"; _btnCancel.SetBounds(335, 75, 75, 25);
             _btnOk.Click += delegate { this.DialogResult = DialogResult.OK; this.Close(); };
             _btnCancel.Click += delegate { this.DialogResult = DialogResult.Cancel; this.Close(); };
-            this.Controls.AddRange(new Control[] { oMGMT_CD, oMGMT_NMK, _btnOk, _btnCancel });
+            this._MainArea.Controls.AddRange(new Control[] { oMGMT_CD, oMGMT_NMK, _btnOk, _btnCancel });
         }
 
         public string MGMT_CD { get { return oMGMT_CD.AControlText; } set { oMGMT_CD.AControlText = value; } }

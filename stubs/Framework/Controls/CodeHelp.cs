@@ -193,7 +193,7 @@ namespace Selneza.Asp.Windows.BpControls
             find.Click += (s, e) => Search();
             top.Controls.AddRange(new Control[] { lbl, _search, find });
 
-            var bottom = new Panel { Dock = DockStyle.Bottom, Height = 36 };
+            var bottom = new Panel { Dock = DockStyle.Bottom, Height = 36, Width = ClientSize.Width };
             var ok = new Button { Text = "확인", Size = new Size(70, 24), Anchor = AnchorStyles.Top | AnchorStyles.Right };
             var cancel = new Button { Text = "취소", Size = new Size(70, 24), Anchor = AnchorStyles.Top | AnchorStyles.Right, DialogResult = DialogResult.Cancel };
             ok.Location = new Point(ClientSize.Width - 156, 6);
