@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Text;
 using System.Windows.Forms;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base;
@@ -18,7 +20,18 @@ namespace Selneza.Asp.Pages.Business
             object shipNm = flex["SHIP_NM"];
             ToolStripMenuItem item = new ToolStripMenuItem(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 2001, "납품처정보"));
             item.Enabled = shipCd != null && shipCd != DBNull.Value && shipCd.ToString() != string.Empty;
-            item.Click += delegate { IGlobal.IMFrame.ShowMsg(string.Format("[{0}] {1}", shipCd, shipNm)); };
+            object trCd = flex.Cols.Contains("TR_CD") ? flex["TR_CD"] : null;
+            item.Click += delegate
+            {
+                // 납품처 마스터에서 현재 행의 납품처를 읽어 보여준다.
+                DataTable dt = IGlobal.IMFrame.Invoke("USP_COMMON_CODEHELP", IGlobal.GlobalConfig.CApplication.Language, IGlobal.InfoCompany.CompanyCode,
+                                                      "SHIP_CD", shipCd, trCd, null, null, null) as DataTable;
+                DataRow[] rows = dt == null ? new DataRow[0] : dt.Select(string.Format("CODE = '{0}'", shipCd.ToString().Replace("'", "''")));
+                if (rows.Length == 0) { IGlobal.IMFrame.ShowMsg(string.Format("[{0}] {1}", shipCd, shipNm)); return; }
+                StringBuilder sb = new StringBuilder();
+                foreach (DataColumn c in dt.Columns) sb.AppendLine(string.Format("{0} : {1}", c.ColumnName, rows[0][c]));
+                IGlobal.IMFrame.ShowMsg(sb.ToString());
+            };
             menu.DropDownItems.Add(item);
         }
     }

@@ -320,9 +320,11 @@ namespace Selneza.Asp.Pages.Common.BPM
         public static void Add_TR_CREDIT_INFO(object sender, ToolStripMenuItem menu, string divCd, object trCd, string date, object kind)
         {
             string tr = Biz.Str(trCd);
-            string text = kind is BPM_TR_CREDIT_INFO.TrCreditInfoEnum && (BPM_TR_CREDIT_INFO.TrCreditInfoEnum)kind == BPM_TR_CREDIT_INFO.TrCreditInfoEnum.TransactionSalesCheck
-                ? LangUtil.GetLangString(Biz.Lang, "BPM", 13, "거래처 매출 확인") : LangUtil.GetLangString(Biz.Lang, "BPM", 14, "여신 정보");
-            Add(menu, text, tr.Length > 0, () => Biz.Table("USP_BBCM020_SELECT_YUSIN", Biz.Lang, Biz.Co, divCd, tr, 0m, "0"));
+            bool sales = kind is BPM_TR_CREDIT_INFO.TrCreditInfoEnum && (BPM_TR_CREDIT_INFO.TrCreditInfoEnum)kind == BPM_TR_CREDIT_INFO.TrCreditInfoEnum.TransactionSalesCheck;
+            string text = sales ? LangUtil.GetLangString(Biz.Lang, "BPM", 13, "거래처 매출 확인") : LangUtil.GetLangString(Biz.Lang, "BPM", 14, "여신 정보");
+            // the sales check lists the customer's issues (sales); the credit info its credit limit and balance
+            Add(menu, text, tr.Length > 0, () => sales ? Biz.Table("USP_COMMON_BPM_TR_ISU_HIST", Biz.Lang, Biz.Co, tr)
+                                                       : Biz.Table("USP_BBCM020_SELECT_YUSIN", Biz.Lang, Biz.Co, divCd, tr, 0m, "0"));
         }
 
         public static void Add_TR_ORDER_INFO(object sender, ToolStripMenuItem menu, object trCd, object trNm)
@@ -359,24 +361,31 @@ namespace Selneza.Asp.Pages.Common.BPM
                 () => Biz.Table("USP_COMMON_BPM_LOT_HELP", Biz.Lang, Biz.Co, Biz.Str(divCd), date, wh, null, item));
         }
 
-        /// <summary>Puts one project (picked from the project help) on every line of the grid.</summary>
+        /// <summary>Puts one management code / one project (picked from its help) on every line of the grid.</summary>
         public static void Add_MGMT_PJT_Bulk(object sender, ToolStripMenuItem menu, string iniKey)
         {
             FlexGrid flex = sender as FlexGrid;
-            if (menu == null || flex == null || !flex.Cols.Contains("PJT_CD")) return;
-            ToolStripMenuItem mi = new ToolStripMenuItem(LangUtil.GetLangString(Biz.Lang, "BPM", 18, "프로젝트 일괄적용"));
+            if (menu == null || flex == null) return;
+            AddBulk(flex, menu, LangUtil.GetLangString(Biz.Lang, "BPM", 19, "관리구분 일괄적용"), "HELP_MGMT", "MGMT_CD", "MGMT_NM", "관리구분");
+            AddBulk(flex, menu, LangUtil.GetLangString(Biz.Lang, "BPM", 18, "프로젝트 일괄적용"), "HELP_PROJECT", "PJT_CD", "PJT_NM", "프로젝트");
+        }
+
+        private static void AddBulk(FlexGrid flex, ToolStripMenuItem menu, string text, string helpId, string codeCol, string nameCol, string title)
+        {
+            if (!flex.Cols.Contains(codeCol) && (flex.DataTable == null || !flex.DataTable.Columns.Contains(codeCol))) return;
+            ToolStripMenuItem mi = new ToolStripMenuItem(text);
             mi.Click += delegate
             {
-                using (PickForm f = new PickForm(mi.Text, k => Biz.Table("USP_COMMON_CODEHELP", Biz.Lang, Biz.Co, "HELP_PROJECT", k, null, null, null, null),
-                                                 false, new[] { "CODE", "NAME" }, new[] { "프로젝트", "프로젝트명" }, null, true, null))
+                using (PickForm f = new PickForm(mi.Text, k => Biz.Table("USP_COMMON_CODEHELP", Biz.Lang, Biz.Co, helpId, k, null, null, null, null),
+                                                 false, new[] { "CODE", "NAME" }, new[] { title, title + "명" }, null, true, null))
                 {
                     if (f.ShowDialog() != DialogResult.OK) return;
                     DataRow p = f.Picked[0];
                     for (int r = flex.Rows.Fixed; r < flex.Rows.Count; r++)
                     {
                         if (flex.Cols.Contains("ITEM_CD") && Biz.IsEmpty(flex[r, "ITEM_CD"])) continue;
-                        flex[r, "PJT_CD"] = p["CODE"];
-                        if (flex.Cols.Contains("PJT_NM")) flex[r, "PJT_NM"] = p["NAME"];
+                        flex[r, codeCol] = p["CODE"];
+                        flex[r, nameCol] = p["NAME"];
                     }
                 }
             };

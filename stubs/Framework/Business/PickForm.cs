@@ -18,6 +18,7 @@ namespace Selneza.Asp.Pages.Common.BPM
         private readonly TextBox m_search = new TextBox();
         private readonly DataGridView m_grid = new DataGridView();
         private DataTable m_table;
+        private DataGridViewCheckBoxColumn m_check;
 
         /// <summary>Rows chosen on OK (selected rows, or rows with a quantity above zero).</summary>
         public DataRow[] Picked { get; private set; }
@@ -71,6 +72,13 @@ namespace Selneza.Asp.Pages.Common.BPM
             m_grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && m_qtyCol == null) Accept(); };
             m_grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && m_qtyCol == null) { Accept(); e.Handled = true; } };
             m_grid.DataBindingComplete += delegate { Layout2(); };
+            if (multi && qtyCol == null)
+            {
+                // several rows are chosen by ticking them
+                m_check = new DataGridViewCheckBoxColumn { Name = "S", HeaderText = "S", Width = 30 };
+                m_grid.Columns.Add(m_check);
+                m_grid.ReadOnly = false;
+            }
 
             Controls.Add(m_grid);
             Controls.Add(bottom);
@@ -103,9 +111,9 @@ namespace Selneza.Asp.Pages.Common.BPM
             foreach (DataGridViewColumn c in m_grid.Columns)
             {
                 int i = m_cols == null ? -1 : Array.IndexOf(m_cols, c.DataPropertyName);
-                c.Visible = m_cols == null || i >= 0 || c.DataPropertyName == m_qtyCol;
+                c.Visible = m_cols == null || i >= 0 || c.DataPropertyName == m_qtyCol || c == m_check;
                 if (i >= 0 && m_titles != null && i < m_titles.Length && !string.IsNullOrEmpty(m_titles[i])) c.HeaderText = m_titles[i];
-                c.ReadOnly = c.DataPropertyName != m_qtyCol;
+                c.ReadOnly = c.DataPropertyName != m_qtyCol && c != m_check;
                 if (c.DataPropertyName == m_qtyCol) c.DefaultCellStyle.BackColor = Color.LightYellow;
             }
         }
@@ -122,7 +130,9 @@ namespace Selneza.Asp.Pages.Common.BPM
             else
             {
                 List<int> idx = new List<int>();
-                foreach (DataGridViewRow gr in m_grid.SelectedRows) idx.Add(gr.Index);
+                if (m_check != null)
+                    foreach (DataGridViewRow gr in m_grid.Rows) if (Equals(gr.Cells[m_check.Index].Value, true)) idx.Add(gr.Index);
+                if (idx.Count == 0) foreach (DataGridViewRow gr in m_grid.SelectedRows) idx.Add(gr.Index);
                 if (idx.Count == 0 && m_grid.CurrentRow != null) idx.Add(m_grid.CurrentRow.Index);
                 idx.Sort();
                 foreach (int i in idx)
