@@ -90,8 +90,9 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
         NONE = 0,
         UNCHECKED = 1, Unchecked = 1, UnChecked = 1, CHECK_STATE_UNCHECK = 1,
         CHECKED = 2, Checked = 2, CHECK = 2, @checked = 2, INSERT = 2, Insert = 2, New = 2, CHECK_STATE_NEW = 2,
-        UPDATED = 3, UPDATE = 3, Update = 3, Modified = 3, CHECK_STATE_ODD = 3,
-        VISIBILITY = 4, CHECK_STATE_CHECK = 4,
+        UPDATED = 3, UPDATE = 3, Modified = 3, CHECK_STATE_ODD = 3,
+        // Update (SET adjustment): the header must be saved before, and is again after the dialog's own save
+        VISIBILITY = 4, CHECK_STATE_CHECK = 4, Update = 4,
         CHECKED_HIDDEN = 5,
         CheckedMid = 6,
         CheckUp = 7,
