@@ -104,5 +104,30 @@ namespace BBCM020.Tests
                 again.Close();
             }
         }
+            [Fact]
+        public void Welvanor_new_line_takes_the_chosen_management_code_and_the_item_base_price()
+        {
+            CustCode("N5825");
+            try
+            {
+                using (OpenPage p = new OpenPage())
+                {
+                    p.Get<Selneza.BCL.Util.ICube.NeoICubeIniReader>("m_iniReader").Write("N5825_MGMT_CD", "M02");
+                    p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
+                    p.Page.RunToolBar("SELECT");
+                    FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+                    int r = h.Rows.Count - 1;
+                    h[r, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
+                    h[r, "TR_CD"] = "C001";
+                    h[r, "VAT_FG"] = "0"; h[r, "UMVAT_FG"] = "0";
+                    p.Call("_flex_AddNewRow", d, false);
+                    int l = d.Rows.Count - 1;
+                    p.Call("ItemCodeInsert", d, l, new DataRow[] { Selneza.Asp.Pages.Common.BPM.BPM_SITEM_HELP.GetItemDataAll("ITEM-002") });
+                    Assert.Equal("M02", d[l, "MGMT_CD"].ToString());
+                    Assert.Equal(50m, Convert.ToDecimal(d[l, "CUST_UM1"]));   // the item's sale price (MA_ITEM.STD_UM)
+                }
+            }
+            finally { CustCode(string.Empty); }
+        }
     }
 }
