@@ -695,7 +695,7 @@ namespace Selneza.Asp.Pages.Business
                 DataRow rowH = _flexH.GetDataRow(headerRow);
                 bool bHeader = false;
 
-                if (_flexH.GetCheckState(headerRow) == Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.Update)
+                if (_flexH.GetCheckState(headerRow) == Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.UPDATED)
                 {
                     bHeader = true;
                     _flexH_MakeParam(out objParaH, rowH);
@@ -711,7 +711,7 @@ namespace Selneza.Asp.Pages.Business
                 for (int i = _flexD.Rows.Fixed; i <= _flexD.RowCount; i++)
                 {
                     //체크된것에 대해서만
-                    if (_flexD.GetCheckState(i) == Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.Update)
+                    if (_flexD.GetCheckState(i) == Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.UPDATED)
                     {
                         // A line passes if it already has a location or has been given a new one.
                         // When both are empty, the whole save is abandoned and no header or detail
@@ -778,7 +778,7 @@ namespace Selneza.Asp.Pages.Business
                     for (int i = _flexD.Rows.Fixed; i <= _flexD.RowCount; i++)
                     {
                         //체크된것에 대해서만
-                        if (_flexD.GetCheckState(i) == Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.Update)
+                        if (_flexD.GetCheckState(i) == Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE.UPDATED)
                         {
                             _flexD[i, "MODIFY_DT"] = objRevPara[0];
                             _flexD[i, "MODIFY_ID"] = IGlobal.InfoUser.UserCode;
