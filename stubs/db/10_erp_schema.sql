@@ -113,6 +113,7 @@ CREATE TABLE MA_TRADE (
     YUSIN_LIMIT_AM DECIMAL(19,4) NOT NULL DEFAULT 0,   -- credit limit (0 = no credit control)
     YUSIN_CTRL_FG CHAR(1)      NOT NULL DEFAULT '0',   -- over the limit: 0 pass, 1 ask, 2 block
     RCV_AM        DECIMAL(19,4) NOT NULL DEFAULT 0,    -- collected so far (reduces the balance)
+    SEND_YN       CHAR(1)      NOT NULL DEFAULT '0',   -- issues are sent to the customer as receipts (daldabex)
     USE_YN        CHAR(1)      NOT NULL DEFAULT '1',
     PRIMARY KEY (CO_CD, TR_CD)
 );

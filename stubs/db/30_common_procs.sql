@@ -317,7 +317,7 @@ END //
 -- daldabex start-up: customers that receive issues as stock receipts (none in the stand-in data model)
 CREATE PROCEDURE USP_BBCM010_BY_SEND_YN_SELECT_N6803(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10))
 BEGIN
-    SELECT TR_CD, TR_NM FROM MA_TRADE WHERE CO_CD = P_CO_CD AND 1 = 0;
+    SELECT TR_CD, TR_NM FROM MA_TRADE WHERE CO_CD = P_CO_CD AND SEND_YN = '1';
 END //
 
 -- talritix: interest rate of a customer
