@@ -3,7 +3,6 @@
 // title-bar buttons and keys reach the page through RunToolBar, RunCustomButton and RunKey.
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base.Events;

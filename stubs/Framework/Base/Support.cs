@@ -10,7 +10,6 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using Selneza.Asp.Windows.Base;
-using Selneza.Asp.Windows.Forms;
 
 namespace Selneza.Asp.Pages.Common
 {

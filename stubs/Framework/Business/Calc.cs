@@ -2,7 +2,6 @@
 using System;
 using System.Data;
 using C1.Win.C1FlexGrid;
-using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;

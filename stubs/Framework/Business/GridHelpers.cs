@@ -6,7 +6,6 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls;

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 
 namespace Selneza.Asp.Pages.Common.BPM

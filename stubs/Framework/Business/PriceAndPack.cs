@@ -6,7 +6,6 @@
 //   PK  1 = sale quantities are controlled by the item's pack quantity
 using System;
 using System.Data;
-using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base;
 
 namespace Selneza.Asp.Pages.Common.BPM

@@ -1,7 +1,6 @@
 // Stand-in for the missing ERP framework (see README): the ComponentOne grid types the code names.
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 

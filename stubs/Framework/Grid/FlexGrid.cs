@@ -11,7 +11,6 @@ using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Base.Win32;
 using Selneza.Asp.Windows.BpControls;
-using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids.Events;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using static Selneza.Asp.Windows.OneControls.FlexGrids.MergeSort;

@@ -6,9 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using Selneza.Asp.Pages.Common;
-using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Base;
-using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.FlexGrids.Events;
 using Selneza.BCL.Windows.Controls;
 

@@ -1,6 +1,5 @@
 // Stand-in for the missing ERP framework (see README): the print helper a page hands to its print setup.
 // It carries the page's two print callbacks; BBCM030_PrintSetup raises them when a print starts.
-using System;
 
 namespace Selneza.Asp.Pages.Common
 {
