@@ -368,7 +368,7 @@ namespace Selneza.Asp.Pages.Business
 				else
 				{
 					// daldabex shows send status only on tab 2 and only when the N6803 send option
-					// is on; alrarel hides it only on tab 3.
+					// is on; 애니맷본사 hides it only on tab 3.
 					if(customize==CUSTOMIZE.daldabex && (!_CUST_CD_N6803_SEND || !_flex.Equals(_flexTab2_H)))
 						_flex.Cols.Remove("LSTOCK_SEND_YN");
 					else if(customize==CUSTOMIZE.애니맷본사 && _flex.Equals(_flexTab3_H))

@@ -1086,7 +1086,7 @@ namespace Selneza.Asp.Pages.Business
                 }
 
                 // The receipt columns: daldabex keeps all four, but only on tab 2 when
-                // _CUST_CD_N6803_SEND is set. alrarel keeps only the receipt number and sequence,
+                // _CUST_CD_N6803_SEND is set. 애니맷본사 keeps only the receipt number and sequence,
                 // and not on tab 3. Every other build drops all four.
                 if ( customize != CUSTOMIZE.daldabex && customize != CUSTOMIZE.애니맷본사 )
                 {
