@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using Selneza.Asp.Pages.Business;
@@ -13,14 +12,9 @@ namespace BBCM020.Tests
     // 주문적용 : 수주 탭의 새 출고에 주문 내역을 골라 적용하고 저장한다.
     public class ApplyTests
     {
-        internal static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
-
         internal static void Click(Form dlg, string button)
         {
-            dlg.GetType().GetMethod("_btnCommon_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { Field<object>(dlg, button), EventArgs.Empty });
+            OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<object>(dlg, button), EventArgs.Empty);
         }
 
         /// <summary>The page opened for the sales user, whose department-wide grant lists the orders of both customers.</summary>
@@ -51,7 +45,7 @@ namespace BBCM020.Tests
             BBCM020_GetSO_Data dlg = new BBCM020_GetSO_Data(p.Page, param);
             dlg.Show();
             Application.DoEvents();
-            L_Date_DateJp dt = Field<L_Date_DateJp>(dlg, "oSO_DT");
+            L_Date_DateJp dt = OpenPage.Field<L_Date_DateJp>(dlg, "oSO_DT");
             dt.AControl.Text = "20240301";
             dt.BControl.Text = DateTime.Today.ToString("yyyyMMdd");
             Click(dlg, "_btnRetireve");
@@ -72,7 +66,7 @@ namespace BBCM020.Tests
             {
                 object[] param = NewHeaderOnOrderTab(p);
                 BBCM020_GetSO_Data dlg = SearchOrders(p, param);
-                FlexGrid list = Field<FlexGrid>(dlg, "_flexSO_LIST");
+                FlexGrid list = OpenPage.Field<FlexGrid>(dlg, "_flexSO_LIST");
                 Check(list, "SO202403000001", 1);
                 Check(list, "SO202403000001", 2);
                 Click(dlg, "_btnApply");
@@ -91,7 +85,7 @@ namespace BBCM020.Tests
 
                 // 같은 주문 내역을 다시 적용하면 추가되지 않는다
                 dlg = SearchOrders(p, param);
-                Check(Field<FlexGrid>(dlg, "_flexSO_LIST"), "SO202403000001", 1);
+                Check(OpenPage.Field<FlexGrid>(dlg, "_flexSO_LIST"), "SO202403000001", 1);
                 Click(dlg, "_btnApply");
                 picked = dlg.GetApplyDataTable();
                 dlg.Close();
@@ -114,7 +108,7 @@ namespace BBCM020.Tests
             {
                 p.Answer = DialogResult.OK;
                 BBCM020_GetSO_Data dlg = SearchOrders(p, NewHeaderOnOrderTab(p));
-                FlexGrid list = Field<FlexGrid>(dlg, "_flexSO_LIST");
+                FlexGrid list = OpenPage.Field<FlexGrid>(dlg, "_flexSO_LIST");
                 Check(list, "SO202403000003", 1);
                 Check(list, "SO202403000002", 1);
                 p.Messages = string.Empty;

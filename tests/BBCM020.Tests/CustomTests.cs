@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using MySqlConnector;
 using Selneza.Asp.Pages.Business;
@@ -18,16 +17,6 @@ namespace BBCM020.Tests
         internal static void CustCode(string code)
         {
             OpenPage.SetSdbCfg("CUST_CD", code);
-        }
-
-        internal static object Field(object o, string name)
-        {
-            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
-
-        internal static object Invoke(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
         }
 
         [Fact]
@@ -49,16 +38,16 @@ namespace BBCM020.Tests
                                                                                   h.GetDataRow(h.Rows.Count - 1), p.Page.customize);
                     dlg.Show();
                     Application.DoEvents();
-                    ((L_Combo)Field(dlg, "oAcctFg")).SelectedValue = "1";           // 계정구분 : 제품
-                    Invoke(dlg, "BpF12_Click", Field(dlg, "btnOK"), EventArgs.Empty);
-                    FlexGrid list = (FlexGrid)Field(dlg, "_flex");
+                    ((L_Combo)OpenPage.Field<object>(dlg, "oAcctFg")).SelectedValue = "1";           // 계정구분 : 제품
+                    OpenPage.Run(dlg, "BpF12_Click", OpenPage.Field<object>(dlg, "btnOK"), EventArgs.Empty);
+                    FlexGrid list = (FlexGrid)OpenPage.Field<object>(dlg, "_flex");
                     Assert.Equal(2, list.Rows.Count - list.Rows.Fixed);
                     for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
                     {
                         Assert.StartsWith("ITEM-00", list[i, "ITEM_CD"].ToString());
                         list.SetCellCheck(i, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
                     }
-                    Invoke(dlg, "BpEnter_Click", Field(dlg, "btnOK"), EventArgs.Empty);
+                    OpenPage.Run(dlg, "BpEnter_Click", OpenPage.Field<object>(dlg, "btnOK"), EventArgs.Empty);
                     Assert.Equal(DialogResult.OK, dlg.DialogResult);
 
                     p.Call("ItemCodeInsert", d, d.Rows.Count - 1, dlg.SelectedDataRows);
@@ -78,21 +67,21 @@ namespace BBCM020.Tests
                 decimal sum = 0;
                 BBCM020_DATA_N7439 dlg = new BBCM020_DATA_N7439(isuNb, 1);
                 dlg.Show();
-                FlexGrid g = (FlexGrid)Field(dlg, "_flex");
+                FlexGrid g = (FlexGrid)OpenPage.Field<object>(dlg, "_flex");
                 for (int i = 0; i < 4; i++)
                     for (int j = 1; j <= 5; j++) { g[g.Rows.Fixed + i, "USER_NUM" + j] = i * 5 + j; sum += i * 5 + j; }
-                Invoke(dlg, "CalSumQt");
-                Assert.Equal(sum, Convert.ToDecimal(((L_CurrencyText)Field(dlg, "oSUM")).AControlText));
-                Invoke(dlg, "_btnCommon_Click", Field(dlg, "_btnOK"), EventArgs.Empty);
+                OpenPage.Run(dlg, "CalSumQt");
+                Assert.Equal(sum, Convert.ToDecimal(((L_CurrencyText)OpenPage.Field<object>(dlg, "oSUM")).AControlText));
+                OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<object>(dlg, "_btnOK"), EventArgs.Empty);
                 Assert.Equal(DialogResult.OK, dlg.DialogResult);
 
                 BBCM020_DATA_N7439 again = new BBCM020_DATA_N7439(isuNb, 1);
                 again.Show();
                 Application.DoEvents();
-                g = (FlexGrid)Field(again, "_flex");
+                g = (FlexGrid)OpenPage.Field<object>(again, "_flex");
                 Assert.Equal(20m, Convert.ToDecimal(g[g.Rows.Fixed + 3, "USER_NUM5"]));
-                Assert.Equal(sum, Convert.ToDecimal(((L_CurrencyText)Field(again, "oSUM")).AControlText));
-                Assert.Equal("20", ((L_CurrencyText)Field(again, "oCOUNT")).AControlText);
+                Assert.Equal(sum, Convert.ToDecimal(((L_CurrencyText)OpenPage.Field<object>(again, "oSUM")).AControlText));
+                Assert.Equal("20", ((L_CurrencyText)OpenPage.Field<object>(again, "oCOUNT")).AControlText);
                 again.Close();
             }
         }

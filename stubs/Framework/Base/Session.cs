@@ -28,7 +28,6 @@ namespace Selneza.Asp.Windows.Base
             DataRow r = dt.Rows[0];
             InfoCompany.CompanyCode = r["CO_CD"].ToString();
             InfoUser.UserCode = r["USER_ID"].ToString();
-            InfoUser.EmpCode = r["EMP_CD"].ToString();
             InfoUser.DeptCode = r["DEPT_CD"].ToString();
             InfoUser.BizareaCode = r["DIV_CD"].ToString();
             CurrentPage.PageCode = pageCode;
@@ -68,7 +67,6 @@ namespace Selneza.Asp.Windows.Base
             public static object BizareaCode { get; set; }
             public static object DeptCode { get; set; }
             public static object UserCode { get; set; }
-            public static object EmpCode { get; set; }
         }
 
         public static partial class InfoSys

@@ -154,12 +154,6 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
             foreach (string s in Skip) if (string.Equals(s, col, StringComparison.OrdinalIgnoreCase)) return true;
             return false;
         }
-        public bool ContainsNotNull(string col)
-        {
-            if (col == null) return false;
-            foreach (string s in NotNull) if (string.Equals(s, col, StringComparison.OrdinalIgnoreCase)) return true;
-            return false;
-        }
         public System.Collections.Generic.List<string> NotNull { get; set; }
         public System.Collections.Generic.List<string> Skip { get; set; }
         public System.Collections.Generic.List<string> PK { get; set; }

@@ -77,8 +77,6 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
         public string UniqueID { get; set; }
         public bool UseCustomLayout { get; set; }
         public bool CustomLayoutControlSizePreset { get; set; }
-        /// <summary>The grid this panel is bound to (null when unbound).</summary>
-        public FlexGrid BindingGrid { get { return _grid; } }
 
         // ------------------------------------------------------------------ layout
         internal void LayoutItems()
