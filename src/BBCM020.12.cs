@@ -257,9 +257,8 @@ namespace Selneza.Asp.Pages.Business
 			try
 			{
 				DataRow drH = (DataRow)hDataRow;
-				// The rate comes from the current header grid's VAT_FG, while UMVAT_FG comes from
-				// the header row passed in. Both must describe the same document.
-				decimal nVatRate = _calcTab1.GetVatRate(_flexH["VAT_FG"]);
+				// The rate and UMVAT_FG both come from the header row passed in.
+				decimal nVatRate = _calcTab1.GetVatRate(drH["VAT_FG"]);
 				string sUmvatFg = drH["UMVAT_FG"].ToString();
 				DataRow dr = (DataRow)dataRow;
 				

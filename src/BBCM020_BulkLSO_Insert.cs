@@ -571,7 +571,7 @@ namespace Selneza.Asp.Pages.Business {
 			this.oISU_DT.AControl.MaskEditBox.Enabled = true;
 			this.oISU_DT.AControl.MaskEditBox.FocusedSelectAll = true;
 			this.oISU_DT.AControl.MaskEditBox.ForeColor = System.Drawing.Color.Black;
-			this.oISU_DT.AControl.MaskEditBox.InputMode = Selneza.BCL.Windows.Controls.InputModeEnum.Default;
+			this.oISU_DT.AControl.MaskEditBox.InputMode = BCL.Windows.Controls.InputModeEnum.Default;
 			this.oISU_DT.AControl.MaskEditBox.IsRaiseDataChangedEvent = false;
 			this.oISU_DT.AControl.MaskEditBox.Location = new System.Drawing.Point(42, 0);
 			this.oISU_DT.AControl.MaskEditBox.Mask = "##/##";
@@ -707,7 +707,7 @@ namespace Selneza.Asp.Pages.Business {
 			this.oLC_CD.AControl.Enabled = true;
 			this.oLC_CD.AControl.FocusedSelectAll = true;
 			this.oLC_CD.AControl.ForeColor = System.Drawing.Color.Black;
-			this.oLC_CD.AControl.InputMode = Selneza.BCL.Windows.Controls.InputModeEnum.Default;
+			this.oLC_CD.AControl.InputMode = BCL.Windows.Controls.InputModeEnum.Default;
 			this.oLC_CD.AControl.IsRaiseDataChangedEvent = false;
 			this.oLC_CD.AControl.Location = new System.Drawing.Point(83, 0);
 			this.oLC_CD.AControl.MaxLength = 4;
@@ -736,7 +736,7 @@ namespace Selneza.Asp.Pages.Business {
 			this.oLC_CD.CControl.Enabled = false;
 			this.oLC_CD.CControl.FocusedSelectAll = true;
 			this.oLC_CD.CControl.ForeColor = System.Drawing.Color.Black;
-			this.oLC_CD.CControl.InputMode = Selneza.BCL.Windows.Controls.InputModeEnum.Default;
+			this.oLC_CD.CControl.InputMode = BCL.Windows.Controls.InputModeEnum.Default;
 			this.oLC_CD.CControl.IsRaiseDataChangedEvent = false;
 			this.oLC_CD.CControl.Location = new System.Drawing.Point(155, 0);
 			this.oLC_CD.CControl.Name = "";
@@ -850,7 +850,7 @@ namespace Selneza.Asp.Pages.Business {
 			this.oSO_DT.AControl.MaskEditBox.Enabled = true;
 			this.oSO_DT.AControl.MaskEditBox.FocusedSelectAll = true;
 			this.oSO_DT.AControl.MaskEditBox.ForeColor = System.Drawing.Color.Black;
-			this.oSO_DT.AControl.MaskEditBox.InputMode = Selneza.BCL.Windows.Controls.InputModeEnum.Default;
+			this.oSO_DT.AControl.MaskEditBox.InputMode = BCL.Windows.Controls.InputModeEnum.Default;
 			this.oSO_DT.AControl.MaskEditBox.IsRaiseDataChangedEvent = false;
 			this.oSO_DT.AControl.MaskEditBox.Location = new System.Drawing.Point(42, 0);
 			this.oSO_DT.AControl.MaskEditBox.Mask = "##/##";
@@ -921,7 +921,7 @@ namespace Selneza.Asp.Pages.Business {
 			this.oSO_DT.BControl.MaskEditBox.DisabledColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
 			this.oSO_DT.BControl.MaskEditBox.Enabled = true;
 			this.oSO_DT.BControl.MaskEditBox.FocusedSelectAll = true;
-			this.oSO_DT.BControl.MaskEditBox.InputMode = Selneza.BCL.Windows.Controls.InputModeEnum.Default;
+			this.oSO_DT.BControl.MaskEditBox.InputMode = BCL.Windows.Controls.InputModeEnum.Default;
 			this.oSO_DT.BControl.MaskEditBox.IsRaiseDataChangedEvent = false;
 			this.oSO_DT.BControl.MaskEditBox.Location = new System.Drawing.Point(42, 0);
 			this.oSO_DT.BControl.MaskEditBox.Mask = "##/##";
@@ -1150,7 +1150,7 @@ namespace Selneza.Asp.Pages.Business {
 			this.oCUST_DC.AControl.DisabledColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
 			this.oCUST_DC.AControl.Enabled = true;
 			this.oCUST_DC.AControl.FocusedSelectAll = true;
-			this.oCUST_DC.AControl.InputMode = Selneza.BCL.Windows.Controls.InputModeEnum.Default;
+			this.oCUST_DC.AControl.InputMode = BCL.Windows.Controls.InputModeEnum.Default;
 			this.oCUST_DC.AControl.IsRaiseDataChangedEvent = false;
 			this.oCUST_DC.AControl.Location = new System.Drawing.Point(83, 0);
 			this.oCUST_DC.AControl.Name = "";
@@ -1475,7 +1475,7 @@ namespace Selneza.Asp.Pages.Business {
 			this.oSHIPREQ_DT.AControl.MaskEditBox.DisabledColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
 			this.oSHIPREQ_DT.AControl.MaskEditBox.Enabled = true;
 			this.oSHIPREQ_DT.AControl.MaskEditBox.FocusedSelectAll = true;
-			this.oSHIPREQ_DT.AControl.MaskEditBox.InputMode = Selneza.BCL.Windows.Controls.InputModeEnum.Default;
+			this.oSHIPREQ_DT.AControl.MaskEditBox.InputMode = BCL.Windows.Controls.InputModeEnum.Default;
 			this.oSHIPREQ_DT.AControl.MaskEditBox.IsRaiseDataChangedEvent = false;
 			this.oSHIPREQ_DT.AControl.MaskEditBox.Location = new System.Drawing.Point(42, 0);
 			this.oSHIPREQ_DT.AControl.MaskEditBox.Mask = "##/##";
@@ -1545,7 +1545,7 @@ namespace Selneza.Asp.Pages.Business {
 			this.oSHIPREQ_DT.BControl.MaskEditBox.DisabledColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
 			this.oSHIPREQ_DT.BControl.MaskEditBox.Enabled = true;
 			this.oSHIPREQ_DT.BControl.MaskEditBox.FocusedSelectAll = true;
-			this.oSHIPREQ_DT.BControl.MaskEditBox.InputMode = Selneza.BCL.Windows.Controls.InputModeEnum.Default;
+			this.oSHIPREQ_DT.BControl.MaskEditBox.InputMode = BCL.Windows.Controls.InputModeEnum.Default;
 			this.oSHIPREQ_DT.BControl.MaskEditBox.IsRaiseDataChangedEvent = false;
 			this.oSHIPREQ_DT.BControl.MaskEditBox.Location = new System.Drawing.Point(42, 0);
 			this.oSHIPREQ_DT.BControl.MaskEditBox.Mask = "##/##";
@@ -1635,7 +1635,7 @@ namespace Selneza.Asp.Pages.Business {
 			this.oDUE_DT.AControl.MaskEditBox.DisabledColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
 			this.oDUE_DT.AControl.MaskEditBox.Enabled = true;
 			this.oDUE_DT.AControl.MaskEditBox.FocusedSelectAll = true;
-			this.oDUE_DT.AControl.MaskEditBox.InputMode = Selneza.BCL.Windows.Controls.InputModeEnum.Default;
+			this.oDUE_DT.AControl.MaskEditBox.InputMode = BCL.Windows.Controls.InputModeEnum.Default;
 			this.oDUE_DT.AControl.MaskEditBox.IsRaiseDataChangedEvent = false;
 			this.oDUE_DT.AControl.MaskEditBox.Location = new System.Drawing.Point(42, 0);
 			this.oDUE_DT.AControl.MaskEditBox.Mask = "##/##";
@@ -1705,7 +1705,7 @@ namespace Selneza.Asp.Pages.Business {
 			this.oDUE_DT.BControl.MaskEditBox.DisabledColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
 			this.oDUE_DT.BControl.MaskEditBox.Enabled = true;
 			this.oDUE_DT.BControl.MaskEditBox.FocusedSelectAll = true;
-			this.oDUE_DT.BControl.MaskEditBox.InputMode = Selneza.BCL.Windows.Controls.InputModeEnum.Default;
+			this.oDUE_DT.BControl.MaskEditBox.InputMode = BCL.Windows.Controls.InputModeEnum.Default;
 			this.oDUE_DT.BControl.MaskEditBox.IsRaiseDataChangedEvent = false;
 			this.oDUE_DT.BControl.MaskEditBox.Location = new System.Drawing.Point(42, 0);
 			this.oDUE_DT.BControl.MaskEditBox.Mask = "##/##";
@@ -1792,7 +1792,7 @@ namespace Selneza.Asp.Pages.Business {
             this.labelCaution.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelCaution.DisabledColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
 			this.labelCaution.FocusedSelectAll = true;
-			this.labelCaution.InputMode = Selneza.BCL.Windows.Controls.InputModeEnum.Default;
+			this.labelCaution.InputMode = BCL.Windows.Controls.InputModeEnum.Default;
 			this.labelCaution.IsRaiseDataChangedEvent = false;
 			this.labelCaution.Location = new System.Drawing.Point(88, 7);
 			this.labelCaution.Multiline = true;

@@ -112,7 +112,7 @@ namespace Selneza.Asp.Pages.Business
                 {
                     #region 코드 도움
 
-                    string _ItemCd = oTR_CD.AControl.Text.ToString();
+                    string _ItemCd = oITEM_CD.AControl.Text.ToString();
                     string _strWhere = "SETITEM_FG = '0'";
 
                     string _HelpTitle = LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1460, "품목 코드도움");

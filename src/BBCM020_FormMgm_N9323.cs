@@ -227,7 +227,7 @@ namespace Selneza.Asp.Pages.Business
 														, null, null, null, null, null, null, null, null, null
 														, null, null, null, null, null, null, null, null
 														, IGlobal.InfoUser.UserCode
-														, Selneza.BCL.Util.Common.Functions.GetLocalComputerIP()
+														, BCL.Util.Common.Functions.GetLocalComputerIP()
 													 };
 
 

@@ -15,9 +15,6 @@ namespace Selneza.Asp.Pages.Business
     public partial class BBCM020_SITEM_HELP_CUSTOM : PageDialog
     {
 
-        /// <summary>
-        /// Static, so the value is shared by every instance of this dialog.
-        /// </summary>
 
 
         private void SetFocutToFlexGrid()

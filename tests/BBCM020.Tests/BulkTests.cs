@@ -61,7 +61,10 @@ namespace BBCM020.Tests
                         OpenPage.Field<L_Date_Date>(dlg, "oISU_DT").AControlText = today;
                         OpenPage.Field<L_Date_Date>(dlg, "oISU_DT").BControlText = today;
                         OpenPage.Field<L_Text_Button_Text>(dlg, "oTR_CD").AControlText = "C001";
-                        OpenPage.Field<L_Text_Button_Text>(dlg, "oITEM_CD").AControlText = "ITEM-003";
+                        L_Text_Button_Text item = OpenPage.Field<L_Text_Button_Text>(dlg, "oITEM_CD");     // typed, then Enter: the code help finds it
+                        item.AControl.Focus(); item.AControl.Text = "ITEM-003"; item.AControl.Modified = true;
+                        OpenPage.Field<L_CurrencyText>(dlg, "oDANGA").AControl.Focus();
+                        Assert.Equal("윤활유 1L", item.CControlText);
                         OpenPage.Field<L_CurrencyText>(dlg, "oDANGA").AControlText = "2500";
                         OpenPage.Run(dlg, "_btnOK_Click", null, EventArgs.Empty);
                     });
@@ -121,6 +124,7 @@ namespace BBCM020.Tests
                     Selneza.Asp.Pages.Common.BPM.IcmHelp.IndividualCostMethod = 1;
                     p.Call("ChangeControlsByTabChanged", 1);
                     p.Call("ChangeControlsByTabChanged", 0);
+                    p.Page.RunToolBar("SELECT");             // the blank new row is current: the re-issue takes its own document's VAT
                     OpenPage.OnDialog<BBCM020_BulkISU_Returns>(dlg =>
                     {
                         OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<RoundedButton>(dlg, "_btnRetireve"), EventArgs.Empty);
