@@ -1,3 +1,4 @@
+// STAND-IN: the page's image resources are missing; these images are drawn in their place.
 using System.Drawing;
 
 namespace Selneza.Asp.Pages.Business.Properties
