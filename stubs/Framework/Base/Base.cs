@@ -20,7 +20,6 @@ namespace Selneza.Asp.Pages.Common
         public object Parameter { get; set; }
     }
     public enum CtrlDataType { Data, NAME }
-    public enum IndividualCostMethod { Production }
     public enum SalePriceFg { GeneralPrice }
     public partial class MsgDetailUserParameter
     {

@@ -321,16 +321,16 @@ namespace Selneza.Asp.Pages.Common.BPM
             string tr = Biz.Str(trCd);
             bool sales = kind is BPM_TR_CREDIT_INFO.TrCreditInfoEnum && (BPM_TR_CREDIT_INFO.TrCreditInfoEnum)kind == BPM_TR_CREDIT_INFO.TrCreditInfoEnum.TransactionSalesCheck;
             string text = sales ? LangUtil.GetLangString(Biz.Lang, "BPM", 13, "거래처 매출 확인") : LangUtil.GetLangString(Biz.Lang, "BPM", 14, "여신 정보");
-            // the sales check lists the customer's issues (sales); the credit info its credit limit and balance
+            // the sales check lists the customer's issues (sales); the credit info its credit limit and balance as of the date
             Add(menu, text, tr.Length > 0, () => sales ? Biz.Table("USP_COMMON_BPM_TR_ISU_HIST", Biz.Lang, Biz.Co, tr)
-                                                       : Biz.Table("USP_BBCM020_SELECT_YUSIN", Biz.Lang, Biz.Co, divCd, tr, 0m, "0"));
+                                                       : Biz.Table("USP_COMMON_BPM_TR_CREDIT_INFO", Biz.Lang, Biz.Co, divCd, tr, date));
         }
 
         public static void Add_TR_ORDER_INFO(object sender, ToolStripMenuItem menu, object trCd, object trNm)
         {
             string tr = Biz.Str(trCd);
-            Add(menu, string.Format("{0} {1}", LangUtil.GetLangString(Biz.Lang, "BPM", 15, "거래처 출고 내역"), Biz.Str(trNm)), tr.Length > 0,
-                () => Biz.Table("USP_COMMON_BPM_TR_ISU_HIST", Biz.Lang, Biz.Co, tr));
+            Add(menu, string.Format("{0} {1}", LangUtil.GetLangString(Biz.Lang, "BPM", 15, "거래처 수주 내역"), Biz.Str(trNm)), tr.Length > 0,
+                () => Biz.Table("USP_COMMON_BPM_TR_ORDER_HIST", Biz.Lang, Biz.Co, tr));
         }
 
         public static void Add_SITEM_DETAIL(object sender, ToolStripMenuItem menu, object itemCd)
@@ -348,8 +348,29 @@ namespace Selneza.Asp.Pages.Common.BPM
 
         public static void Add_SITEM_IMAGE(object sender, ToolStripMenuItem menu, object itemCd)
         {
-            // the stand-in's item master keeps no pictures: the item's own data is shown instead
-            Add_SITEM_DETAIL(sender, menu, itemCd);
+            string item = Biz.Str(itemCd);
+            if (menu == null) return;
+            ToolStripMenuItem mi = new ToolStripMenuItem(LangUtil.GetLangString(Biz.Lang, "BPM", 23, "품목 이미지")) { Enabled = item.Length > 0 };
+            mi.Click += delegate
+            {
+                try
+                {
+                    DataTable dt = Biz.Table("USP_COMMON_BPM_SITEM_IMAGE", Biz.Lang, Biz.Co, item);
+                    if (dt.Rows.Count == 0 || !(dt.Rows[0]["IMG_DATA"] is byte[]))
+                    {
+                        IGlobal.IMFrame.ShowMsg(string.Format(LangUtil.GetLangString(Biz.Lang, "BPM", 24, "[{0}] 품목의 이미지가 없습니다."), item));
+                        return;
+                    }
+                    using (MemoryStream ms = new MemoryStream((byte[])dt.Rows[0]["IMG_DATA"]))
+                    using (Form f = new Form { Text = mi.Text + " - " + item, StartPosition = FormStartPosition.CenterParent, ClientSize = new System.Drawing.Size(320, 240) })
+                    {
+                        f.Controls.Add(new PictureBox { Dock = DockStyle.Fill, SizeMode = PictureBoxSizeMode.Zoom, Image = new System.Drawing.Bitmap(ms) });
+                        f.ShowDialog();
+                    }
+                }
+                catch (Exception ex) { IGlobal.IMFrame.ShowError(ex); }
+            };
+            menu.DropDownItems.Add(mi);
         }
 
         public static void Add_WH_LC_INVENTORY(object sender, ToolStripMenuItem menu, object divCd, string year, object itemCd, object whCd)
@@ -360,16 +381,17 @@ namespace Selneza.Asp.Pages.Common.BPM
                 () => Biz.Table("USP_COMMON_BPM_LOT_HELP", Biz.Lang, Biz.Co, Biz.Str(divCd), date, wh, null, item));
         }
 
-        /// <summary>Puts one management code / one project (picked from its help) on every line of the grid.</summary>
-        public static void Add_MGMT_PJT_Bulk(object sender, ToolStripMenuItem menu, string iniKey)
+        /// <summary>Puts one management code / one project (picked from its help) on every line of the grid; the
+        /// project stays on lines whose lockCol (e.g. BEFORE_PJT_CD, the project of the source document) is set.</summary>
+        public static void Add_MGMT_PJT_Bulk(object sender, ToolStripMenuItem menu, string lockCol)
         {
             FlexGrid flex = sender as FlexGrid;
             if (menu == null || flex == null) return;
-            AddBulk(flex, menu, LangUtil.GetLangString(Biz.Lang, "BPM", 19, "관리구분 일괄적용"), "HELP_MGMT", "MGMT_CD", "MGMT_NM", "관리구분");
-            AddBulk(flex, menu, LangUtil.GetLangString(Biz.Lang, "BPM", 18, "프로젝트 일괄적용"), "HELP_PROJECT", "PJT_CD", "PJT_NM", "프로젝트");
+            AddBulk(flex, menu, LangUtil.GetLangString(Biz.Lang, "BPM", 19, "관리구분 일괄적용"), "HELP_MGMT", "MGMT_CD", "MGMT_NM", "관리구분", null);
+            AddBulk(flex, menu, LangUtil.GetLangString(Biz.Lang, "BPM", 18, "프로젝트 일괄적용"), "HELP_PROJECT", "PJT_CD", "PJT_NM", "프로젝트", lockCol);
         }
 
-        private static void AddBulk(FlexGrid flex, ToolStripMenuItem menu, string text, string helpId, string codeCol, string nameCol, string title)
+        private static void AddBulk(FlexGrid flex, ToolStripMenuItem menu, string text, string helpId, string codeCol, string nameCol, string title, string lockCol)
         {
             if (!flex.Cols.Contains(codeCol) && (flex.DataTable == null || !flex.DataTable.Columns.Contains(codeCol))) return;
             ToolStripMenuItem mi = new ToolStripMenuItem(text);
@@ -383,6 +405,8 @@ namespace Selneza.Asp.Pages.Common.BPM
                     for (int r = flex.Rows.Fixed; r < flex.Rows.Count; r++)
                     {
                         if (flex.Cols.Contains("ITEM_CD") && Biz.IsEmpty(flex[r, "ITEM_CD"])) continue;
+                        DataRow row = lockCol == null ? null : flex.GetDataRow(r);
+                        if (row != null && row.Table.Columns.Contains(lockCol) && !Biz.IsEmpty(row[lockCol])) continue;
                         flex[r, codeCol] = p["CODE"];
                         flex[r, nameCol] = p["NAME"];
                     }

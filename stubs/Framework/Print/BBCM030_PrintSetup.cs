@@ -2,8 +2,8 @@
 // e-mail issue statements (거래명세서) and to export them to Excel. Nothing is printed or sent: each job writes one
 // UTF-8 file in the output folder (BBCM020_OutputDir, else "output" under the temp folder):
 //   print-<time>.txt  the checked issues with their header and lines, as the printer would get them;
-//   email-<time>.txt  the mails that would go out, one per customer, with the statements as content;
-//   excel-<time>.csv  the condition items and grid rows of an Excel export.
+//   email-<time>.txt  the mails that would go out, one per customer (to its address), with the statements as content;
+//   excel-<time>.xlsx the condition items and grid rows of an Excel export (a workbook written with MiniExcel).
 // The settings of the print setup dialog (printer, form, copies, mail sender and subject) are kept in
 // print-setup.txt in the output folder.
 using System;
@@ -47,7 +47,8 @@ namespace Selneza.Asp.Pages.Business
         /// <summary>
         /// Prints the issues checked in the page's header grid: raises the page's OnPrintDialogEventProc (the
         /// print dialog is filled from the settings), then OnPrintEventProc with PrintSelect (the page hands its
-        /// parameters to OnPreparePrintHelper, which reads the issues), then writes print-&lt;time&gt;.txt.
+        /// parameters to OnPreparePrintHelper, which reads the issues), then writes print-&lt;time&gt;.txt and
+        /// counts one print of each issue.
         /// </summary>
         public void OnToolBarPrintHelper(int tab)
         {
@@ -67,6 +68,9 @@ namespace Selneza.Asp.Pages.Business
                 return;
             }
             LastFile = WritePrint(args);
+            // the print module counts each printed issue (출력횟수)
+            foreach (IssueDocument doc in args.Documents)
+                IGlobal.IMFrame.Invoke("USP_COMMON_BPM_PRINT_COUNT", PrintOutput.Param(args.Parameters, 0), PrintOutput.Param(args.Parameters, 1), doc.IssueNo);
         }
 
         /// <summary>Fills the print dialog in from the saved settings (printer, form, copies).</summary>
@@ -174,8 +178,8 @@ namespace Selneza.Asp.Pages.Business
         }
 
         /// <summary>
-        /// Sends the statements of the checked issues by e-mail: one mail per customer with its statements as
-        /// content, written to email-&lt;time&gt;.txt. p as for printing; b is not used.
+        /// Sends the statements of the checked issues by e-mail: one mail per customer, to the address of the
+        /// customer master, with its statements as content, written to email-&lt;time&gt;.txt. p as for printing; b is not used.
         /// </summary>
         public void EmailSend(FlexGrid flex, object[] p, bool b)
         {
@@ -202,7 +206,8 @@ namespace Selneza.Asp.Pages.Business
                 List<IssueDocument> mine = docs.FindAll(d => d.CustomerCode == customer);
                 List<string> numbers = mine.ConvertAll(d => d.IssueNo);
                 sb.AppendLine();
-                sb.AppendLine("=== to: " + customer + " " + mine[0].CustomerName);
+                string address = CustomerContact.Of(customer, CustomerContact.Mail);
+                sb.AppendLine("=== to: " + customer + " " + mine[0].CustomerName + " <" + (address.Length == 0 ? "no address" : address) + ">");
                 sb.AppendLine("subject: " + s.MailSubject + " " + string.Join(", ", numbers.ToArray()));
                 foreach (IssueDocument doc in mine)
                 {
@@ -218,7 +223,7 @@ namespace Selneza.Asp.Pages.Business
         #region Excel
 
         /// <summary>
-        /// Writes the Excel export the page filled in (condition items and tables) as excel-&lt;time&gt;.csv, with
+        /// Writes the Excel export the page filled in (condition items and tables) as excel-&lt;time&gt;.xlsx, with
         /// the page's parameters p = {language, company, header grid, division, from, to} as its heading.
         /// </summary>
         public void ExcelPrintHelper(ExcelPrintEventArgs e, object[] p)
@@ -231,7 +236,7 @@ namespace Selneza.Asp.Pages.Business
                 new KeyValuePair<string, string>("division", PrintOutput.Param(p, 3)),
                 new KeyValuePair<string, string>("issue date", PrintOutput.Param(p, 4) + " ~ " + PrintOutput.Param(p, 5))
             };
-            LastFile = e.PrintInfo.WriteCsv(PrintOutput.Text(e.ExcelSetName), context);
+            LastFile = e.PrintInfo.WriteXlsx(PrintOutput.Text(e.ExcelSetName), context);
         }
 
         #endregion

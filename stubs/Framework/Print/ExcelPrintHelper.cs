@@ -1,6 +1,6 @@
 // Stand-in for the missing ERP framework (see README): Excel export of a page's grids. The page binds its grids
 // under an export set name; an export raises OnExcelPrint (ExcelPrintDataSetting) so the page adds its condition
-// items and tables, and the result is written as a CSV file in the output folder instead of an Excel workbook.
+// items and tables, and the result is written as an Excel workbook (.xlsx) in the output folder.
 using System;
 using System.Collections.Generic;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
@@ -35,8 +35,8 @@ namespace Selneza.Asp.Pages.Common
 
         /// <summary>
         /// Runs one export of a set: raises OnExcelPrint so the page fills the export in (and normally hands it to
-        /// its print setup, which writes the CSV). When nobody wrote it, the CSV is written here; with no table
-        /// added by the page, the grids bound under the set name are exported. Answers the CSV path.
+        /// its print setup, which writes the workbook). When nobody wrote it, the workbook is written here; with no table
+        /// added by the page, the grids bound under the set name are exported. Answers the workbook's path.
         /// </summary>
         internal string Export(string setName)
         {
@@ -54,7 +54,7 @@ namespace Selneza.Asp.Pages.Common
             if (info.TableCount == 0)
                 foreach (KeyValuePair<FlexGrid, string> kv in m_bound)
                     if (kv.Value == setName) info.AddTableItem(kv.Key);
-            return info.WriteCsv(setName, null);
+            return info.WriteXlsx(setName, null);
         }
     }
 }

@@ -1,9 +1,8 @@
 // Stand-in for the missing ERP framework (see README): the contents of one Excel export — the condition items
-// (label and value of the page's search fields) and the grids whose rows are exported — and its CSV writer.
+// (label and value of the page's search fields) and the grids whose rows are exported — and its .xlsx writer.
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Text;
 using System.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids;
@@ -34,53 +33,49 @@ namespace Selneza.Asp.Pages.Common
 
         internal int TableCount { get { return m_tables.Count; } }
 
-        /// <summary>Path of the CSV once written.</summary>
+        /// <summary>Path of the workbook once written.</summary>
         internal string WrittenFile { get; set; }
 
         /// <summary>
-        /// Writes excel-&lt;timestamp&gt;.csv: the set name and the given context lines, the condition items
-        /// (label, value), then each grid: a caption row and its data rows (visible columns, check column left out).
+        /// Writes excel-&lt;timestamp&gt;.xlsx (MiniExcel): a first sheet with the set name, the given context lines
+        /// and the condition items (label, value), then one sheet per grid: its captions and data rows (visible
+        /// columns, check column left out).
         /// </summary>
-        internal string WriteCsv(string setName, IList<KeyValuePair<string, string>> context)
+        internal string WriteXlsx(string setName, IList<KeyValuePair<string, string>> context)
         {
-            StringBuilder sb = new StringBuilder();
-            sb.AppendLine("Excel export (stand-in)," + PrintOutput.Csv(setName));
+            DataSet book = new DataSet();
+            DataTable cond = book.Tables.Add("조건");
+            cond.Columns.Add("항목");
+            cond.Columns.Add("값");
+            cond.Rows.Add("Excel export", setName);
             if (context != null)
-                foreach (KeyValuePair<string, string> kv in context)
-                    sb.AppendLine(PrintOutput.Csv(kv.Key) + "," + PrintOutput.Csv(kv.Value));
-            sb.AppendLine();
-            sb.AppendLine("Condition,Value");
-            foreach (KeyValuePair<string, string> kv in m_conditions)
-                sb.AppendLine(PrintOutput.Csv(kv.Key) + "," + PrintOutput.Csv(kv.Value));
+                foreach (KeyValuePair<string, string> kv in context) cond.Rows.Add(kv.Key, kv.Value);
+            foreach (KeyValuePair<string, string> kv in m_conditions) cond.Rows.Add(kv.Key, kv.Value);
 
             int n = 0;
             foreach (FlexGrid flex in m_tables)
             {
                 n++;
-                sb.AppendLine();
-                sb.AppendLine(PrintOutput.Csv("Table " + n + ": " + (string.IsNullOrEmpty(flex.Name) ? "grid" : flex.Name)));
+                DataTable sheet = book.Tables.Add(n + " " + (string.IsNullOrEmpty(flex.Name) ? "grid" : flex.Name));
                 List<GridColumn> cols = GridColumn.Of(flex, flex.DataTable);
-                List<string> captions = new List<string>();
-                foreach (GridColumn c in cols) captions.Add(PrintOutput.Csv(c.Caption));
-                sb.AppendLine(string.Join(",", captions.ToArray()));
-                int rows = 0;
+                foreach (GridColumn c in cols)
+                    sheet.Columns.Add(sheet.Columns.Contains(c.Caption) ? c.Caption + " (" + c.Name + ")" : c.Caption, typeof(object));
                 for (int r = flex.Rows == null ? 0 : flex.Rows.Fixed; flex.Rows != null && r < flex.Rows.Count; r++)
                 {
-                    List<string> values = new List<string>();
+                    object[] values = new object[cols.Count];
                     bool any = false;
-                    foreach (GridColumn c in cols)
+                    for (int i = 0; i < cols.Count; i++)
                     {
-                        string v = PrintOutput.Text(Cell(flex, r, c.Name));
-                        if (v.Length > 0) any = true;
-                        values.Add(PrintOutput.Csv(v));
+                        object v = Cell(flex, r, cols[i].Name);
+                        values[i] = v == DBNull.Value ? null : v;
+                        if (PrintOutput.Text(v).Length > 0) any = true;
                     }
-                    if (!any) continue;   // the blank row kept for typing a new entry
-                    sb.AppendLine(string.Join(",", values.ToArray()));
-                    rows++;
+                    if (any) sheet.Rows.Add(values);   // the blank row kept for typing a new entry is left out
                 }
-                sb.AppendLine(PrintOutput.Csv("rows: " + rows));
             }
-            WrittenFile = PrintOutput.WriteNew("excel", ".csv", sb.ToString());
+            string path = PrintOutput.NewPath("excel", ".xlsx");
+            MiniExcelLibs.MiniExcel.SaveAs(path, book);
+            WrittenFile = path;
             return WrittenFile;
         }
 

@@ -1,6 +1,6 @@
 // Stand-in for the missing ERP framework (see README): the fax (one-shot) send dialog. It lists the rows the
-// page hands over (customer, date, document number) with a fax number (the customer's telephone number from
-// the customer master, editable), the statement attached to each, and a cover message; Send writes
+// page hands over (customer, date, document number) with a fax number (the customer's fax number from the
+// customer master, editable), the statement attached to each, and a cover message; Send writes
 // fax-<time>.txt in the output folder (recipients, message and the attached statements) instead of sending.
 using System;
 using System.Collections;
@@ -15,7 +15,8 @@ namespace Selneza.Asp.Windows.FaxSms
 {
     public partial class HelpDlgFaxSms : Form
     {
-        /// <summary>How the rows are handed over: CodeFlex = rows of a FlexGrid (a DataTable of its columns).</summary>
+        /// <summary>What the code column of the rows holds: CodeFlex = customer codes of a FlexGrid's rows, whose fax
+        /// numbers come from the customer master.</summary>
         public enum eCodeType { CodeFlex }
 
         private readonly RecipientDialogLayout m_layout;
@@ -39,7 +40,8 @@ namespace Selneza.Asp.Windows.FaxSms
         internal string LastFile { get; private set; }
 
         /// <summary>
-        /// The recipients: one per row of rows. customerColumn names the customer code, dateColumn/dateCaption
+        /// The recipients: one per row of rows. customerColumn names the code (of codeType) whose fax number is
+        /// looked up, dateColumn/dateCaption
         /// the date shown, keyColumn the document number (e.g. ISU_NB) whose document in documents (a
         /// dictionary number → text, as BBCM030_PrintSetup.GetFaxFiles answers) is attached.
         /// </summary>
@@ -65,10 +67,16 @@ namespace Selneza.Asp.Windows.FaxSms
                 if (name.Length == 0) name = IssueDocument.Get(r, "TR_NM");
                 string key = IssueDocument.Get(r, m_keyColumn);
                 string fax;
-                if (!numbers.TryGetValue(code, out fax)) numbers[code] = fax = CustomerPhone.Of(code);
+                if (!numbers.TryGetValue(code, out fax)) numbers[code] = fax = FaxOf(codeType, code);
                 m_layout.Grid.Rows.Add(true, code, name, IssueDocument.Get(r, dateColumn), key, fax, m_documents.ContainsKey(key) ? "O" : "-");
             }
             m_layout.Status.Text = "recipients: " + m_layout.Grid.Rows.Count + "; documents: " + m_documents.Count;
+        }
+
+        /// <summary>The fax number of a code of the given type (none for a code type without a master: typed in).</summary>
+        private static string FaxOf(object codeType, string code)
+        {
+            return codeType is eCodeType && (eCodeType)codeType == eCodeType.CodeFlex ? CustomerContact.Of(code, CustomerContact.Fax) : string.Empty;
         }
 
         private void Send_Click(object sender, EventArgs e)

@@ -56,7 +56,7 @@ namespace Selneza.Asp.Windows.SMS
                 if (name.Length == 0) name = IssueDocument.Get(r, "TR_NM");
                 string key = IssueDocument.Get(r, phoneKeyColumn);
                 string phone;
-                if (!phones.TryGetValue(key, out phone)) phones[key] = phone = CustomerPhone.Of(key);
+                if (!phones.TryGetValue(key, out phone)) phones[key] = phone = CustomerContact.Of(key, CustomerContact.Phone);
                 m_layout.Grid.Rows.Add(true, code, name, IssueDocument.Get(r, dateColumn), extra ? IssueDocument.Get(r, extraColumn) : "", phone);
             }
             m_layout.Status.Text = "recipients: " + m_layout.Grid.Rows.Count;

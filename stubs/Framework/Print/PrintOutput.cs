@@ -35,12 +35,19 @@ namespace Selneza.Asp.Pages.Common
         /// <summary>Writes text to a new file prefix-yyyyMMdd-HHmmss-fff.ext (UTF-8) and answers its path.</summary>
         public static string WriteNew(string prefix, string extension, string text)
         {
+            string path = NewPath(prefix, extension);
+            File.WriteAllText(path, text, new UTF8Encoding(true));
+            return path;
+        }
+
+        /// <summary>The path of a new file prefix-yyyyMMdd-HHmmss-fff.ext in the output folder.</summary>
+        public static string NewPath(string prefix, string extension)
+        {
             string dir = Folder;
             string stamp = DateTime.Now.ToString("yyyyMMdd-HHmmss-fff", CultureInfo.InvariantCulture);
             string path = Path.Combine(dir, prefix + "-" + stamp + extension);
             for (int n = 2; File.Exists(path); n++)
                 path = Path.Combine(dir, prefix + "-" + stamp + "-" + n + extension);
-            File.WriteAllText(path, text, new UTF8Encoding(true));
             return path;
         }
 
@@ -53,15 +60,6 @@ namespace Selneza.Asp.Pages.Common
             if (value is float) return ((float)value).ToString("0.######", CultureInfo.InvariantCulture);
             if (value is DateTime) return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             return Convert.ToString(value, CultureInfo.InvariantCulture);
-        }
-
-        /// <summary>One CSV field (RFC 4180 quoting).</summary>
-        public static string Csv(string s)
-        {
-            s = s ?? string.Empty;
-            if (s.IndexOfAny(new[] { ',', '"', '\r', '\n' }) >= 0)
-                return "\"" + s.Replace("\"", "\"\"") + "\"";
-            return s;
         }
 
         /// <summary>One tab-separated line (tabs and line breaks inside a value become spaces).</summary>
@@ -323,20 +321,20 @@ namespace Selneza.Asp.Pages.Common
         }
     }
 
-    /// <summary>Telephone number of a customer from the customer master (USP_COMMON_CODEHELP, customer help).</summary>
-    internal static class CustomerPhone
+    /// <summary>Telephone, fax number or e-mail address of a customer from the customer master (USP_COMMON_BPM_TR_CONTACT).</summary>
+    internal static class CustomerContact
     {
-        public static string Of(string customerCode)
+        public const string Phone = "TEL_NB", Fax = "FAX_NB", Mail = "E_MAIL";
+
+        public static string Of(string customerCode, string column)
         {
             if (string.IsNullOrEmpty(customerCode)) return string.Empty;
             try
             {
-                DataTable dt = IGlobal.IMFrame.Invoke("USP_COMMON_CODEHELP", IGlobal.GlobalConfig.CApplication.Language,
-                    IGlobal.InfoCompany.CompanyCode, "HLP_CUST", customerCode, "", "", "", "") as DataTable;
-                if (dt == null || !dt.Columns.Contains("TEL_NB") || !dt.Columns.Contains("CODE")) return string.Empty;
-                foreach (DataRow r in dt.Rows)
-                    if (PrintOutput.Text(r["CODE"]) == customerCode)
-                        return PrintOutput.Text(r["TEL_NB"]);
+                DataTable dt = IGlobal.IMFrame.Invoke("USP_COMMON_BPM_TR_CONTACT", IGlobal.GlobalConfig.CApplication.Language,
+                    IGlobal.InfoCompany.CompanyCode, customerCode) as DataTable;
+                if (dt != null && dt.Rows.Count > 0 && dt.Columns.Contains(column))
+                    return PrintOutput.Text(dt.Rows[0][column]);
             }
             catch (Exception)
             {
