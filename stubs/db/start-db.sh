@@ -33,7 +33,7 @@ fi
 MARIADBD="$(command -v mariadbd || echo /usr/sbin/mariadbd)"
 
 if ! answers; then
-    mkdir -p "$DATADIR"
+    mkdir -p "$DATADIR/tmp"
     if [ ! -d "$DATADIR/mysql" ]; then
         echo "start-db.sh: initialising $DATADIR"
         mariadb-install-db --no-defaults --datadir="$DATADIR" --user="$ME" \
@@ -42,7 +42,7 @@ if ! answers; then
     fi
     echo "start-db.sh: starting mariadbd on 127.0.0.1:$PORT"
     nohup "$MARIADBD" --no-defaults --datadir="$DATADIR" --socket="$SOCK" \
-        --pid-file="$DATADIR/mariadbd.pid" --port="$PORT" --bind-address=127.0.0.1 \
+        --pid-file="$DATADIR/mariadbd.pid" --tmpdir="$DATADIR/tmp" --port="$PORT" --bind-address=127.0.0.1 \
         --user="$ME" --character-set-server=utf8mb4 --collation-server=utf8mb4_general_ci \
         --log-error="$DATADIR/error.log" --skip-name-resolve --log-bin-trust-function-creators=1 \
         >/dev/null 2>&1 &
