@@ -430,25 +430,12 @@ CREATE TABLE ZL_WC_TRINFO (
     PRIMARY KEY (CO_CD, TR_CD)
 );
 
--- components of SET items (SET 구성품)
-CREATE TABLE MA_ITEM_SET (
-    CO_CD VARCHAR(10) NOT NULL,
-    SET_ITEM_CD VARCHAR(30) NOT NULL,
-    ITEM_CD VARCHAR(30) NOT NULL,
-    SET_QT DECIMAL(19,6) NOT NULL,             -- component stock units per SET stock unit
-    PRIMARY KEY (CO_CD, SET_ITEM_CD, ITEM_CD)
-);
-
 -- ---------------------------------------------------------------------------------------------
 -- sample rows for company '1000'
 -- ---------------------------------------------------------------------------------------------
 INSERT INTO MA_ITEM (CO_CD, ITEM_CD, ITEM_NM, ITEM_DC, UNIT_DC, UNITMANG_DC, UNITCHNG_NB, LOT_FG, ACCT_FG, ODR_FG, SETITEM_FG, VAT_FG,
                      ITEMGRP_CD, PLN_CD, STD_UM, WEIGHT_QT) VALUES
  ('1000', 'SET-001', '볼트너트 세트', 'M10 10조', 'SET', 'SET', 1, '0', '0', '0', '1', '0', 'IG2', 'P01', 2000, 0.6);
-INSERT INTO MA_ITEM_SET (CO_CD, SET_ITEM_CD, ITEM_CD, SET_QT) VALUES
- ('1000', 'SET-001', 'ITEM-001', 10),
- ('1000', 'SET-001', 'ITEM-002', 10),
- ('1000', 'SET-001', 'ITEM-003', 1);
 
 INSERT INTO LS_SO_H (CO_CD, SO_NB, ORDER_FG, SO_DT, TR_CD, SHIP_CD, PLN_CD, DIV_CD, DEPT_CD, EMP_CD, WH_CD, VAT_FG, UMVAT_FG,
                      MGMT_CD, PJT_CD, CUST_DT, CUST_DC, REMARK_DC, INSERT_DT, INSERT_ID) VALUES
@@ -1408,7 +1395,7 @@ BEGIN
 END //
 
 -- writes the adjustment of one line (DlgSetItemMove.cs:293), 13 parameters: lang, co, DIV_CD, DEPT_CD, EMP_CD, ISU_NB,
--- ISU_SQ, SET_ADJUST_NB ('' = new), RCV_QT, (null), user, ip, (null). The components of the SET item (MA_ITEM_SET)
+-- ISU_SQ, SET_ADJUST_NB ('' = new), RCV_QT, (null), user, ip, (null). The components of the SET item (MA_ITEM_BOM 'S')
 -- are written × RCV_QT; LOT-managed components are left out (their lot is not known here).
 -- OUT (string[]): [0] SET_ADJUST_NB ('SA' + yyyyMM + 4 digits), [1] time, [2] '1' when LOT components were left out.
 CREATE PROCEDURE USP_BBCM020_SET_ITEM_DML(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_DIV_CD VARCHAR(10),
@@ -1450,12 +1437,14 @@ BEGIN
     END IF;
 
     INSERT INTO LS_SET_ADJUST_D (CO_CD, SET_ADJUST_NB, ADJUST_SQ, ITEM_CD, ADJUST_QT)
-    SELECT P_CO_CD, v_nb, ROW_NUMBER() OVER (ORDER BY S.ITEM_CD), S.ITEM_CD, S.SET_QT * IFNULL(P_RCV_QT, 0)
-      FROM MA_ITEM_SET S JOIN MA_ITEM I ON I.CO_CD = S.CO_CD AND I.ITEM_CD = S.ITEM_CD
-     WHERE S.CO_CD = P_CO_CD AND S.SET_ITEM_CD = v_item AND I.LOT_FG <> '1';
+    SELECT P_CO_CD, v_nb, ROW_NUMBER() OVER (ORDER BY S.CITEM_CD), S.CITEM_CD, S.BOM_QT * IFNULL(P_RCV_QT, 0)
+      FROM MA_ITEM_BOM S JOIN MA_ITEM I ON I.CO_CD = S.CO_CD AND I.ITEM_CD = S.CITEM_CD
+     WHERE S.CO_CD = P_CO_CD AND S.STRUCT_FG = 'S' AND S.PITEM_CD = v_item AND v_dt BETWEEN S.START_DT AND S.END_DT
+       AND I.LOT_FG <> '1';
 
-    SET P_RET_LOT_YN = IF(EXISTS (SELECT 1 FROM MA_ITEM_SET S JOIN MA_ITEM I ON I.CO_CD = S.CO_CD AND I.ITEM_CD = S.ITEM_CD
-                                   WHERE S.CO_CD = P_CO_CD AND S.SET_ITEM_CD = v_item AND I.LOT_FG = '1'), '1', '0');
+    SET P_RET_LOT_YN = IF(EXISTS (SELECT 1 FROM MA_ITEM_BOM S JOIN MA_ITEM I ON I.CO_CD = S.CO_CD AND I.ITEM_CD = S.CITEM_CD
+                                   WHERE S.CO_CD = P_CO_CD AND S.STRUCT_FG = 'S' AND S.PITEM_CD = v_item
+                                     AND v_dt BETWEEN S.START_DT AND S.END_DT AND I.LOT_FG = '1'), '1', '0');
 
     UPDATE LS_ISU_D SET SET_ADJUST_NB = v_nb, MODIFY_DT = P_RET_DT, MODIFY_ID = P_USER_ID, MODIFY_IP = P_IP
      WHERE CO_CD = P_CO_CD AND ISU_NB = P_ISU_NB AND ISU_SQ = P_ISU_SQ;
@@ -2081,7 +2070,7 @@ DELIMITER //
 
 -- ---------------------------------------------------------------------------------------------
 -- customer item helps (BBCM020_SITEM_HELP_CUSTOM.2.cs:526-547), 24 parameters: 0 lang, 1 co, 2 where text (built by
--- src/, columns of V_HELP_ITEM as SITEM.*; applied like USP_COMMON_BPM_SITEM_HELP does, dropped when it does not run),
+-- src/, columns of V_HELP_ITEM as SITEM.*; applied like USP_COMMON_BPM_SITEM_HELP does, an error when it does not run),
 -- 3 ODR_FG, 4 ACCT_FG, 5 SETITEM_FG, 6 LOT_FG, 7 USE_YN, 8 ITEM_CD, 9 ITEM_NM, 10 ITEM_DC, 11 PRTITEM_NM,
 -- 12 match ('0' starts with, '1' contains, 'X' exact code), 13 order (0 code, 1 name, 2 spec), 14 phantom ('1' include),
 -- 15 ITEMGRP_CD, 16-18 Z1..Z3 (ignored), 19 DIV_CD, 20 ISU_DT, 21 UMVAT_FG, 22 WH_CD, 23 TR_CD.
@@ -2096,10 +2085,8 @@ CREATE PROCEDURE USP_BBCM020_SITEM_HELP_ROWS(IN P_CO_CD VARCHAR(10), IN P_WHERE 
         IN P_ITEMGRP_CD VARCHAR(20), IN P_DIV_CD VARCHAR(10), IN P_ISU_DT VARCHAR(8), IN P_UMVAT_FG VARCHAR(5),
         IN P_WH_CD VARCHAR(10), IN P_TR_CD VARCHAR(20))
 BEGIN
-    DECLARE v_failed INT DEFAULT 0;
     DECLARE v_where TEXT DEFAULT IF(P_WHERE LIKE '%/*AFTER_RETRIEVE*/%', NULL, NULLIF(TRIM(P_WHERE), ''));
     DECLARE v_base TEXT;
-    DECLARE CONTINUE HANDLER FOR SQLEXCEPTION SET v_failed = 1;
 
     SET v_where = NULLIF(REGEXP_REPLACE(v_where, '^(?i)AND\\s+', ''), '');
     SET @s_co = P_CO_CD, @s_odr = NULLIF(P_ODR_FG, ''), @s_acct = NULLIF(P_ACCT_FG, ''), @s_set = NULLIF(P_SETITEM_FG, ''),
@@ -2138,26 +2125,13 @@ BEGIN
         ' AND (? = ''1'' OR SITEM.PHANTOM_YN = ''0'') AND (? IS NULL OR SITEM.ITEMGRP_CD = ?)');
     SET @s_order = CASE P_ORDER_FG WHEN '1' THEN ') Z ORDER BY Z.ITEM_NM, Z.ITEM_CD' WHEN '2' THEN ') Z ORDER BY Z.ITEM_DC, Z.ITEM_CD'
                                    ELSE ') Z ORDER BY Z.ITEM_CD' END;
-    IF v_where IS NOT NULL THEN
-        SET @s = CONCAT(v_base, ' AND (', v_where, ')', @s_order);
-        PREPARE st FROM @s;
-        IF v_failed = 0 THEN
-            EXECUTE st USING @s_umvat, @s_dt, @s_wh, @s_wh, @s_div, @s_div, @s_dt, @s_wh, @s_wh, @s_dt, @s_tr, @s_dt, @s_tr,
-                             @s_co, @s_odr, @s_odr, @s_acct, @s_acct, @s_set, @s_set, @s_lot, @s_lot, @s_use, @s_use,
-                             @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_nm, @s_nm, @s_dc, @s_dc, @s_prt, @s_prt,
-                             @s_ph, @s_grp, @s_grp;
-            DEALLOCATE PREPARE st;
-        END IF;
-    END IF;
-    IF v_where IS NULL OR v_failed = 1 THEN
-        SET @s = CONCAT(v_base, @s_order);
-        PREPARE st FROM @s;
-        EXECUTE st USING @s_umvat, @s_dt, @s_wh, @s_wh, @s_div, @s_div, @s_dt, @s_wh, @s_wh, @s_dt, @s_tr, @s_dt, @s_tr,
-                         @s_co, @s_odr, @s_odr, @s_acct, @s_acct, @s_set, @s_set, @s_lot, @s_lot, @s_use, @s_use,
-                         @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_nm, @s_nm, @s_dc, @s_dc, @s_prt, @s_prt,
-                         @s_ph, @s_grp, @s_grp;
-        DEALLOCATE PREPARE st;
-    END IF;
+    SET @s = CONCAT(v_base, IF(v_where IS NULL, '', CONCAT(' AND (', v_where, ')')), @s_order);
+    PREPARE st FROM @s;
+    EXECUTE st USING @s_umvat, @s_dt, @s_wh, @s_wh, @s_div, @s_div, @s_dt, @s_wh, @s_wh, @s_dt, @s_tr, @s_dt, @s_tr,
+                     @s_co, @s_odr, @s_odr, @s_acct, @s_acct, @s_set, @s_set, @s_lot, @s_lot, @s_use, @s_use,
+                     @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_nm, @s_nm, @s_dc, @s_dc, @s_prt, @s_prt,
+                     @s_ph, @s_grp, @s_grp;
+    DEALLOCATE PREPARE st;
 END //
 
 -- vallarel (default of the custom help)

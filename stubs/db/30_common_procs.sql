@@ -167,8 +167,8 @@ END //
 -- 5 SETITEM_FG, 6 LOT_FG, 7 USE_YN ('1'/'0'/''), 8 ITEM_CD, 9 ITEM_NM, 10 ITEM_DC (spec), 11 filter ('X' = exact
 -- code, else code prefix), 12 order (''/'0' code, '1' name, '2' spec), 13 phantom ('1' include), 14 ITEMGRP_CD,
 -- 15-17 Z1..Z3 (not kept in the stand-in, ignored).
--- P_WHERE is applied (columns of the view V_HELP_ITEM, e.g. SETITEM_FG = '0', SITEM.TRMAIN_CD='…'); when it
--- does not run, the list is given without it.
+-- P_WHERE is applied (columns of the view V_HELP_ITEM, e.g. SETITEM_FG = '0', SITEM.TRMAIN_CD='…'); a filter that
+-- does not run is an error.
 -- ---------------------------------------------------------------------------------------------
 CREATE PROCEDURE USP_COMMON_BPM_SITEM_HELP(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_WHERE TEXT,
         IN P_ODR_FG VARCHAR(10), IN P_ACCT_FG VARCHAR(10), IN P_SETITEM_FG VARCHAR(10), IN P_LOT_FG VARCHAR(10),
@@ -176,12 +176,10 @@ CREATE PROCEDURE USP_COMMON_BPM_SITEM_HELP(IN P_LANG VARCHAR(5), IN P_CO_CD VARC
         IN P_FILTER_FG VARCHAR(10), IN P_ORDER_FG VARCHAR(10), IN P_PHANTOM_YN VARCHAR(5), IN P_ITEMGRP_CD VARCHAR(20),
         IN P_Z1 VARCHAR(20), IN P_Z2 VARCHAR(20), IN P_Z3 VARCHAR(20))
 BEGIN
-    DECLARE v_failed INT DEFAULT 0;
     DECLARE v_exact CHAR(1) DEFAULT IF(P_FILTER_FG = 'X' OR P_WHERE = 'SELECT_ALL_DATA_FROM_SITEM', '1', '0');
     DECLARE v_where TEXT DEFAULT IF(P_WHERE = 'SELECT_ALL_DATA_FROM_SITEM' OR P_WHERE LIKE '%/*AFTER_RETRIEVE*/%', NULL,
                                     NULLIF(TRIM(P_WHERE), ''));
     DECLARE v_base TEXT;
-    DECLARE CONTINUE HANDLER FOR SQLEXCEPTION SET v_failed = 1;
 
     -- a where text that starts with AND (the page appends ' AND SITEM.TRMAIN_CD=…') loses that AND
     SET v_where = NULLIF(REGEXP_REPLACE(v_where, '^(?i)AND\\s+', ''), '');
@@ -200,22 +198,11 @@ BEGIN
     SET @p_order = CASE P_ORDER_FG WHEN '1' THEN ' ORDER BY ITEM_NM, ITEM_CD' WHEN '2' THEN ' ORDER BY ITEM_DC, ITEM_CD'
                                    ELSE ' ORDER BY ITEM_CD' END;
 
-    IF v_where IS NOT NULL THEN
-        SET @s = CONCAT(v_base, ' AND (', v_where, ')', @p_order);
-        PREPARE st FROM @s;
-        IF v_failed = 0 THEN
-            EXECUTE st USING @p_co, @p_odr, @p_odr, @p_acct, @p_acct, @p_set, @p_set, @p_lot, @p_lot, @p_use, @p_use,
-                             @p_cd, @p_exact, @p_cd, @p_exact, @p_cd, @p_nm, @p_nm, @p_dc, @p_dc, @p_ph, @p_grp, @p_grp;
-            DEALLOCATE PREPARE st;
-        END IF;
-    END IF;
-    IF v_where IS NULL OR v_failed = 1 THEN
-        SET @s = CONCAT(v_base, @p_order);
-        PREPARE st FROM @s;
-        EXECUTE st USING @p_co, @p_odr, @p_odr, @p_acct, @p_acct, @p_set, @p_set, @p_lot, @p_lot, @p_use, @p_use,
-                         @p_cd, @p_exact, @p_cd, @p_exact, @p_cd, @p_nm, @p_nm, @p_dc, @p_dc, @p_ph, @p_grp, @p_grp;
-        DEALLOCATE PREPARE st;
-    END IF;
+    SET @s = CONCAT(v_base, IF(v_where IS NULL, '', CONCAT(' AND (', v_where, ')')), @p_order);
+    PREPARE st FROM @s;
+    EXECUTE st USING @p_co, @p_odr, @p_odr, @p_acct, @p_acct, @p_set, @p_set, @p_lot, @p_lot, @p_use, @p_use,
+                     @p_cd, @p_exact, @p_cd, @p_exact, @p_cd, @p_nm, @p_nm, @p_dc, @p_dc, @p_ph, @p_grp, @p_grp;
+    DEALLOCATE PREPARE st;
 END //
 
 -- ---------------------------------------------------------------------------------------------
@@ -226,19 +213,21 @@ END //
 -- P_KEYWORD: part of the code or of the name (LIKE);
 -- P_WHERE: the where-clause text src/ builds (BASELOC_FG = '0' AND DIV_CD = '…', BASELOC_CD = '…',
 --          TR_FG = '5', TR_FG < '5' AND USE_YN = '1', the grant filter on DIV_CD/DEPT_CD/EMP_CD …) is applied
---          against the help's view (V_HELP_*), whose columns carry those names; when it does not run (a column
---          the view lacks, T-SQL syntax) the list is returned without it.
+--          against the help's view (V_HELP_*), whose columns carry those names; a filter that does not run
+--          (a column the view lacks, T-SQL syntax) is an error.
 -- ---------------------------------------------------------------------------------------------
 CREATE PROCEDURE USP_COMMON_CODEHELP(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_HELP_ID VARCHAR(100),
         IN P_CODE1 VARCHAR(200), IN P_CODE2 VARCHAR(200), IN P_CODE3 VARCHAR(200), IN P_WHERE TEXT, IN P_KEYWORD VARCHAR(200))
 BEGIN
-    DECLARE v_failed INT DEFAULT 0;
     DECLARE v_view VARCHAR(30);
     DECLARE v_where TEXT DEFAULT NULLIF(TRIM(P_WHERE), '');
     DECLARE v_base TEXT;
-    DECLARE CONTINUE HANDLER FOR SQLEXCEPTION SET v_failed = 1;
 
-    SET v_where = NULLIF(REGEXP_REPLACE(v_where, '^(?i)AND\\s+', ''), '');
+    -- a where text that starts with AND loses it; T-SQL's ISNULL(a, b) (TR_WhereEtc) is IFNULL here
+    SET v_where = NULLIF(REGEXP_REPLACE(REGEXP_REPLACE(v_where, '^(?i)AND\\s+', ''), '(?i)\\bISNULL\\s*\\(', 'IFNULL('), '');
+    -- each id answers the box that its callers give it: HLP_EMP/HELP_EMP sit on the planner boxes (PLN_CD filter of
+    -- the QC and order dialogs), PUSER_HELP on the item's main supplier (TRMAIN_CD, TR_FG filter), CM037 on the
+    -- customer box, HELP_WH_ZONE on the issue location (BASELOC_CD filter); an id no caller gives is an error
     SET v_view = CASE
         WHEN P_HELP_ID IN ('ATTR_TYPE','HELP_BIZ_PARTNER','H0025','H00025','HP0025','DEF0025','C__TR','HLP_CUST',
                            '거래처팝업','CODEHELP_25_BP_BBCM020_TRHELP','CODEHELP_COMCUST','HELP_SO_TR','P_TR','CM037',
@@ -260,6 +249,8 @@ BEGIN
         WHEN P_HELP_ID IN ('BBCM030') THEN 'V_HELP_ITEMGRP'
         WHEN P_HELP_ID IN ('EXR_CD') THEN 'V_HELP_CODE'
         WHEN P_HELP_ID IN ('DD_51') THEN 'V_HELP_CODE'
+        WHEN P_HELP_ID IN ('SL_CODEHELP_CD_999') THEN 'V_HELP_LOT'
+        WHEN P_HELP_ID IN ('NONE','HIDDEN') THEN ''
         WHEN P_HELP_ID IN ('SYSTEM_CD','SELNEZA370P','HELP_TRADE','COND_MUBAN_HELP','AUTO_COMP','_999_MANAGE_CHARGE_A')
              AND P_CODE2 = 'LS' THEN 'V_HELP_MGMT'
         WHEN P_HELP_ID IN ('SYSTEM_CD','SELNEZA370P','HELP_TRADE','COND_MUBAN_HELP','AUTO_COMP','_999_MANAGE_CHARGE_A')
@@ -267,7 +258,10 @@ BEGIN
         ELSE NULL END;
 
     IF v_view IS NULL THEN
-        -- unknown / hidden helps (HIDDEN, NONE, …): an empty list with the usual columns
+        SET @p_msg = CONCAT('Unknown code help: ', IFNULL(P_HELP_ID, 'NULL'));
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = @p_msg;
+    ELSEIF v_view = '' THEN
+        -- the ids of no help (NONE, HIDDEN): an empty list with the usual columns
         SELECT CAST(NULL AS CHAR(20)) AS CODE, CAST(NULL AS CHAR(100)) AS NAME FROM DUAL WHERE 1 = 0;
     ELSE
         SET @p_co = P_CO_CD;
@@ -285,20 +279,10 @@ BEGIN
             ' AND (? IS NULL OR GRP_CD = ?)',
             ' AND (? IS NULL OR CODE LIKE CONCAT(?, ''%'') OR NAME LIKE CONCAT(''%'', ?, ''%''))',
             ' AND (? IS NULL OR CODE LIKE CONCAT(''%'', ?, ''%'') OR NAME LIKE CONCAT(''%'', ?, ''%''))');
-        IF v_where IS NOT NULL THEN
-            SET @s = CONCAT(v_base, ' AND (', v_where, ') ORDER BY SORT_SQ, CODE');
-            PREPARE st FROM @s;
-            IF v_failed = 0 THEN
-                EXECUTE st USING @p_co, @p_grp, @p_grp, @p_c1, @p_c1, @p_c1, @p_kw, @p_kw, @p_kw;
-                DEALLOCATE PREPARE st;
-            END IF;
-        END IF;
-        IF v_where IS NULL OR v_failed = 1 THEN
-            SET @s = CONCAT(v_base, ' ORDER BY SORT_SQ, CODE');
-            PREPARE st FROM @s;
-            EXECUTE st USING @p_co, @p_grp, @p_grp, @p_c1, @p_c1, @p_c1, @p_kw, @p_kw, @p_kw;
-            DEALLOCATE PREPARE st;
-        END IF;
+        SET @s = CONCAT(v_base, IF(v_where IS NULL, '', CONCAT(' AND (', v_where, ')')), ' ORDER BY SORT_SQ, CODE');
+        PREPARE st FROM @s;
+        EXECUTE st USING @p_co, @p_grp, @p_grp, @p_c1, @p_c1, @p_c1, @p_kw, @p_kw, @p_kw;
+        DEALLOCATE PREPARE st;
     END IF;
 END //
 
@@ -414,6 +398,14 @@ SELECT I.CO_CD, I.ITEM_CD, I.ITEM_NM, I.ITEM_DC, IFNULL(I.PRTITEM_NM, I.ITEM_NM)
        I.STD_UM AS SALE_UM, I.STD_UM * (1 + IFNULL(V.VAT_RT, 0) / 100) AS SALEVAT_UM
   FROM MA_ITEM I LEFT JOIN MA_ITEMGRP G ON G.CO_CD = I.CO_CD AND G.ITEMGRP_CD = I.ITEMGRP_CD
                  LEFT JOIN MA_CODE V ON V.CO_CD = I.CO_CD AND V.FIELD_CD = 'VAT_FG_13' AND V.CODE = I.VAT_FG;
+
+-- LOT numbers received per item (the LOT box of the tab-3 lines)
+CREATE VIEW V_HELP_LOT AS
+SELECT R.CO_CD, R.LOT_NB AS CODE, I.ITEM_NM AS NAME, R.LOT_NB, R.ITEM_CD, I.ITEM_NM, MIN(R.EXPIRATION_DT) AS EXPIRATION_DT,
+       '1' AS USE_YN, R.ITEM_CD AS GRP_CD, 0 AS SORT_SQ
+  FROM LS_STOCK_RCV R JOIN MA_ITEM I ON I.CO_CD = R.CO_CD AND I.ITEM_CD = R.ITEM_CD
+ WHERE R.LOT_NB <> ''
+ GROUP BY R.CO_CD, R.LOT_NB, R.ITEM_CD, I.ITEM_NM;
 
 CREATE VIEW V_HELP_ITEM2 AS
 SELECT CO_CD, ITEM_CD AS CODE, ITEM_NM AS NAME, ITEM_CD, ITEM_NM, ITEM_DC, UNIT_DC, UNITMANG_DC, UNITCHNG_NB, LOT_FG,

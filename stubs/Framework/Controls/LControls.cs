@@ -230,6 +230,7 @@ namespace Selneza.Asp.Windows.BpControls
                     AControl.Modified = false;
                 }
             }
+            catch (Exception ex) { Selneza.Asp.Windows.Base.IGlobal.IMFrame.ShowError(ex); }
             finally { _inHelp = false; }
         }
 
