@@ -15,7 +15,8 @@ CREATE TABLE IF NOT EXISTS MA_EMP_CTRL (
     PRIMARY KEY (CO_CD, EMP_CD, DIV_CD)
 );
 
--- item structure: BOM components ('B') and set components ('S') per parent item, quantity per one parent
+-- item structure: BOM components ('B') and set components ('S') per parent item, BOM_QT = component stock units per
+-- parent stock unit (the one SET structure: the SET adjustment of db/ reads the 'S' rows too)
 CREATE TABLE IF NOT EXISTS MA_ITEM_BOM (
     CO_CD       VARCHAR(10)   NOT NULL,
     STRUCT_FG   CHAR(1)       NOT NULL,
@@ -74,15 +75,19 @@ BEGIN
      ORDER BY LC_CD LIMIT 1;
 END //
 
--- components of an item ('B' BOM, 'S' set) valid at a date for a parent quantity: the item-help
--- columns of each component plus BOM_QT (per parent), APPLY_QT (= parent qty × BOM_QT, 0 parent qty = 1)
+-- components of an item ('B' BOM, 'S' set) valid at a date for a parent quantity in order units (the line's SO_QT,
+-- 0 = 1): the item-help columns of each component plus BOM_QT (per parent stock unit), APPLY_ISU_QT (stock units =
+-- parent qty × parent UNITCHNG_NB × BOM_QT), APPLY_QT (the same in the component's order units, ÷ its UNITCHNG_NB)
 -- and, for sets, ITEMSET_CD / ITEMSET_NM (the parent)
 CREATE PROCEDURE USP_COMMON_BPM_SITEM_STRUCT_HELP(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_STRUCT_FG VARCHAR(1),
                                                   IN P_DT VARCHAR(8), IN P_ITEM_CD VARCHAR(30), IN P_QT DECIMAL(19,6))
 BEGIN
     DECLARE v_dt VARCHAR(8) DEFAULT IFNULL(NULLIF(P_DT, ''), DATE_FORMAT(CURDATE(), '%Y%m%d'));
     DECLARE v_qt DECIMAL(19,6) DEFAULT IF(IFNULL(P_QT, 0) = 0, 1, P_QT);
-    SELECT I.*, B.BOM_QT, CAST(v_qt * B.BOM_QT AS DECIMAL(19,6)) AS APPLY_QT,
+    SELECT I.*, B.BOM_QT,
+           CAST(v_qt * IF(IFNULL(P.UNITCHNG_NB, 0) = 0, 1, P.UNITCHNG_NB) * B.BOM_QT AS DECIMAL(19,6)) AS APPLY_ISU_QT,
+           CAST(v_qt * IF(IFNULL(P.UNITCHNG_NB, 0) = 0, 1, P.UNITCHNG_NB) * B.BOM_QT
+                / IF(IFNULL(I.UNITCHNG_NB, 0) = 0, 1, I.UNITCHNG_NB) AS DECIMAL(19,6)) AS APPLY_QT,
            IF(P_STRUCT_FG = 'S', P.ITEM_CD, NULL) AS ITEMSET_CD, IF(P_STRUCT_FG = 'S', P.ITEM_NM, NULL) AS ITEMSET_NM
       FROM MA_ITEM_BOM B
       JOIN V_HELP_ITEM I ON I.CO_CD = B.CO_CD AND I.ITEM_CD = B.CITEM_CD

@@ -33,7 +33,7 @@ namespace Selneza.Asp.Pages.Common.BPM
         }
     }
 
-    /// <summary>Components of an item (BOM) for a quantity: item rows plus APPLY_QT.</summary>
+    /// <summary>Components of an item (BOM) for a quantity: item rows plus APPLY_QT (order units) and APPLY_ISU_QT (stock units).</summary>
     public partial class BPM_SITEM_BOM_HELP : BPM_DataSelectForm
     {
         private readonly string m_dt, m_item;
@@ -44,7 +44,7 @@ namespace Selneza.Asp.Pages.Common.BPM
         {
             m_dt = date; m_item = itemCd; m_qt = qty;
             Title = LangUtil.GetLangString(Biz.Lang, "BPM", 1, "BOM 적용");
-            Columns = new[] { "ITEM_CD", "ITEM_NM", "ITEM_DC", "UNIT_DC", "BOM_QT", "APPLY_QT" };
+            Columns = new[] { "ITEM_CD", "ITEM_NM", "ITEM_DC", "UNIT_DC", "BOM_QT", "APPLY_ISU_QT" };
             Titles = new[] { "품번", "품명", "규격", "단위", "소요량", "적용수량" };
         }
 
@@ -54,7 +54,7 @@ namespace Selneza.Asp.Pages.Common.BPM
         }
     }
 
-    /// <summary>Components of a set item for a quantity: item rows plus APPLY_QT, ITEMSET_CD/NM.</summary>
+    /// <summary>Components of a set item for a quantity: item rows plus APPLY_QT / APPLY_ISU_QT, ITEMSET_CD/NM.</summary>
     public partial class BPM_SITEM_SET_HELP : BPM_DataSelectForm
     {
         private readonly string m_dt, m_item;
@@ -65,7 +65,7 @@ namespace Selneza.Asp.Pages.Common.BPM
         {
             m_dt = date; m_item = itemCd; m_qt = qty;
             Title = LangUtil.GetLangString(Biz.Lang, "BPM", 2, "SET 구성품 적용");
-            Columns = new[] { "ITEM_CD", "ITEM_NM", "ITEM_DC", "UNIT_DC", "BOM_QT", "APPLY_QT" };
+            Columns = new[] { "ITEM_CD", "ITEM_NM", "ITEM_DC", "UNIT_DC", "BOM_QT", "APPLY_ISU_QT" };
             Titles = new[] { "품번", "품명", "규격", "단위", "구성수량", "적용수량" };
         }
 
@@ -80,11 +80,12 @@ namespace Selneza.Asp.Pages.Common.BPM
         internal static DataTable Load(string kind, string date, string itemCd, decimal qty, bool forcePlus)
         {
             DataTable dt = Biz.Table("USP_COMMON_BPM_SITEM_STRUCT_HELP", Biz.Lang, Biz.Co, kind, date, itemCd, qty);
-            if (forcePlus && dt.Columns.Contains("APPLY_QT"))
-            {
-                dt.Columns["APPLY_QT"].ReadOnly = false;
-                foreach (DataRow r in dt.Rows) r["APPLY_QT"] = Math.Abs(Biz.Dec(r["APPLY_QT"]));
-            }
+            foreach (string c in new[] { "APPLY_QT", "APPLY_ISU_QT" })
+                if (forcePlus && dt.Columns.Contains(c))
+                {
+                    dt.Columns[c].ReadOnly = false;
+                    foreach (DataRow r in dt.Rows) r[c] = Math.Abs(Biz.Dec(r[c]));
+                }
             return dt;
         }
     }
