@@ -1,223 +1,7 @@
 -- BBCM020 (출고등록, issue registration): the screen's dialog procedures (USP_BBCM020_* that src/ calls beyond
--- db/20 and db/30), the source tables of the apply dialogs (orders, issue requests, inspections, receipts,
--- stock moves) and the screen's side tables (commercial invoice, invoice forms, packing list, SET adjustments,
--- instalments, lot documents, …), with a few rows for the sample company '1000'.
+-- db/20 and db/30) and the screen's side tables (commercial invoice, invoice forms, packing list, SET adjustments,
+-- instalments, …), with a few rows for the sample company '1000'.
 -- Parameter lists follow the call sites in src/ (count and order). Dates are text 'yyyyMMdd'.
-
--- ---------------------------------------------------------------------------------------------
--- source documents of the apply dialogs
--- ---------------------------------------------------------------------------------------------
-
--- orders (주문). ORDER_FG '0' sales order (USP_BBCM020_SO_LIST_SELECT, keys SO_NB/SO_SQ on the issue line),
--- '1' paid-supply request (유상사급, USP_BBCM020_SAL_REQ_LIST_SELECT, keys REQ_NB/REQ_SQ on the issue line)
-CREATE TABLE LS_SO_H (
-    CO_CD VARCHAR(10) NOT NULL,
-    SO_NB VARCHAR(20) NOT NULL,
-    ORDER_FG VARCHAR(5) NOT NULL DEFAULT '0',
-    SO_DT VARCHAR(8) NOT NULL,
-    TR_CD VARCHAR(20) NOT NULL,
-    SHIP_CD VARCHAR(10) NULL,
-    PLN_CD VARCHAR(10) NULL,
-    DIV_CD VARCHAR(10) NOT NULL,
-    DEPT_CD VARCHAR(10) NULL,
-    EMP_CD VARCHAR(10) NULL,
-    WH_CD VARCHAR(10) NULL,
-    VAT_FG VARCHAR(5) NOT NULL DEFAULT '0',
-    UMVAT_FG VARCHAR(5) NOT NULL DEFAULT '0',
-    EXCH_CD VARCHAR(3) NOT NULL DEFAULT 'KRW',
-    EXCH_RT DECIMAL(19,6) NOT NULL DEFAULT 1,
-    DISCNT_RT DECIMAL(19,6) NOT NULL DEFAULT 0,
-    MGMT_CD VARCHAR(20) NULL,
-    PJT_CD VARCHAR(20) NULL,
-    CUST_DT VARCHAR(5) NULL,                   -- payment kind (0 cash, 1 deposit, 5 card)
-    CUST_DC VARCHAR(100) NULL,                 -- personal customer
-    USER_DEF_EXCH_CD VARCHAR(3) NULL,
-    USER_DEF_EXCH_RT DECIMAL(19,6) NULL,
-    H_USER_DEF_DC1 VARCHAR(100) NULL, H_USER_DEF_DC2 VARCHAR(100) NULL, H_USER_DEF_DC3 VARCHAR(100) NULL,
-    REMARK_DC VARCHAR(500) NULL,
-    INSERT_DT VARCHAR(14) NULL, INSERT_ID VARCHAR(30) NULL,
-    PRIMARY KEY (CO_CD, SO_NB)
-);
-
-CREATE TABLE LS_SO_D (
-    CO_CD VARCHAR(10) NOT NULL,
-    SO_NB VARCHAR(20) NOT NULL,
-    SO_SQ DECIMAL(5,0) NOT NULL,
-    ITEM_CD VARCHAR(30) NOT NULL,
-    SO_QT DECIMAL(19,6) NOT NULL,              -- ordered, management units
-    SO_UM DECIMAL(19,6) NOT NULL DEFAULT 0,    -- excl. VAT
-    VAT_UM DECIMAL(19,6) NOT NULL DEFAULT 0,   -- incl. VAT
-    UM_FG VARCHAR(10) NULL,
-    DUE_DT VARCHAR(8) NULL,
-    SHIPREQ_DT VARCHAR(8) NULL,
-    LC_CD VARCHAR(10) NULL,
-    MGMT_CD VARCHAR(20) NULL,
-    PJT_CD VARCHAR(20) NULL,
-    REMARK_DC VARCHAR(500) NULL,
-    PO_NB VARCHAR(20) NULL,                    -- purchase order behind the sales order (N4911)
-    PO_SQ DECIMAL(5,0) NULL,
-    PO_DT VARCHAR(8) NULL,
-    PO_TR_CD VARCHAR(20) NULL,
-    PO_QT DECIMAL(19,6) NULL,
-    CLOSE_YN CHAR(1) NOT NULL DEFAULT '0',
-    PRIMARY KEY (CO_CD, SO_NB, SO_SQ)
-);
-
--- issue requests (출고의뢰), keys ISUREQ_NB/ISUREQ_SQ on the issue line
-CREATE TABLE LS_ISUREQ_H (
-    CO_CD VARCHAR(10) NOT NULL,
-    ISUREQ_NB VARCHAR(20) NOT NULL,
-    REQ_DT VARCHAR(8) NOT NULL,
-    TR_CD VARCHAR(20) NOT NULL,
-    SHIP_CD VARCHAR(10) NULL,
-    PLN_CD VARCHAR(10) NULL,
-    DIV_CD VARCHAR(10) NOT NULL,
-    DEPT_CD VARCHAR(10) NULL,
-    EMP_CD VARCHAR(10) NULL,
-    WH_CD VARCHAR(10) NULL,
-    SO_FG VARCHAR(5) NOT NULL DEFAULT '0',
-    VAT_FG VARCHAR(5) NOT NULL DEFAULT '0',
-    UMVAT_FG VARCHAR(5) NOT NULL DEFAULT '0',
-    COMPDEM_DT VARCHAR(8) NULL,                -- requested completion date
-    REMARK_DC VARCHAR(500) NULL,
-    INSERT_DT VARCHAR(14) NULL, INSERT_ID VARCHAR(30) NULL,
-    PRIMARY KEY (CO_CD, ISUREQ_NB)
-);
-
-CREATE TABLE LS_ISUREQ_D (
-    CO_CD VARCHAR(10) NOT NULL,
-    ISUREQ_NB VARCHAR(20) NOT NULL,
-    ISUREQ_SQ DECIMAL(5,0) NOT NULL,
-    ITEM_CD VARCHAR(30) NOT NULL,
-    SO_QT DECIMAL(19,6) NOT NULL,
-    ISU_UM DECIMAL(19,6) NOT NULL DEFAULT 0,
-    VAT_UM DECIMAL(19,6) NOT NULL DEFAULT 0,
-    UM_FG VARCHAR(10) NULL,
-    DUE_DT VARCHAR(8) NULL,
-    ISUREQ_DT VARCHAR(8) NULL,                 -- planned issue date
-    SO_NB VARCHAR(20) NULL,
-    SO_SQ DECIMAL(5,0) NULL,
-    LC_CD VARCHAR(10) NULL,
-    LOT_NB VARCHAR(30) NULL,
-    MGMT_CD VARCHAR(20) NULL,
-    PJT_CD VARCHAR(20) NULL,
-    REMARK_DC VARCHAR(500) NULL,
-    PRIMARY KEY (CO_CD, ISUREQ_NB, ISUREQ_SQ)
-);
-
--- issue inspections (출고검사), keys QC_NB/QC_SQ on the issue line; SO_QT = passed quantity
-CREATE TABLE LS_QC_H (
-    CO_CD VARCHAR(10) NOT NULL,
-    QC_NB VARCHAR(20) NOT NULL,
-    QC_DT VARCHAR(8) NOT NULL,
-    TR_CD VARCHAR(20) NOT NULL,
-    SHIP_CD VARCHAR(10) NULL,
-    PLN_CD VARCHAR(10) NULL,
-    DIV_CD VARCHAR(10) NOT NULL,
-    DEPT_CD VARCHAR(10) NULL,
-    EMP_CD VARCHAR(10) NULL,
-    WH_CD VARCHAR(10) NULL,
-    SO_FG VARCHAR(5) NOT NULL DEFAULT '0',
-    VAT_FG VARCHAR(5) NOT NULL DEFAULT '0',
-    UMVAT_FG VARCHAR(5) NOT NULL DEFAULT '0',
-    REMARK_DC VARCHAR(500) NULL,
-    INSERT_DT VARCHAR(14) NULL, INSERT_ID VARCHAR(30) NULL,
-    PRIMARY KEY (CO_CD, QC_NB)
-);
-
-CREATE TABLE LS_QC_D (
-    CO_CD VARCHAR(10) NOT NULL,
-    QC_NB VARCHAR(20) NOT NULL,
-    QC_SQ DECIMAL(5,0) NOT NULL,
-    ITEM_CD VARCHAR(30) NOT NULL,
-    SO_QT DECIMAL(19,6) NOT NULL,
-    BAD_QT DECIMAL(19,6) NOT NULL DEFAULT 0,
-    ISU_UM DECIMAL(19,6) NOT NULL DEFAULT 0,
-    VAT_UM DECIMAL(19,6) NOT NULL DEFAULT 0,
-    UM_FG VARCHAR(10) NULL,
-    DUE_DT VARCHAR(8) NULL,
-    SHIP_DT VARCHAR(8) NULL,
-    SO_NB VARCHAR(20) NULL,
-    SO_SQ DECIMAL(5,0) NULL,
-    LC_CD VARCHAR(10) NULL,
-    LOT_NB VARCHAR(30) NULL,
-    MGMT_CD VARCHAR(20) NULL,
-    PJT_CD VARCHAR(20) NULL,
-    REMARK_DC VARCHAR(500) NULL,
-    PRIMARY KEY (CO_CD, QC_NB, QC_SQ)
-);
-
--- goods receipts from partners (입고, beldenex "입고적용"), keys RCV_NB1/RCV_SQ1 on the issue line.
--- PO_QT management units, RCV_QT stock units.
-CREATE TABLE LS_RCV_H (
-    CO_CD VARCHAR(10) NOT NULL,
-    RCV_NB VARCHAR(20) NOT NULL,
-    RCV_DT VARCHAR(8) NOT NULL,
-    TR_CD VARCHAR(20) NOT NULL,
-    PLN_CD VARCHAR(10) NULL,
-    DIV_CD VARCHAR(10) NOT NULL,
-    DEPT_CD VARCHAR(10) NULL,
-    EMP_CD VARCHAR(10) NULL,
-    WH_CD VARCHAR(10) NULL,
-    VAT_FG VARCHAR(5) NOT NULL DEFAULT '0',
-    UMVAT_FG VARCHAR(5) NOT NULL DEFAULT '0',
-    REMARK_DC VARCHAR(500) NULL,
-    INSERT_DT VARCHAR(14) NULL, INSERT_ID VARCHAR(30) NULL,
-    PRIMARY KEY (CO_CD, RCV_NB)
-);
-
-CREATE TABLE LS_RCV_D (
-    CO_CD VARCHAR(10) NOT NULL,
-    RCV_NB VARCHAR(20) NOT NULL,
-    RCV_SQ DECIMAL(5,0) NOT NULL,
-    ITEM_CD VARCHAR(30) NOT NULL,
-    PO_QT DECIMAL(19,6) NOT NULL,
-    RCV_QT DECIMAL(19,6) NOT NULL,
-    RCV_UM DECIMAL(19,6) NOT NULL DEFAULT 0,
-    LC_CD VARCHAR(10) NULL,
-    LOT_NB VARCHAR(30) NULL,
-    MGMT_CD VARCHAR(20) NULL,
-    PJT_CD VARCHAR(20) NULL,
-    REMARK_DC VARCHAR(500) NULL,
-    PRIMARY KEY (CO_CD, RCV_NB, RCV_SQ)
-);
-
--- stock moves (재고이동, garnotra "재고이동적용") into the issuing warehouse for a customer; the issue line keeps
--- MOVE_NB in LD_USER_DEF_DC1 and MOVE_SQ in LD_USER_DEF_NUM1 (BulkSetAppData). MOVE_QT in stock units.
-CREATE TABLE LS_MOVE_H (
-    CO_CD VARCHAR(10) NOT NULL,
-    MOVE_NB VARCHAR(20) NOT NULL,
-    MOVE_DT VARCHAR(8) NOT NULL,
-    DIV_CD VARCHAR(10) NOT NULL,
-    DEPT_CD VARCHAR(10) NULL,
-    EMP_CD VARCHAR(10) NULL,
-    FR_WH_CD VARCHAR(10) NOT NULL,
-    TO_WH_CD VARCHAR(10) NOT NULL,
-    TR_CD VARCHAR(20) NULL,
-    SHIP_CD VARCHAR(10) NULL,
-    PLN_CD VARCHAR(10) NULL,
-    VAT_FG VARCHAR(5) NOT NULL DEFAULT '0',
-    UMVAT_FG VARCHAR(5) NOT NULL DEFAULT '0',
-    MGMT_CD VARCHAR(20) NULL,
-    PJT_CD VARCHAR(20) NULL,
-    REMARK_DC VARCHAR(500) NULL,
-    INSERT_DT VARCHAR(14) NULL, INSERT_ID VARCHAR(30) NULL,
-    PRIMARY KEY (CO_CD, MOVE_NB)
-);
-
-CREATE TABLE LS_MOVE_D (
-    CO_CD VARCHAR(10) NOT NULL,
-    MOVE_NB VARCHAR(20) NOT NULL,
-    MOVE_SQ DECIMAL(5,0) NOT NULL,
-    ITEM_CD VARCHAR(30) NOT NULL,
-    MOVE_QT DECIMAL(19,6) NOT NULL,
-    FR_LC_CD VARCHAR(10) NULL,
-    TO_LC_CD VARCHAR(10) NULL,
-    LOT_NB VARCHAR(30) NULL,
-    DESIGN_NB VARCHAR(50) NULL,
-    REMARK_DC VARCHAR(500) NULL,
-    PRIMARY KEY (CO_CD, MOVE_NB, MOVE_SQ)
-);
 
 -- ---------------------------------------------------------------------------------------------
 -- the screen's side tables
@@ -338,16 +122,6 @@ CREATE TABLE TCM_CUST (
     PRIMARY KEY (CO_CD, UCT_ID, USER_NB, SEQ)
 );
 
--- documents kept per lot (garlania N4821 / melvotia N6550: the lot's document text goes to the line remark)
-CREATE TABLE LS_LOT_DOC (
-    CO_CD VARCHAR(10) NOT NULL,
-    ITEM_CD VARCHAR(30) NOT NULL,
-    LOT_NB VARCHAR(30) NOT NULL,
-    DOC_DC VARCHAR(500) NULL,
-    MAKE_DT VARCHAR(8) NULL,
-    PRIMARY KEY (CO_CD, ITEM_CD, LOT_NB)
-);
-
 -- issues sent to the customer's stock as receipts (입고전송 N6803/N3239, 입고연동 N9644)
 CREATE TABLE LS_LSTOCK_RCV (
     CO_CD VARCHAR(10) NOT NULL,
@@ -366,155 +140,13 @@ CREATE TABLE LS_LSTOCK_RCV (
     PRIMARY KEY (CO_CD, ISU_NB, ISU_SQ, SEND_FG)
 );
 
--- customer × item rates (거래처 품목별 할인/할증율: cust 36309, N2271, valrinor, N3100). ITEM_CD '' = every item,
--- DIV_CD '' = every division; newest START_DT <= date wins. CUST_FG '1' surcharge, else discount (valrinor).
-CREATE TABLE SL_TRADE_ITEM_RT (
-    CO_CD VARCHAR(10) NOT NULL,
-    TR_CD VARCHAR(20) NOT NULL,
-    ITEM_CD VARCHAR(30) NOT NULL DEFAULT '',
-    DIV_CD VARCHAR(10) NOT NULL DEFAULT '',
-    START_DT VARCHAR(8) NOT NULL,
-    CUST_FG VARCHAR(5) NOT NULL DEFAULT '0',
-    COUNT_RT DECIMAL(19,6) NOT NULL DEFAULT 0,
-    CUST_CLS_RT DECIMAL(19,6) NOT NULL DEFAULT 0,
-    DISCNT_RT DECIMAL(19,6) NOT NULL DEFAULT 0,
-    WEB_DC_UNIT_MGMT DECIMAL(19,6) NULL,
-    PRIMARY KEY (CO_CD, TR_CD, ITEM_CD, DIV_CD, START_DT)
-);
-
--- freight unit price per area (brabelix, WQ_UM per weight)
-CREATE TABLE SL_AREA_UM (
-    CO_CD VARCHAR(10) NOT NULL,
-    AREA_CD VARCHAR(10) NOT NULL,
-    WQ_UM DECIMAL(19,6) NOT NULL,
-    PRIMARY KEY (CO_CD, AREA_CD)
-);
-
--- sales promotions (행사조건, galrerio N9074): TR_CD '' = every customer
-CREATE TABLE SL_PROMO_N9074 (
-    CO_CD VARCHAR(10) NOT NULL,
-    PROMO_SQ DECIMAL(5,0) NOT NULL,
-    TR_CD VARCHAR(20) NOT NULL DEFAULT '',
-    ITEM_CD VARCHAR(30) NOT NULL,
-    FR_DT VARCHAR(8) NOT NULL,
-    TO_DT VARCHAR(8) NOT NULL,
-    CHO_SALE_NM VARCHAR(100) NOT NULL,
-    CHO_SALE_QT1 DECIMAL(19,6) NOT NULL DEFAULT 0,   -- base quantity
-    CHO_SALE_QT2 DECIMAL(19,6) NOT NULL DEFAULT 0,   -- promotion quantity
-    CHO_SALE_RT DECIMAL(19,6) NOT NULL DEFAULT 0,    -- discount rate
-    PRIMARY KEY (CO_CD, PROMO_SQ)
-);
-
--- schools (GALTANEX N5659)
-CREATE TABLE MA_SCHOOL_N5659 (
-    CO_CD VARCHAR(10) NOT NULL,
-    SCH_CD VARCHAR(20) NOT NULL,
-    SCH_NM VARCHAR(100) NOT NULL,
-    DIV_CD VARCHAR(10) NULL,
-    EDU_CD VARCHAR(20) NULL,
-    EDU_NM VARCHAR(100) NULL,
-    PLN_CD VARCHAR(10) NULL,
-    USE_YN CHAR(1) NOT NULL DEFAULT '1',
-    PRIMARY KEY (CO_CD, SCH_CD)
-);
-
--- delivery conditions per customer (rennovio): copied into the line columns of the same name
-CREATE TABLE ZL_WC_TRINFO (
-    CO_CD VARCHAR(10) NOT NULL,
-    TR_CD VARCHAR(20) NOT NULL,
-    RTECHO_TR_CD VARCHAR(20) NULL,
-    RTECHO_CAR_NB VARCHAR(50) NULL,
-    RTECHO_FR_DC VARCHAR(500) NULL,
-    RTECHO_TO_DC VARCHAR(500) NULL,
-    RTECHO_DELIVER_AM DECIMAL(19,6) NULL,
-    PRIMARY KEY (CO_CD, TR_CD)
-);
-
--- components of SET items (SET 구성품)
-CREATE TABLE MA_ITEM_SET (
-    CO_CD VARCHAR(10) NOT NULL,
-    SET_ITEM_CD VARCHAR(30) NOT NULL,
-    ITEM_CD VARCHAR(30) NOT NULL,
-    SET_QT DECIMAL(19,6) NOT NULL,             -- component stock units per SET stock unit
-    PRIMARY KEY (CO_CD, SET_ITEM_CD, ITEM_CD)
-);
-
 -- ---------------------------------------------------------------------------------------------
 -- sample rows for company '1000'
 -- ---------------------------------------------------------------------------------------------
-INSERT INTO MA_ITEM (CO_CD, ITEM_CD, ITEM_NM, ITEM_DC, UNIT_DC, UNITMANG_DC, UNITCHNG_NB, LOT_FG, ACCT_FG, ODR_FG, SETITEM_FG, VAT_FG,
-                     ITEMGRP_CD, PLN_CD, STD_UM, WEIGHT_QT) VALUES
- ('1000', 'SET-001', '볼트너트 세트', 'M10 10조', 'SET', 'SET', 1, '0', '0', '0', '1', '0', 'IG2', 'P01', 2000, 0.6);
-INSERT INTO MA_ITEM_SET (CO_CD, SET_ITEM_CD, ITEM_CD, SET_QT) VALUES
- ('1000', 'SET-001', 'ITEM-001', 10),
- ('1000', 'SET-001', 'ITEM-002', 10),
- ('1000', 'SET-001', 'ITEM-003', 1);
-
-INSERT INTO LS_SO_H (CO_CD, SO_NB, ORDER_FG, SO_DT, TR_CD, SHIP_CD, PLN_CD, DIV_CD, DEPT_CD, EMP_CD, WH_CD, VAT_FG, UMVAT_FG,
-                     MGMT_CD, PJT_CD, CUST_DT, CUST_DC, REMARK_DC, INSERT_DT, INSERT_ID) VALUES
- ('1000', 'SO202403000001', '0', '20240305', 'C001', 'S01', 'P01', '1000', '1100', 'E002', 'W100', '0', '0', 'M01', NULL, '1', NULL, '3월 정기주문', '20240305090000', 'sales'),
- ('1000', 'SO202403000002', '0', '20240310', 'C002', 'S01', 'P02', '1000', '1100', 'E001', 'W200', '0', '1', 'M01', 'PJ-2024-01', '0', '김개인', NULL, '20240310090000', 'admin'),
- ('1000', 'SR202403000001', '1', '20240312', 'C001', 'S02', 'P01', '1000', '1100', 'E002', 'W200', '0', '0', NULL, NULL, NULL, NULL, '유상사급 요청', '20240312090000', 'sales'),
- ('1000', 'SO202403000003', '0', '20240315', 'C003', NULL, 'P01', '1000', '1100', 'E002', 'W100', '0', '0', NULL, NULL, '0', NULL, NULL, '20240315090000', 'sales');
-INSERT INTO LS_SO_D (CO_CD, SO_NB, SO_SQ, ITEM_CD, SO_QT, SO_UM, VAT_UM, UM_FG, DUE_DT, SHIPREQ_DT, MGMT_CD, PJT_CD, REMARK_DC,
-                     PO_NB, PO_SQ, PO_DT, PO_TR_CD, PO_QT) VALUES
- ('1000', 'SO202403000001', 1, 'ITEM-001', 10, 14000, 15400, '001', '20240320', '20240318', 'M01', NULL, NULL, 'PO202403000001', 1, '20240306', 'C002', 10),
- ('1000', 'SO202403000001', 2, 'ITEM-002', 500, 50, 55, '001', '20240320', '20240318', 'M01', NULL, '포장 주의', NULL, NULL, NULL, NULL, NULL),
- ('1000', 'SO202403000002', 1, 'ITEM-003', 20, 12000, 13200, NULL, '20240325', '20240322', 'M01', 'PJ-2024-01', NULL, NULL, NULL, NULL, NULL, NULL),
- ('1000', 'SO202403000002', 2, 'ITEM-004', 5, 12000, 12000, NULL, '20240325', '20240322', 'M01', 'PJ-2024-01', NULL, NULL, NULL, NULL, NULL, NULL),
- ('1000', 'SR202403000001', 1, 'ITEM-004', 3, 11000, 12100, NULL, '20240330', '20240328', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
- ('1000', 'SO202403000003', 1, 'ITEM-002', 100, 60, 66, NULL, '20240329', '20240327', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL);
-
-INSERT INTO LS_ISUREQ_H (CO_CD, ISUREQ_NB, REQ_DT, TR_CD, SHIP_CD, PLN_CD, DIV_CD, DEPT_CD, EMP_CD, WH_CD, SO_FG, VAT_FG, UMVAT_FG,
-                         COMPDEM_DT, REMARK_DC, INSERT_DT, INSERT_ID) VALUES
- ('1000', 'IR202403000001', '20240311', 'C001', 'S01', 'P01', '1000', '1100', 'E002', 'W100', '0', '0', '0', '20240315', '긴급 출고의뢰', '20240311100000', 'sales');
-INSERT INTO LS_ISUREQ_D (CO_CD, ISUREQ_NB, ISUREQ_SQ, ITEM_CD, SO_QT, ISU_UM, VAT_UM, UM_FG, DUE_DT, ISUREQ_DT, SO_NB, SO_SQ, MGMT_CD, REMARK_DC) VALUES
- ('1000', 'IR202403000001', 1, 'ITEM-001', 4, 14000, 15400, '001', '20240320', '20240315', 'SO202403000001', 1, 'M01', NULL),
- ('1000', 'IR202403000001', 2, 'ITEM-002', 200, 50, 55, '001', '20240320', '20240315', 'SO202403000001', 2, 'M01', NULL);
-
-INSERT INTO LS_QC_H (CO_CD, QC_NB, QC_DT, TR_CD, SHIP_CD, PLN_CD, DIV_CD, DEPT_CD, EMP_CD, WH_CD, SO_FG, VAT_FG, UMVAT_FG, REMARK_DC, INSERT_DT, INSERT_ID) VALUES
- ('1000', 'QC202403000001', '20240313', 'C002', 'S01', 'P02', '1000', '1200', 'E003', 'W200', '0', '0', '1', '출하검사 합격', '20240313140000', 'admin');
-INSERT INTO LS_QC_D (CO_CD, QC_NB, QC_SQ, ITEM_CD, SO_QT, BAD_QT, ISU_UM, VAT_UM, DUE_DT, SHIP_DT, SO_NB, SO_SQ, LC_CD, LOT_NB, MGMT_CD, PJT_CD) VALUES
- ('1000', 'QC202403000001', 1, 'ITEM-003', 18, 2, 12000, 13200, '20240325', '20240322', 'SO202403000002', 1, 'L210', 'LOT-A01', 'M01', 'PJ-2024-01');
-
-INSERT INTO LS_RCV_H (CO_CD, RCV_NB, RCV_DT, TR_CD, PLN_CD, DIV_CD, DEPT_CD, EMP_CD, WH_CD, VAT_FG, UMVAT_FG, REMARK_DC, INSERT_DT, INSERT_ID) VALUES
- ('1000', 'RC202403000001', '20240308', 'C003', NULL, '1000', '1200', 'E003', 'W200', '0', '0', '납품요청 입고', '20240308110000', 'admin');
-INSERT INTO LS_RCV_D (CO_CD, RCV_NB, RCV_SQ, ITEM_CD, PO_QT, RCV_QT, RCV_UM, LC_CD, LOT_NB, MGMT_CD, REMARK_DC) VALUES
- ('1000', 'RC202403000001', 1, 'ITEM-004', 10, 120, 600, 'L210', NULL, 'M01', NULL),
- ('1000', 'RC202403000001', 2, 'ITEM-003', 5, 5, 8000, 'L210', 'LOT-A02', 'M01', NULL);
-
-INSERT INTO LS_MOVE_H (CO_CD, MOVE_NB, MOVE_DT, DIV_CD, DEPT_CD, EMP_CD, FR_WH_CD, TO_WH_CD, TR_CD, SHIP_CD, PLN_CD, VAT_FG, UMVAT_FG, REMARK_DC, INSERT_DT, INSERT_ID) VALUES
- ('1000', 'MV202403000001', '20240314', '1000', '1200', 'E003', 'W200', 'W100', 'C001', 'S01', 'P01', '0', '0', '출고 대비 이동', '20240314150000', 'admin');
-INSERT INTO LS_MOVE_D (CO_CD, MOVE_NB, MOVE_SQ, ITEM_CD, MOVE_QT, FR_LC_CD, TO_LC_CD, LOT_NB, DESIGN_NB, REMARK_DC) VALUES
- ('1000', 'MV202403000001', 1, 'ITEM-003', 10, 'L210', 'L110', 'LOT-A01', 'DWG-001', NULL),
- ('1000', 'MV202403000001', 2, 'ITEM-004', 60, 'L210', 'L110', NULL, NULL, NULL);
-
 INSERT INTO ZL_COMMINV_FORM (CO_CD, FORM_KEY, COMMINVDOCU_SQ, COMMINVDOCU_NM, COMMINVDOCU_DC, COMMINVDOCU_YN, EXPT_NM1, EXPT_NM2,
                              FORACCT_DC1, NOTYFY_DC1, PORT_DC, FINAL_DC, CARRIER_DC, REMARK_DC, INSERT_DT, INSERT_ID) VALUES
  ('1000', 'ZL_BRANEDOR_PACKING_DOCU', 1, '기본 수출양식', '부산항 선적 기본', '1', 'SAMPLE TRADING CO., LTD.', 'SEOUL, KOREA',
   'TO THE ORDER OF SHIPPER', 'SAME AS CONSIGNEE', 'BUSAN, KOREA', 'LOS ANGELES, USA', 'HANBIT STAR', 'MADE IN KOREA', '20240101090000', 'admin');
-
-INSERT INTO LS_LOT_DOC (CO_CD, ITEM_CD, LOT_NB, DOC_DC, MAKE_DT) VALUES
- ('1000', 'ITEM-003', 'LOT-A01', '성적서 CA-2401-01', '20240103'),
- ('1000', 'ITEM-003', 'LOT-A02', '성적서 CA-2401-02', '20240104');
-
-INSERT INTO SL_TRADE_ITEM_RT (CO_CD, TR_CD, ITEM_CD, DIV_CD, START_DT, CUST_FG, COUNT_RT, CUST_CLS_RT, DISCNT_RT, WEB_DC_UNIT_MGMT) VALUES
- ('1000', 'C001', '', '', '20240101', '0', 5, 2, 3, NULL),
- ('1000', 'C001', 'ITEM-001', '', '20240101', '0', 10, 2, 3, 5),
- ('1000', 'C002', '', '1000', '20240101', '1', 4, 0, 0, NULL);
-
-INSERT INTO SL_AREA_UM (CO_CD, AREA_CD, WQ_UM) VALUES ('1000', 'A01', 300), ('1000', 'A02', 450);
-
-INSERT INTO SL_PROMO_N9074 (CO_CD, PROMO_SQ, TR_CD, ITEM_CD, FR_DT, TO_DT, CHO_SALE_NM, CHO_SALE_QT1, CHO_SALE_QT2, CHO_SALE_RT) VALUES
- ('1000', 1, '', 'ITEM-002', '20240101', '20241231', '10+1', 10, 1, 0),
- ('1000', 2, 'C001', 'ITEM-002', '20240101', '20241231', '5% 할인', 0, 0, 5);
-
-INSERT INTO MA_SCHOOL_N5659 (CO_CD, SCH_CD, SCH_NM, DIV_CD, EDU_CD, EDU_NM, PLN_CD) VALUES
- ('1000', 'SC001', '한빛초등학교', '1000', 'ED01', '서울시교육청', 'P01'),
- ('1000', 'SC002', '동해중학교', '1000', 'ED02', '부산시교육청', 'P02');
-
-INSERT INTO ZL_WC_TRINFO (CO_CD, TR_CD, RTECHO_TR_CD, RTECHO_CAR_NB, RTECHO_FR_DC, RTECHO_TO_DC, RTECHO_DELIVER_AM) VALUES
- ('1000', 'C001', 'C002', '서울12가3456', '인천물류센터', '서울 본점', 50000);
 
 -- ---------------------------------------------------------------------------------------------
 -- helpers: VAT rate, line amounts, new issue number
@@ -1408,7 +1040,7 @@ BEGIN
 END //
 
 -- writes the adjustment of one line (DlgSetItemMove.cs:293), 13 parameters: lang, co, DIV_CD, DEPT_CD, EMP_CD, ISU_NB,
--- ISU_SQ, SET_ADJUST_NB ('' = new), RCV_QT, (null), user, ip, (null). The components of the SET item (MA_ITEM_SET)
+-- ISU_SQ, SET_ADJUST_NB ('' = new), RCV_QT, (null), user, ip, (null). The components of the SET item (MA_ITEM_BOM 'S')
 -- are written × RCV_QT; LOT-managed components are left out (their lot is not known here).
 -- OUT (string[]): [0] SET_ADJUST_NB ('SA' + yyyyMM + 4 digits), [1] time, [2] '1' when LOT components were left out.
 CREATE PROCEDURE USP_BBCM020_SET_ITEM_DML(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_DIV_CD VARCHAR(10),
@@ -1450,12 +1082,14 @@ BEGIN
     END IF;
 
     INSERT INTO LS_SET_ADJUST_D (CO_CD, SET_ADJUST_NB, ADJUST_SQ, ITEM_CD, ADJUST_QT)
-    SELECT P_CO_CD, v_nb, ROW_NUMBER() OVER (ORDER BY S.ITEM_CD), S.ITEM_CD, S.SET_QT * IFNULL(P_RCV_QT, 0)
-      FROM MA_ITEM_SET S JOIN MA_ITEM I ON I.CO_CD = S.CO_CD AND I.ITEM_CD = S.ITEM_CD
-     WHERE S.CO_CD = P_CO_CD AND S.SET_ITEM_CD = v_item AND I.LOT_FG <> '1';
+    SELECT P_CO_CD, v_nb, ROW_NUMBER() OVER (ORDER BY S.CITEM_CD), S.CITEM_CD, S.BOM_QT * IFNULL(P_RCV_QT, 0)
+      FROM MA_ITEM_BOM S JOIN MA_ITEM I ON I.CO_CD = S.CO_CD AND I.ITEM_CD = S.CITEM_CD
+     WHERE S.CO_CD = P_CO_CD AND S.STRUCT_FG = 'S' AND S.PITEM_CD = v_item AND v_dt BETWEEN S.START_DT AND S.END_DT
+       AND I.LOT_FG <> '1';
 
-    SET P_RET_LOT_YN = IF(EXISTS (SELECT 1 FROM MA_ITEM_SET S JOIN MA_ITEM I ON I.CO_CD = S.CO_CD AND I.ITEM_CD = S.ITEM_CD
-                                   WHERE S.CO_CD = P_CO_CD AND S.SET_ITEM_CD = v_item AND I.LOT_FG = '1'), '1', '0');
+    SET P_RET_LOT_YN = IF(EXISTS (SELECT 1 FROM MA_ITEM_BOM S JOIN MA_ITEM I ON I.CO_CD = S.CO_CD AND I.ITEM_CD = S.CITEM_CD
+                                   WHERE S.CO_CD = P_CO_CD AND S.STRUCT_FG = 'S' AND S.PITEM_CD = v_item
+                                     AND v_dt BETWEEN S.START_DT AND S.END_DT AND I.LOT_FG = '1'), '1', '0');
 
     UPDATE LS_ISU_D SET SET_ADJUST_NB = v_nb, MODIFY_DT = P_RET_DT, MODIFY_ID = P_USER_ID, MODIFY_IP = P_IP
      WHERE CO_CD = P_CO_CD AND ISU_NB = P_ISU_NB AND ISU_SQ = P_ISU_SQ;
@@ -2081,7 +1715,7 @@ DELIMITER //
 
 -- ---------------------------------------------------------------------------------------------
 -- customer item helps (BBCM020_SITEM_HELP_CUSTOM.2.cs:526-547), 24 parameters: 0 lang, 1 co, 2 where text (built by
--- src/, columns of V_HELP_ITEM as SITEM.*; applied like USP_COMMON_BPM_SITEM_HELP does, dropped when it does not run),
+-- src/, columns of V_HELP_ITEM as SITEM.*; applied like USP_COMMON_BPM_SITEM_HELP does, an error when it does not run),
 -- 3 ODR_FG, 4 ACCT_FG, 5 SETITEM_FG, 6 LOT_FG, 7 USE_YN, 8 ITEM_CD, 9 ITEM_NM, 10 ITEM_DC, 11 PRTITEM_NM,
 -- 12 match ('0' starts with, '1' contains, 'X' exact code), 13 order (0 code, 1 name, 2 spec), 14 phantom ('1' include),
 -- 15 ITEMGRP_CD, 16-18 Z1..Z3 (ignored), 19 DIV_CD, 20 ISU_DT, 21 UMVAT_FG, 22 WH_CD, 23 TR_CD.
@@ -2096,10 +1730,8 @@ CREATE PROCEDURE USP_BBCM020_SITEM_HELP_ROWS(IN P_CO_CD VARCHAR(10), IN P_WHERE 
         IN P_ITEMGRP_CD VARCHAR(20), IN P_DIV_CD VARCHAR(10), IN P_ISU_DT VARCHAR(8), IN P_UMVAT_FG VARCHAR(5),
         IN P_WH_CD VARCHAR(10), IN P_TR_CD VARCHAR(20))
 BEGIN
-    DECLARE v_failed INT DEFAULT 0;
     DECLARE v_where TEXT DEFAULT IF(P_WHERE LIKE '%/*AFTER_RETRIEVE*/%', NULL, NULLIF(TRIM(P_WHERE), ''));
     DECLARE v_base TEXT;
-    DECLARE CONTINUE HANDLER FOR SQLEXCEPTION SET v_failed = 1;
 
     SET v_where = NULLIF(REGEXP_REPLACE(v_where, '^(?i)AND\\s+', ''), '');
     SET @s_co = P_CO_CD, @s_odr = NULLIF(P_ODR_FG, ''), @s_acct = NULLIF(P_ACCT_FG, ''), @s_set = NULLIF(P_SETITEM_FG, ''),
@@ -2138,26 +1770,13 @@ BEGIN
         ' AND (? = ''1'' OR SITEM.PHANTOM_YN = ''0'') AND (? IS NULL OR SITEM.ITEMGRP_CD = ?)');
     SET @s_order = CASE P_ORDER_FG WHEN '1' THEN ') Z ORDER BY Z.ITEM_NM, Z.ITEM_CD' WHEN '2' THEN ') Z ORDER BY Z.ITEM_DC, Z.ITEM_CD'
                                    ELSE ') Z ORDER BY Z.ITEM_CD' END;
-    IF v_where IS NOT NULL THEN
-        SET @s = CONCAT(v_base, ' AND (', v_where, ')', @s_order);
-        PREPARE st FROM @s;
-        IF v_failed = 0 THEN
-            EXECUTE st USING @s_umvat, @s_dt, @s_wh, @s_wh, @s_div, @s_div, @s_dt, @s_wh, @s_wh, @s_dt, @s_tr, @s_dt, @s_tr,
-                             @s_co, @s_odr, @s_odr, @s_acct, @s_acct, @s_set, @s_set, @s_lot, @s_lot, @s_use, @s_use,
-                             @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_nm, @s_nm, @s_dc, @s_dc, @s_prt, @s_prt,
-                             @s_ph, @s_grp, @s_grp;
-            DEALLOCATE PREPARE st;
-        END IF;
-    END IF;
-    IF v_where IS NULL OR v_failed = 1 THEN
-        SET @s = CONCAT(v_base, @s_order);
-        PREPARE st FROM @s;
-        EXECUTE st USING @s_umvat, @s_dt, @s_wh, @s_wh, @s_div, @s_div, @s_dt, @s_wh, @s_wh, @s_dt, @s_tr, @s_dt, @s_tr,
-                         @s_co, @s_odr, @s_odr, @s_acct, @s_acct, @s_set, @s_set, @s_lot, @s_lot, @s_use, @s_use,
-                         @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_nm, @s_nm, @s_dc, @s_dc, @s_prt, @s_prt,
-                         @s_ph, @s_grp, @s_grp;
-        DEALLOCATE PREPARE st;
-    END IF;
+    SET @s = CONCAT(v_base, IF(v_where IS NULL, '', CONCAT(' AND (', v_where, ')')), @s_order);
+    PREPARE st FROM @s;
+    EXECUTE st USING @s_umvat, @s_dt, @s_wh, @s_wh, @s_div, @s_div, @s_dt, @s_wh, @s_wh, @s_dt, @s_tr, @s_dt, @s_tr,
+                     @s_co, @s_odr, @s_odr, @s_acct, @s_acct, @s_set, @s_set, @s_lot, @s_lot, @s_use, @s_use,
+                     @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_fg, @s_cd, @s_nm, @s_nm, @s_dc, @s_dc, @s_prt, @s_prt,
+                     @s_ph, @s_grp, @s_grp;
+    DEALLOCATE PREPARE st;
 END //
 
 -- vallarel (default of the custom help)
