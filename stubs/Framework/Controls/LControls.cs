@@ -439,8 +439,9 @@ namespace Selneza.Asp.Windows.BpControls
             }
             else
             {
+                // an item past the ValueItems (code adds "3.서류번호") has its leading index as value
                 for (int i = 0; i < _items.Length; i++)
-                    list.Rows.Add(_values != null && i < _values.Length ? _values[i] : _items[i], _items[i]);
+                    list.Rows.Add(_values == null ? _items[i] : i < _values.Length ? _values[i] : LeadingIndex(_items[i]), _items[i]);
             }
             object keep = SelectedValue;
             _a.DataSource = null;
@@ -452,6 +453,13 @@ namespace Selneza.Asp.Windows.BpControls
         }
 
         internal DataTable List { get { return _a.DataSource as DataTable; } }
+
+        private static string LeadingIndex(string text)
+        {
+            int n = 0;
+            while (n < text.Length && char.IsDigit(text[n])) n++;
+            return n > 0 ? text.Substring(0, n) : text;
+        }
     }
 
     /// <summary>

@@ -12,7 +12,8 @@ namespace Selneza.BCL.Windows.Controls
 {
     public enum ClipModes { Ascending, Clipboard, ClipToDecimal, ClipToMinMax, DateYearMonth, EditField, Exclude, ExcludeLiterals, IgnoreNonNumeric, IncludeLiterals, None, Prompt, Text, True, Use }
     public enum ExpressionStyleEnums { All, Date, DEFAULT, mask, Mask, None, NormalWrite, Restriction }
-    public enum InputModeEnum { Alpha, Alpha_UpperCase, Alphanumeric, ALPHANUMERIC_HYPHEN, CharacterCode, Default, KorEng, NO, None, Normal, NORMAL, NUM_UPPER, OnlyNumber, OnlyNumberAndAlphaIgnoreCapital, Standard, String, Text, UpperCase, 자유 }
+    // value 1 is Normal (any text): the line editor's free-text boxes set the mode by number; Alpha modes take digits (codes such as C001)
+    public enum InputModeEnum { Default, Normal, Alpha, Alpha_UpperCase, Alphanumeric, ALPHANUMERIC_HYPHEN, CharacterCode, KorEng, NO, None, NORMAL, NUM_UPPER, OnlyNumber, OnlyNumberAndAlphaIgnoreCapital, Standard, String, Text, UpperCase, 자유 }
     public enum KeyDirectionEnums { A, Down, Enter, Left, Next, NextControl, Right, Tab, Up }
     public enum SpecialCultureValues { CultureValue, CurrentCulture, Default, LocaleDateJp, None, NotUse, UICulture, UseCurrentWindowsCulture }
     public enum VerticalAlignment { AlignCenter, Bottom, Center, CENTER, Middle, MIDDLE, None, Top, TOP }
@@ -94,7 +95,6 @@ namespace Selneza.BCL.Windows.Controls
             switch (_inputMode)
             {
                 case InputModeEnum.OnlyNumber: return char.IsDigit(c);
-                case InputModeEnum.Alpha: case InputModeEnum.Alpha_UpperCase: return c < 128 && char.IsLetter(c);
                 case InputModeEnum.Alphanumeric: case InputModeEnum.NUM_UPPER: case InputModeEnum.OnlyNumberAndAlphaIgnoreCapital:
                     return c < 128 && char.IsLetterOrDigit(c);
                 case InputModeEnum.ALPHANUMERIC_HYPHEN: return c < 128 && (char.IsLetterOrDigit(c) || c == '-');

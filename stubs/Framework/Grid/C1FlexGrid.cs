@@ -607,15 +607,31 @@ namespace C1.Win.C1FlexGrid
                 bool ok = true;
                 if (!cancel)
                 {
+                    // the handlers read the edited value from the cell; the old one is put back before the commit (or on Cancel)
+                    object old = GetCellValue(r, c);
+                    DataRow edited = DataRowAt(r);
+                    PutValue(edited, c, ParseEditText(c, text));
                     ValidateEditEventArgs ve = new ValidateEditEventArgs(r, c);
                     OnValidateEdit(ve);
                     ok = !ve.Cancel;
+                    PutValue(edited, c, old);
                 }
                 HideEditor();
                 if (ok && !cancel && DataRowAt(r) != null) CommitEdit(r, c, text);
                 return ok || cancel;
             }
             finally { _committing = false; }
+        }
+
+        /// <summary>Writes a cell's stored value without the grid's change handling.</summary>
+        void PutValue(DataRow dr, int col, object value)
+        {
+            RowCol rc = ColAt(col);
+            if (dr == null || dr.RowState == DataRowState.Deleted || rc == null || string.IsNullOrEmpty(rc.Name) || !dr.Table.Columns.Contains(rc.Name)) return;
+            DataColumn dc = dr.Table.Columns[rc.Name];
+            _syncing = true;
+            try { dc.ReadOnly = false; dr[dc] = ConvertForColumn(dc, value); }
+            finally { _syncing = false; }
         }
 
         /// <summary>Stores an edited value and raises AfterEdit.</summary>
@@ -641,7 +657,7 @@ namespace C1.Win.C1FlexGrid
                 case Keys.Down:
                 case Keys.PageUp:
                 case Keys.PageDown:
-                    if (_editor == _cb && _cb.DroppedDown) return;
+                    if (_editor == _cb) return;   // the list's keys pick its choice
                     e.Handled = e.SuppressKeyPress = true;
                     if (FinishEditing(false)) MoveKey(e.KeyCode);
                     break;

@@ -384,6 +384,7 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
         {
             CHECK_STATE s;
             if (dr != _adding && _states.TryGetValue(dr, out s) && s == CHECK_STATE.UNCHECKED) _states[dr] = CHECK_STATE.CHECKED;
+            if (dr == DataRowAt(Row)) foreach (OneGrid og in _bound) og.RefreshFromGrid(true);   // the current row's boxes show what code wrote
         }
         DataRow _adding;
 
@@ -510,7 +511,7 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
         internal override void OnCellValueChanged(int row, string colName, object oldValue, bool byUser)
         {
             RowCol c = Cols[colName];
-            if (c == null || !c.IsCheck)
+            if (c == null || !c.IsCheck || colName != "S")   // only the selection column leaves the row state alone
             {
                 DataRow dr = DataRowAt(row);
                 if (dr != null)
@@ -538,7 +539,9 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
             RowCol c = Cols[col];
             if (c == null) return;
             bool on = state == CheckEnum.Checked || state == CheckEnum.TSChecked;
+            CHECK_STATE keep = GetCheckState(row);
             SetCellValue(row, col, on ? c.CheckedValue : c.UncheckedValue, false);
+            if (DataRowAt(row) != null) _states[DataRowAt(row)] = keep;
         }
         public void SetCheckAll(string col, CheckEnum state)
         {
@@ -600,7 +603,7 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
         internal override void OnCurrentRowReplaced(int oldRow)
         {
             RefreshRelationBindingControl();
-            if (IsRaiseRowColChangeEvent && AfterRowChange != null)
+            if (IsRaiseRowColChangeEvent && AfterRowChange != null && (oldRow != Row || Row >= FixedRows))   // no row before or after: no change
                 AfterRowChange(this, new RangeEventArgs(new CellRange(oldRow, Col), new CellRange(Row, Col)));
         }
 

@@ -158,6 +158,7 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
             if (part == null || _keyHooked.Contains(part)) return;
             _keyHooked.Add(part);
             part.KeyDown += (s, e) => OnInputKeyDown(input, (Control)s, e);
+            if (part == input) part.Leave += (s, e) => OnInputLeave(input);
             part.ControlAdded += (s, e) => HookKeys(input, e.Control);
             foreach (Control c in part.Controls) HookKeys(input, c);
         }
@@ -179,6 +180,14 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
             MoveFocus(input, dir);
         }
 
+        /// <summary>Focus left an item by Tab or the mouse: BeforeItemFocusChange as for a key (the focus has already moved, so Cancel keeps nothing).</summary>
+        void OnInputLeave(Control input)
+        {
+            if (_moving || BeforeItemFocusChange == null) return;
+            BeforeItemFocusChange(this, new ItemFocusEventArgs { Control = input, KeyDirection = (ModifierKeys & Keys.Shift) != 0 ? KeyDirectionEnums.Left : KeyDirectionEnums.Tab });
+        }
+        bool _moving;
+
         /// <summary>Raises BeforeItemFocusChange for leaving <paramref name="from"/>; unless cancelled, focuses the next/previous enabled input.</summary>
         public void MoveFocus(Control from, KeyDirectionEnums dir)
         {
@@ -190,7 +199,7 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
             int i = l.IndexOf(from);
             bool fwd = dir == KeyDirectionEnums.Right || dir == KeyDirectionEnums.Down || dir == KeyDirectionEnums.Enter || dir == KeyDirectionEnums.Next || dir == KeyDirectionEnums.NextControl || dir == KeyDirectionEnums.Tab;
             for (int j = i + (fwd ? 1 : -1); j >= 0 && j < l.Count; j += fwd ? 1 : -1)
-                if (IsUsable(l[j])) { FocusInput(l[j]); return; }
+                if (IsUsable(l[j])) { _moving = true; try { FocusInput(l[j]); } finally { _moving = false; } return; }
         }
 
         // ------------------------------------------------------------------ binding to a FlexGrid row
@@ -234,9 +243,12 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
         }
 
         /// <summary>Shows the bound grid's current row in the bound controls.</summary>
-        public void RefreshFromGrid()
+        public void RefreshFromGrid() { RefreshFromGrid(false); }
+        /// <summary>keepEdits: a control whose value the user changed since it was shown keeps it (the row's data changed under it).</summary>
+        internal void RefreshFromGrid(bool keepEdits)
         {
             if (_grid == null) return;
+            bool was = _loading;
             _loading = true;
             try
             {
@@ -246,17 +258,23 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
                 {
                     string[] cols = BindingColumns(c);
                     if (cols == null) continue;
+                    object[] shown;
+                    if (!_shown.TryGetValue(c, out shown) || shown.Length != cols.Length) _shown[c] = shown = new object[cols.Length];
                     for (int i = 0; i < cols.Length; i++)
                     {
                         string prop = PropertyFor(c, i);
                         if (prop == null || string.IsNullOrEmpty(cols[i])) continue;
+                        if (keepEdits && !SameValue(shown[i], GetProp(c, prop))) continue;
                         object v = dr != null && dr.Table.Columns.Contains(cols[i]) ? dr[cols[i]] : null;
                         SetPropValue(c, prop, v);
+                        shown[i] = GetProp(c, prop);
                     }
                 }
             }
-            finally { _loading = false; }
+            finally { _loading = was; }
         }
+        /// <summary>What each bound control last showed of the row, so a box writes back only what the user changed.</summary>
+        readonly Dictionary<Control, object[]> _shown = new Dictionary<Control, object[]>();
 
         /// <summary>Writes the control's values into the bound grid row (DataChanged first; Cancel restores the control).</summary>
         public void WriteBack(Control c)
@@ -267,11 +285,14 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
             string[] cols = BindingColumns(c);
             if (dr == null || cols == null) return;
             List<KeyValuePair<string, object>> changes = new List<KeyValuePair<string, object>>();
+            object[] shown;
+            _shown.TryGetValue(c, out shown);
             for (int i = 0; i < cols.Length; i++)
             {
                 string prop = PropertyFor(c, i);
                 if (prop == null || string.IsNullOrEmpty(cols[i])) continue;
                 object v = GetProp(c, prop);
+                if (shown != null && i < shown.Length && SameValue(shown[i], v)) continue;
                 object cur = dr.Table.Columns.Contains(cols[i]) ? dr[cols[i]] : null;
                 if (!SameValue(cur, v)) changes.Add(new KeyValuePair<string, object>(cols[i], v));
             }
@@ -285,6 +306,7 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
             _loading = true;
             try { foreach (KeyValuePair<string, object> kv in changes) _grid.SetCellValue(row, kv.Key, EmptyToNull(kv.Value), true); }
             finally { _loading = false; }
+            if (shown != null) for (int i = 0; i < cols.Length && i < shown.Length; i++) if (PropertyFor(c, i) != null) shown[i] = GetProp(c, PropertyFor(c, i));
             _grid.Invalidate();
         }
         static object EmptyToNull(object v) { return v is string && ((string)v).Length == 0 ? DBNull.Value : v; }
