@@ -786,6 +786,7 @@ namespace C1.Win.C1FlexGrid
             if (col < FixedCols) col = _col >= FixedCols ? _col : FirstVisibleCol();
             bool wasCurrent = row == _row && col == _col;
             if (!MoveTo(row, col)) return;
+            if (!ContainsFocus && CanFocus) Focus();   // a row-change handler sent the focus to another grid: the click keeps it here
             if (e.Button == MouseButtons.Right) { OnBodyRightClick(e.Location); return; }
             if (e.Button != MouseButtons.Left) return;
             RowCol c = ColAt(col);
@@ -913,6 +914,8 @@ namespace C1.Win.C1FlexGrid
         }
 
         protected override void OnResize(EventArgs e) { base.OnResize(e); UpdateScrollBars(); }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Invalidate(); }
+        protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); Invalidate(); }
 
         static readonly Color HeaderBack = Color.FromArgb(231, 236, 243);
         static readonly Color GridLine = Color.FromArgb(200, 208, 220);
