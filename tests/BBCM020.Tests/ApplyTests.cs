@@ -14,7 +14,7 @@ namespace BBCM020.Tests
     {
         internal static void Click(Form dlg, string button)
         {
-            OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<object>(dlg, button), EventArgs.Empty);
+            OpenPage.Field<Button>(dlg, button).PerformClick();
         }
 
         /// <summary>The page opened for the sales user, whose department-wide grant lists the orders of both customers.</summary>
@@ -93,8 +93,7 @@ namespace BBCM020.Tests
                 Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
 
                 for (int i = d.Rows.Fixed; i < d.Rows.Count; i++) d[i, "LC_CD"] = "L110";
-                Assert.True((bool)p.Call("BulkInsertUpdateData", h.Row));
-                DataTable saved = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", h[h.Row, "ISU_NB"].ToString(), null);
+                DataTable saved = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", SaveSearchTests.SaveAtPrompt(p, h.Row), null);
                 Assert.Equal(2, saved.Rows.Count);
                 Assert.Equal("SO202403000001", saved.Rows[0]["SO_NB"].ToString());
                 Assert.Equal("2", saved.Rows[1]["SO_SQ"].ToString());

@@ -25,7 +25,7 @@ namespace BBCM020.Tests
                 {
                     OpenPage.Field<L_Date_DateJp>(dlg, "oSO_DT").AControlText = "20240301";
                     OpenPage.Field<RadioButton>(dlg, "oRadioBulk1").Checked = true;    // 거래처별
-                    OpenPage.Run(dlg, "_btnOK_Click", null, EventArgs.Empty);
+                    OpenPage.Field<Button>(dlg, "_btnOK").PerformClick();
                 });
                 p.Press("BULK_LSO");
 
@@ -63,7 +63,7 @@ namespace BBCM020.Tests
                         OpenPage.Field<L_Text_Button_Text>(dlg, "oTR_CD").AControlText = "C001";
                         OpenPage.Field<L_Text_Button_Text>(dlg, "oITEM_CD").AControlText = "ITEM-003";
                         OpenPage.Field<L_CurrencyText>(dlg, "oDANGA").AControlText = "2500";
-                        OpenPage.Run(dlg, "_btnOK_Click", null, EventArgs.Empty);
+                        OpenPage.Field<Button>(dlg, "_btnOK").PerformClick();
                     });
                     p.Press("SET_UM");
 
@@ -94,7 +94,7 @@ namespace BBCM020.Tests
                         OpenPage.Field<L_Date_Date>(dlg, "oISU_DT").AControlText = today;
                         OpenPage.Field<L_Text_Button_Text>(dlg, "oITEM_CD").AControlText = "ITEM-002";
                         OpenPage.Field<L_CurrencyText>(dlg, "oDANGA").AControlText = "700";
-                        OpenPage.Run(dlg, "_btnOK_Click", null, EventArgs.Empty);
+                        OpenPage.Field<Button>(dlg, "_btnOK").PerformClick();
                     });
                     p.Page.RunCustomButton(p.Get<Selneza.Asp.Windows.Base.TitleBar.ButtonVS>("_btnCustomize"));
 
@@ -123,14 +123,14 @@ namespace BBCM020.Tests
                     p.Call("ChangeControlsByTabChanged", 0);
                     OpenPage.OnDialog<BBCM020_BulkISU_Returns>(dlg =>
                     {
-                        OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<RoundedButton>(dlg, "_btnRetireve"), EventArgs.Empty);
+                        OpenPage.Field<Button>(dlg, "_btnRetireve").PerformClick();
                         OpenPage.Field<L_Combo>(dlg, "oDISCOUNT_FG").SelectedIndex = 1;           // 할증
                         OpenPage.Field<L_CurrencyText>(dlg, "oDISCOUNT_RATE").AControlText = "10";
-                        OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<RoundedButton>(dlg, "_btnDanga"), EventArgs.Empty);
+                        OpenPage.Field<Button>(dlg, "_btnDanga").PerformClick();
                         FlexGrid g = OpenPage.Field<FlexGrid>(dlg, "_flex");
                         for (int i = g.Rows.Fixed; i < g.Rows.Count; i++)
                             if (g[i, "ISU_NB"].ToString() == isuNb) g.SetCellCheck(i, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
-                        OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<RoundedButton>(dlg, "_btnExec"), EventArgs.Empty);
+                        OpenPage.Field<Button>(dlg, "_btnExec").PerformClick();
                     });
                     p.Press("LDELIVER_REFRESH_DZS32822");
 

@@ -26,7 +26,7 @@ namespace BBCM020.Tests
                     {
                         OpenPage.Field<L_Date_DateJp>(dlg, "oSO_DT").AControlText = "20240301";
                         OpenPage.Field<RadioButton>(dlg, "oRadioBulk1").Checked = true;
-                        OpenPage.Run(dlg, "_btnOK_Click", null, EventArgs.Empty);
+                        OpenPage.Field<Button>(dlg, "_btnOK").PerformClick();
                     });
                     p.Press("BULK_LSO");
                     p.Get<L_Text_Button_Text>("oEMP_CD").AControlText = "E001";

@@ -39,7 +39,7 @@ namespace BBCM020.Tests
                     dlg.Show();
                     Application.DoEvents();
                     ((L_Combo)OpenPage.Field<object>(dlg, "oAcctFg")).SelectedValue = "1";           // 계정구분 : 제품
-                    OpenPage.Run(dlg, "BpF12_Click", OpenPage.Field<object>(dlg, "btnOK"), EventArgs.Empty);
+                    OpenPage.Field<Button>(dlg, "btnSearch").PerformClick();
                     FlexGrid list = (FlexGrid)OpenPage.Field<object>(dlg, "_flex");
                     Assert.Equal(2, list.Rows.Count - list.Rows.Fixed);
                     for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
@@ -47,7 +47,7 @@ namespace BBCM020.Tests
                         Assert.StartsWith("ITEM-00", list[i, "ITEM_CD"].ToString());
                         list.SetCellCheck(i, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
                     }
-                    OpenPage.Run(dlg, "BpEnter_Click", OpenPage.Field<object>(dlg, "btnOK"), EventArgs.Empty);
+                    OpenPage.Field<Button>(dlg, "btnOK").PerformClick();
                     Assert.Equal(DialogResult.OK, dlg.DialogResult);
 
                     p.Call("ItemCodeInsert", d, d.Rows.Count - 1, dlg.SelectedDataRows);
@@ -59,29 +59,27 @@ namespace BBCM020.Tests
         }
     
         [Fact]
-        public void Lanlanix_detail_quantities_are_read_back_with_the_same_sum()
+        public void Lanlanix_detail_totals_follow_each_entry_and_are_read_back()
         {
             using (OpenPage p = new OpenPage())
             {
                 string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
-                decimal sum = 0;
                 BBCM020_DATA_N7439 dlg = new BBCM020_DATA_N7439(isuNb, 1);
                 dlg.Show();
                 FlexGrid g = (FlexGrid)OpenPage.Field<object>(dlg, "_flex");
-                for (int i = 0; i < 4; i++)
-                    for (int j = 1; j <= 5; j++) { g[g.Rows.Fixed + i, "USER_NUM" + j] = i * 5 + j; sum += i * 5 + j; }
-                OpenPage.Run(dlg, "CalSumQt");
-                Assert.Equal(sum, Convert.ToDecimal(((L_CurrencyText)OpenPage.Field<object>(dlg, "oSUM")).AControlText));
-                OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<object>(dlg, "_btnOK"), EventArgs.Empty);
+                string[] typed = { "3", "4.5", "2" };
+                for (int j = 1; j <= 3; j++) InvoiceTests.Type(g, g.Rows.Fixed, "USER_NUM" + j, typed[j - 1]);
+                Assert.Equal("3", ((L_CurrencyText)OpenPage.Field<object>(dlg, "oCOUNT")).AControlText);   // 절수
+                Assert.Equal(9.5m, Convert.ToDecimal(((L_CurrencyText)OpenPage.Field<object>(dlg, "oSUM")).AControlText));   // 총수량
+                OpenPage.Field<Button>(dlg, "_btnOK").PerformClick();
                 Assert.Equal(DialogResult.OK, dlg.DialogResult);
 
                 BBCM020_DATA_N7439 again = new BBCM020_DATA_N7439(isuNb, 1);
                 again.Show();
                 Application.DoEvents();
                 g = (FlexGrid)OpenPage.Field<object>(again, "_flex");
-                Assert.Equal(20m, Convert.ToDecimal(g[g.Rows.Fixed + 3, "USER_NUM5"]));
-                Assert.Equal(sum, Convert.ToDecimal(((L_CurrencyText)OpenPage.Field<object>(again, "oSUM")).AControlText));
-                Assert.Equal("20", ((L_CurrencyText)OpenPage.Field<object>(again, "oCOUNT")).AControlText);
+                Assert.Equal(4.5m, Convert.ToDecimal(g[g.Rows.Fixed, "USER_NUM2"]));
+                Assert.Equal(9.5m, Convert.ToDecimal(((L_CurrencyText)OpenPage.Field<object>(again, "oSUM")).AControlText));
                 again.Close();
             }
         }

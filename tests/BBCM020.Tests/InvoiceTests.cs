@@ -15,7 +15,7 @@ namespace BBCM020.Tests
         public InvoiceTests() { OpenPage.SetSdbCfg("CUST_CD", "N9323"); }
         public void Dispose() { OpenPage.SetSdbCfg("CUST_CD", ""); }
 
-        static void Type(FlexGrid g, int row, string col, string text)
+        internal static void Type(FlexGrid g, int row, string col, string text)
         {
             g.StartEditing(row, g.Cols[col].Index, text);
             g.FinishEditing();
@@ -32,7 +32,7 @@ namespace BBCM020.Tests
                     dlg.oEXPT_NM1.AControlText = "HANBIT TRADING";
                     dlg.oPORT_DC.AControlText = "BUSAN";
                     dlg.oINV_DT.AControlText = "20240315";
-                    OpenPage.Run(dlg, "btn_COMMON_Click", OpenPage.Field<RoundedButton>(dlg, "btn_SAVE"), EventArgs.Empty);
+                    OpenPage.Field<Button>(dlg, "btn_SAVE").PerformClick();
                 });
                 p.Page.RunCustomButton(p.Get<ButtonVS>("_btnCIInsert"));
                 Assert.Contains("저장되었습니다.", p.Messages);
@@ -41,7 +41,7 @@ namespace BBCM020.Tests
                 OpenPage.OnDialog<BBCM020_COMMINV_Insert_N9323>(dlg =>
                 {
                     seen = dlg.oEXPT_NM1.AControlText + "|" + dlg.oPORT_DC.AControlText + "|" + dlg.oINV_DT.AControlText;
-                    OpenPage.Run(dlg, "btn_COMMON_Click", OpenPage.Field<RoundedButton>(dlg, "btn_CLOSE"), EventArgs.Empty);
+                    OpenPage.Field<Button>(dlg, "btn_CLOSE").PerformClick();
                 });
                 p.Page.RunCustomButton(p.Get<ButtonVS>("_btnCIInsert"));
                 Assert.Equal("HANBIT TRADING|BUSAN|20240315", seen);
@@ -62,7 +62,13 @@ namespace BBCM020.Tests
                 Type(d, r, "CTN_QT", "3");                 // cartons 1..3
                 Type(d, r + 1, "ITEM_RMK", "NUT");         // continues at 4
                 Type(d, r + 1, "CTN_QT", "2");             // cartons 4..5
-                OpenPage.Run(dlg, "btn_COMMON_Click", OpenPage.Field<RoundedButton>(dlg, "btn_SAVE"), EventArgs.Empty);
+                FlexGrid hd = OpenPage.Field<FlexGrid>(dlg, "_flexH");
+                Type(hd, hd.Rows.Fixed, "NET_QT", "20");
+                Type(hd, hd.Rows.Fixed, "GROSS_QT", "10");  // gross below net is refused
+                Assert.Contains("[GROSS-WEIGHT]", p.Messages);
+                Type(hd, hd.Rows.Fixed, "GROSS_QT", "25");
+                Assert.Equal(25m, Convert.ToDecimal(hd[hd.Rows.Fixed, "GROSS_QT"]));
+                OpenPage.Field<Button>(dlg, "btn_SAVE").PerformClick();
                 dlg.Close();
 
                 dlg = new BBCM020_PKLS_Insert_N9323("ZL_BRANEDOR_PACKING", isuNb);
@@ -89,24 +95,24 @@ namespace BBCM020.Tests
                     OpenPage.OnDialog<BBCM020_FormSave_N9323>(fs =>
                     {
                         OpenPage.Field<L_Text>(fs, "oCOMMINVDOCU_NM").AControlText = "SEOUL";
-                        OpenPage.Run(fs, "_btnSave_Click", null, EventArgs.Empty);
+                        OpenPage.Field<Button>(fs, "btnSAVE").PerformClick();
                     });
-                    OpenPage.Run(dlg, "btn_COMMON_Click", OpenPage.Field<RoundedButton>(dlg, "btn_FORM_SAVE"), EventArgs.Empty);   // 양식저장
+                    OpenPage.Field<Button>(dlg, "btn_FORM_SAVE").PerformClick();   // 양식저장
                     OpenPage.OnDialog<BBCM020_FormMgm_N9323>(fm =>
                     {
                         FlexGrid g = OpenPage.Field<FlexGrid>(fm, "_flex");
                         int r = g.Rows.Count - 1;
                         listed = g[r, "COMMINVDOCU_NM"].ToString();
                         Type(g, r, "COMMINVDOCU_NM", "SEOUL-2");
-                        OpenPage.Run(fm, "_btnSave_Click", null, EventArgs.Empty);
+                        OpenPage.Field<Button>(fm, "btnSAVE").PerformClick();
                         listed += "|" + Forms();
                         g.SetCellCheck(r, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
-                        OpenPage.Run(fm, "_btnDelete_Click", null, EventArgs.Empty);
+                        OpenPage.Field<Button>(fm, "btn_DELETE").PerformClick();
                         listed += "|" + Forms();
-                        OpenPage.Run(fm, "_btnClose_Click", null, EventArgs.Empty);
+                        OpenPage.Field<Button>(fm, "btnCLOSE").PerformClick();
                     });
-                    OpenPage.Run(dlg, "btn_COMMON_Click", OpenPage.Field<RoundedButton>(dlg, "btn_FORM_MGM"), EventArgs.Empty);    // 양식관리
-                    OpenPage.Run(dlg, "btn_COMMON_Click", OpenPage.Field<RoundedButton>(dlg, "btn_CLOSE"), EventArgs.Empty);
+                    OpenPage.Field<Button>(dlg, "btn_FORM_MGM").PerformClick();    // 양식관리
+                    OpenPage.Field<Button>(dlg, "btn_CLOSE").PerformClick();
                 });
                 p.Page.RunCustomButton(p.Get<ButtonVS>("_btnCIInsert"));
                 Assert.Equal("SEOUL|SEOUL-2,기본 수출양식|기본 수출양식", listed);     // the sample form stays

@@ -16,7 +16,7 @@ namespace BBCM020.Tests
             ContextMenuStrip strip = new ContextMenuStrip();
             p.Call("_flex_ContextMenuCustomAdd", flex, new Selneza.Asp.Windows.OneControls.Context.GridContextEventArgs { ContextMode = Selneza.Asp.Windows.OneControls.Context.ContextMode.Body, GridContext = strip });
             ToolStripItem item = Find(strip.Items, name);
-            Assert.NotNull(item);
+            Assert.True(item.Enabled, name);   // a disabled item's click would do nothing
             item.PerformClick();
         }
 
@@ -75,9 +75,7 @@ namespace BBCM020.Tests
                 }
 
                 h[r, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
-                Assert.True((bool)p.Call("BulkInsertUpdateData", r));
-                string second = h[r, "ISU_NB"].ToString();
-                Assert.StartsWith("IS", second);
+                string second = SaveSearchTests.SaveAtPrompt(p, r);
                 Assert.NotEqual(first, second);
                 DataTable lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", second, null);
                 Assert.Single(lines.Rows);

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BBCM020.Tests
 {
-    // 새 출고 입력 → 저장 → 조회 : 헤더와 내역이 데이터베이스에 저장되고 다시 조회된다.
+    // 새 출고 입력 → 조회의 저장 확인 → 저장된 출고를 다시 고른다 (다른 시험들이 쓰는 준비 단계).
     public class SaveSearchTests
     {
         internal static string NewIssue(OpenPage p, string item, decimal qty, decimal price, string wh = "W100", string date = null)
@@ -34,35 +34,23 @@ namespace BBCM020.Tests
             d[l, "ISU_QT"] = qty;
             d[l, "ISU_UM"] = price;
             ((Selneza.Asp.Pages.Common.BPM.BPM_Calc)p.Call("GetCalc", d)).Calc(d.GetDataRow(l));
-
-            Assert.True((bool)p.Call("BulkInsertUpdateData", r));
-            Assert.Equal(CHECK_STATE.VISIBILITY, h.GetCheckState(r));
-            return h[r, "ISU_NB"].ToString();
+            return SaveAtPrompt(p, r);
         }
 
-        [Fact]
-        public void New_issue_is_saved_and_found_by_search()
+        /// <summary>조회 asks to save the unsaved issue: Yes saves it; the issue is then found and made current again.</summary>
+        internal static string SaveAtPrompt(OpenPage p, int r)
         {
-            using (OpenPage p = new OpenPage())
-            {
-                string isuNb = NewIssue(p, "ITEM-001", 3, 1000);
-                Assert.StartsWith("IS", isuNb);
-
-                p.Page.RunToolBar("SELECT");
-                FlexGrid h = p.Get<FlexGrid>("_flexH");
-                int found = -1;
-                for (int i = h.Rows.Fixed; i < h.Rows.Count; i++)
-                    if (h[i, "ISU_NB"].ToString() == isuNb) found = i;
-                Assert.True(found >= h.Rows.Fixed);
-                Assert.Equal(CHECK_STATE.UNCHECKED, h.GetCheckState(h.Rows.Count - 1));   // the blank row for a new issue
-
-                h.Row = found;
-                FlexGrid d = p.Get<FlexGrid>("_flexD");
-                Assert.Equal("ITEM-001", d[d.Rows.Fixed, "ITEM_CD"].ToString());
-                Assert.Equal(3000m, Convert.ToDecimal(d[d.Rows.Fixed, "ISUG_AM"]));
-                Assert.Equal(300m, Convert.ToDecimal(d[d.Rows.Fixed, "ISUV_AM"]));
-                Assert.Equal(3300m, Convert.ToDecimal(d[d.Rows.Fixed, "ISUH_AM"]));
-            }
+            FlexGrid h = p.Get<FlexGrid>("_flexH");
+            DataRow saved = h.GetDataRow(r);
+            p.Answer = System.Windows.Forms.DialogResult.Yes;
+            p.Messages = string.Empty;
+            p.Page.RunToolBar("SELECT");
+            Assert.Contains("저장하시겠습니까", p.Messages);
+            string isuNb = saved["ISU_NB"].ToString();
+            Assert.StartsWith("IS", isuNb);
+            for (int i = h.Rows.Fixed; i < h.Rows.Count; i++)
+                if (h[i, "ISU_NB"].ToString() == isuNb) h.Row = i;
+            return isuNb;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Xunit;
@@ -20,6 +21,27 @@ namespace BBCM020.Tests
                 Assert.Same(p.Get<FlexGrid>("_flexTab1_H"), header);
                 Assert.True(header.Cols.Contains("PROC_FG"));
                 Assert.Equal("0", p.Get<string>("m_strMAP_FG"));
+            }
+        }
+
+        [Fact]
+        public void Close_from_the_grid_goes_to_the_conditions_and_from_there_closes_without_asking()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
+                p.Page.RunToolBar("SELECT");
+                FlexGrid h = p.Get<FlexGrid>("_flexH");
+                h[h.Rows.Count - 1, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");   // an unsaved new issue
+                h.Focus();
+                Application.DoEvents();
+                p.Answer = DialogResult.No;
+                Assert.False(p.Page.RunToolBar("CLOSE"));   // from the grid the cursor goes to the conditions, which ask about the unsaved issue
+                Application.DoEvents();
+                Assert.True(p.Get<Control>("oneGridCond").ContainsFocus);
+                Assert.Contains("저장하시겠습니까", p.Messages);
+                Assert.Equal(0, h.RowCount);               // "No" drops it
+                Assert.True(p.Page.RunToolBar("CLOSE"));
             }
         }
     }

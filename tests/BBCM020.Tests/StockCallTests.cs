@@ -64,7 +64,7 @@ namespace BBCM020.Tests
                 p.Call("_flex_AddNewRow", d, false);
                 int l = d.Rows.Count - 1;
                 d[l, "ITEM_CD"] = "ITEM-002"; d[l, "LC_CD"] = "L110"; d[l, "SO_QT"] = 1m; d[l, "ISU_QT"] = 1m; d[l, "ISU_UM"] = 10m;
-                Assert.True((bool)p.Call("BulkInsertUpdateData", h.Row));
+                SaveSearchTests.SaveAtPrompt(p, h.Row);
 
                 SelectIssue(p, isuNb);
                 d.SetCellCheck(d.Rows.Fixed + 1, "S", CheckEnum.Checked);

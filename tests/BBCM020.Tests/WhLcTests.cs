@@ -26,7 +26,7 @@ namespace BBCM020.Tests
                 {
                     string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 2, 1000);
                     FlexGrid h = p.Get<FlexGrid>("_flexH");
-                    h.SetCellCheck(h.Rows.Count - 1, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
+                    h.SetCellCheck(h.Row, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
                     string listed = null;
                     OpenPage.OnDialog<BBCM020_WH_LC_CHANGE>(dlg =>
                     {
@@ -34,8 +34,8 @@ namespace BBCM020.Tests
                         listed = (dh.Rows.Count - dh.Rows.Fixed) + ":" + dh[dh.Rows.Fixed, "ISU_NB"];
                         Type(dh, dh.Rows.Fixed, "NEW_WH_NM", "W200");      // typed code → code help
                         Type(dd, dd.Rows.Fixed, "NEW_LC_NM", "L210");
-                        OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<RoundedButton>(dlg, "_btnApply"), EventArgs.Empty);
-                        OpenPage.Run(dlg, "_btnCommon_Click", OpenPage.Field<RoundedButton>(dlg, "_btnCancel"), EventArgs.Empty);
+                        OpenPage.Field<RoundedButton>(dlg, "_btnApply").PerformClick();
+                        OpenPage.Field<RoundedButton>(dlg, "_btnCancel").PerformClick();
                     });
                     p.Page.RunCustomButton(p.Get<Selneza.Asp.Windows.Base.TitleBar.ButtonVS>("_btnCustomize"));
 
