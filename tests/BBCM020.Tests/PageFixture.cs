@@ -112,12 +112,6 @@ namespace BBCM020.Tests
             return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
 
-        /// <summary>Runs a dialog's handler or method.</summary>
-        public static object Run(object o, string method, params object[] args)
-        {
-            return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-        }
-
         public void Dispose()
         {
             m_form.Close();

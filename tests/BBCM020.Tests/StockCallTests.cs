@@ -22,7 +22,7 @@ namespace BBCM020.Tests
         {
             FlexGrid d = p.Get<FlexGrid>("_flexD");
             d.Row = d.Rows.Fixed;
-            p.Call("_btnJaego_Click", p.Page, EventArgs.Empty);
+            p.Get<Button>("_btnJaego").PerformClick();
             return decimal.Parse(p.Get<L_CurrencyText>("oJaego_1").AControlText);
         }
 
