@@ -159,6 +159,8 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
             _keyHooked.Add(part);
             part.KeyDown += (s, e) => OnInputKeyDown(input, (Control)s, e);
             if (part == input) part.Leave += (s, e) => OnInputLeave(input);
+            part.PreviewKeyDown += (s, e) => { if (e.KeyCode == Keys.Tab) _tabbed = true; };
+            part.Enter += (s, e) => _tabbed = false;
             part.ControlAdded += (s, e) => HookKeys(input, e.Control);
             foreach (Control c in part.Controls) HookKeys(input, c);
         }
@@ -180,13 +182,15 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
             MoveFocus(input, dir);
         }
 
-        /// <summary>Focus left an item by Tab or the mouse: BeforeItemFocusChange as for a key (the focus has already moved, so Cancel keeps nothing).</summary>
+        /// <summary>Focus left an item by Tab (Shift+Tab: Left) or the mouse (no key direction, so no handler takes it for a key):
+        /// BeforeItemFocusChange as for a key; the focus has already moved, so Cancel keeps nothing.</summary>
         void OnInputLeave(Control input)
         {
             if (_moving || BeforeItemFocusChange == null) return;
-            BeforeItemFocusChange(this, new ItemFocusEventArgs { Control = input, KeyDirection = (ModifierKeys & Keys.Shift) != 0 ? KeyDirectionEnums.Left : KeyDirectionEnums.Tab });
+            KeyDirectionEnums dir = !_tabbed ? (KeyDirectionEnums)(-1) : (ModifierKeys & Keys.Shift) != 0 ? KeyDirectionEnums.Left : KeyDirectionEnums.Tab;
+            BeforeItemFocusChange(this, new ItemFocusEventArgs { Control = input, KeyDirection = dir });
         }
-        bool _moving;
+        bool _moving, _tabbed;
 
         /// <summary>Raises BeforeItemFocusChange for leaving <paramref name="from"/>; unless cancelled, focuses the next/previous enabled input.</summary>
         public void MoveFocus(Control from, KeyDirectionEnums dir)
