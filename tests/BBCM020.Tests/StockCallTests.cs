@@ -22,7 +22,7 @@ namespace BBCM020.Tests
         {
             FlexGrid d = p.Get<FlexGrid>("_flexD");
             d.Row = d.Rows.Fixed;
-            p.Call("_btnJaego_Click", p.Page, EventArgs.Empty);
+            p.Get<Button>("_btnJaego").PerformClick();
             return decimal.Parse(p.Get<L_CurrencyText>("oJaego_1").AControlText);
         }
 
@@ -64,7 +64,7 @@ namespace BBCM020.Tests
                 p.Call("_flex_AddNewRow", d, false);
                 int l = d.Rows.Count - 1;
                 d[l, "ITEM_CD"] = "ITEM-002"; d[l, "LC_CD"] = "L110"; d[l, "SO_QT"] = 1m; d[l, "ISU_QT"] = 1m; d[l, "ISU_UM"] = 10m;
-                Assert.True((bool)p.Call("BulkInsertUpdateData", h.Row));
+                SaveSearchTests.SaveAtPrompt(p, h.Row);
 
                 SelectIssue(p, isuNb);
                 d.SetCellCheck(d.Rows.Fixed + 1, "S", CheckEnum.Checked);
