@@ -36,7 +36,7 @@ namespace Host
         public static void CallPage(PageBase page, string issueNumber)
         {
             DataTable dt = (DataTable)IGlobal.IMFrame.Invoke("USP_COMMON_PAGE_CALL_ROW", IGlobal.InfoCompany.CompanyCode, IGlobal.CurrentPage.PageCode, issueNumber);
-            if (dt.Rows.Count == 0) throw new InvalidOperationException("No issue " + issueNumber);
+            if (dt.Rows.Count == 0) { IGlobal.IMFrame.ShowMsg("출고번호 " + issueNumber + " 이(가) 없습니다."); return; }
             OpenEditMenuInFlexGrid.PageCalledParam param = new OpenEditMenuInFlexGrid.PageCalledParam();
             param.CalledDataRow = dt.Rows[0];
             PageCallArgs args = new PageCallArgs();
@@ -45,7 +45,20 @@ namespace Host
             page.ExecuteCall(args);
         }
 
-        /// <summary>Start: Host.exe [issue number] — with a number the page opens on that issue, as when another screen calls it.</summary>
+        /// <summary>Calls the page as the shell does when the user opens a notice (알리미) of open orders, requests and
+        /// inspections: before the page is placed in its window, with the caller's text array (language, company, the
+        /// signed-in user, division, department, page; the page sets the last itself).</summary>
+        public static void CallNotice(PageBase page)
+        {
+            PageCallArgs args = new PageCallArgs();
+            args.CallerCode = "Alimi";
+            args.Parameter = new string[] { IGlobal.GlobalConfig.CApplication.Language, IGlobal.InfoCompany.CompanyCode, IGlobal.InfoUser.UserCode.ToString(),
+                IGlobal.InfoUser.BizareaCode.ToString(), IGlobal.InfoUser.DeptCode.ToString(), IGlobal.CurrentPage.PageCode, string.Empty, string.Empty, string.Empty };
+            page.ExecuteCall(args);
+        }
+
+        /// <summary>Start: Host.exe [issue number | --notice] — with a number the page opens on that issue, as when another screen calls it;
+        /// with --notice as from a notice.</summary>
         [STAThread]
         public static int Main(string[] args)
         {
@@ -54,8 +67,10 @@ namespace Host
             {
                 SignIn();
                 BBCM020 page = new BBCM020();
+                bool notice = args.Length > 0 && args[0] == "--notice";
+                if (notice) CallNotice(page);
                 MainForm form = new MainForm(page);
-                if (args.Length > 0) form.Shown += delegate { CallPage(page, args[0]); };
+                if (args.Length > 0 && !notice) form.Shown += delegate { CallPage(page, args[0]); };
                 Application.Run(form);
                 return 0;
             }
@@ -119,7 +134,9 @@ namespace Host
         protected override void OnKeyDown(KeyEventArgs e)
         {
             Keys code = e.KeyCode;
-            if (code >= Keys.F1 && code <= Keys.F12 && m_page.RunKey(e.KeyData))
+            // the keys the page handles: function keys, Ctrl+PgUp/PgDn (to the previous/next grid of the tab)
+            bool pageKey = code >= Keys.F1 && code <= Keys.F12 || e.Control && (code == Keys.PageUp || code == Keys.PageDown);
+            if (pageKey && m_page.RunKey(e.KeyData))
                 e.Handled = true;
             base.OnKeyDown(e);
         }

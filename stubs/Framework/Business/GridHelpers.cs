@@ -503,7 +503,7 @@ namespace Selneza.Asp.Pages.Common.BPM
         }
 
         /// <summary>Takes the caller row's division, department, employee, date (both ends of the range)
-        /// and warehouse as the page's conditions. False (with a message) when the row has no date.</summary>
+        /// and warehouse as the page's conditions (a name the row lacks is looked up by its code). False (with a message) when the row has no date.</summary>
         public static bool SetCondtionByPageCallArgsV2(object called, ref string error, L_Text_Button_Text div, L_Text_Button_Text dept,
                                                        L_Text_Button_Text emp, L_Date_DateJp date, L_Text_Button_Text wh)
         {
@@ -527,7 +527,7 @@ namespace Selneza.Asp.Pages.Common.BPM
         {
             if (box == null || !r.Table.Columns.Contains(codeCol) || Biz.IsEmpty(r[codeCol])) return;
             box.AControlText = Biz.Str(r[codeCol]);
-            box.CControlText = r.Table.Columns.Contains(nameCol) ? Biz.Str(r[nameCol]) : string.Empty;
+            box.CControlText = r.Table.Columns.Contains(nameCol) ? Biz.Str(r[nameCol]) : box.NameOfCode(box.AControlText);
         }
     }
 }

@@ -208,7 +208,7 @@ namespace Selneza.Asp.Windows.BpControls
             _grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             _grid.MultiSelect = false;
             _grid.RowHeadersVisible = false;
-            _grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            _grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;   // each column as wide as its texts
             _grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) Pick(); };
 
             Controls.Add(_grid);
@@ -217,16 +217,18 @@ namespace Selneza.Asp.Windows.BpControls
             Bind(rows);
         }
 
+        /// <summary>Makes the columns itself (Mono's grid makes its own only later): code and name by their
+        /// headers, the bookkeeping columns left out.</summary>
         private void Bind(DataTable rows)
         {
+            _grid.AutoGenerateColumns = false;
+            _grid.Columns.Clear();
+            int code = IHelpForm.CodeColumn(rows), name = IHelpForm.NameColumn(rows);
+            foreach (DataColumn dc in rows.Columns)
+                if (!IHelpForm.IsBookkeeping(dc))
+                    _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = dc.ColumnName, Name = dc.ColumnName,
+                        HeaderText = dc.Ordinal == code ? "코드" : dc.Ordinal == name ? "명칭" : dc.ColumnName });
             _grid.DataSource = rows;
-            foreach (DataGridViewColumn c in _grid.Columns)
-            {
-                DataColumn dc = rows.Columns[c.DataPropertyName];
-                if (dc != null && IHelpForm.IsBookkeeping(dc)) c.Visible = false;
-                if (c.DataPropertyName == "CODE") c.HeaderText = "코드";
-                else if (c.DataPropertyName == "NAME") c.HeaderText = "명칭";
-            }
         }
 
         private void Search()

@@ -170,6 +170,20 @@ namespace Selneza.Asp.Windows.BpControls
 
         internal Button HelpButton { get { return _button; } }
 
+        /// <summary>The name of a code, looked up through the field's help as a typed code is ("" when no row has that code).</summary>
+        internal string NameOfCode(string code)
+        {
+            if (HelpID == CODEHELP_DEF.NONE || HelpID == CODEHELP_DEF.HIDDEN) return string.Empty;
+            DataTable dt = new IHelpForm(HelpID, code, Code2, WhereClause, SearchKeyword) { Code3 = Code3 }.Fetch(code);
+            int c = IHelpForm.CodeColumn(dt), n = IHelpForm.NameColumn(dt);
+            foreach (DataRow r in dt.Rows)
+                if (string.Equals(Convert.ToString(r[c]).Trim(), code, StringComparison.OrdinalIgnoreCase)) return Convert.ToString(r[n]);
+            return string.Empty;
+        }
+
+        private int _codeSets;   // counts settings of the code, also to the text it had: the page's help handler filled it
+        public override string AControlText { get { return base.AControlText; } set { _codeSets++; base.AControlText = value; } }
+
         protected override IEnumerable<Control> Parts { get { yield return AControl; yield return _button; } }
 
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); _button.Enabled = Enabled && _enableHelp; }
@@ -203,11 +217,12 @@ namespace Selneza.Asp.Windows.BpControls
                 CodeHelpEnum source = fromButton ? (noHelp ? CodeHelpEnum.CodeHelp : CodeHelpEnum.Display)
                                                  : (noHelp ? CodeHelpEnum.SearchButton : CodeHelpEnum.Code);
                 string typed = AControlText;
+                int sets = _codeSets;
                 var form = new IHelpForm(HelpID, fromButton ? Code1 : typed.Trim(), Code2, WhereClause, SearchKeyword) { Code3 = Code3, Title = LabelText };
                 var click = new HelpEventArgs(form, source);
                 if (HelpButtonClick != null) HelpButtonClick(this, click);
                 // cancelled, no help of its own, or the page filled the code itself
-                if (click.Cancel || noHelp || AControlText != typed) return;
+                if (click.Cancel || noHelp || AControlText != typed || _codeSets != sets) return;
 
                 CODEHELP_RESULT result = fromButton ? form.ShowHelpDialog() : form.CodeSearch();
                 if (result == CODEHELP_RESULT.OK && form.CodeValues != null && form.CodeValues.Length > 0)

@@ -589,6 +589,8 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
             base.OnBeforeRowColChange(e);
             if (e.Cancel) return;
             if (IsRaiseRowColChangeEvent && e.OldRange.r1 != e.NewRange.r1 && BeforeRowChange != null) BeforeRowChange(this, e);
+            // a grid that saves row by row (IsRaiseDBHandlerEvent left on, a DBHandler) saves the changed row it leaves
+            if (!e.Cancel && e.OldRange.r1 != e.NewRange.r1 && DBHandler != null && !RaiseDBHandler(e.OldRange.r1)) e.Cancel = true;
         }
         protected override void OnAfterRowColChange(RangeEventArgs e)
         {

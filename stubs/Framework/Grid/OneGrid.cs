@@ -23,6 +23,31 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
         public OneGridItem() { Height = 24; }
         public ItemSizeMode ItemSizeMode { get; set; }
         public SizeMode SizeMode { get; set; }
+        // a control's place as the designer (or its owner) gave it, and the place the wrap gave it last
+        readonly Dictionary<Control, Point[]> _wrapPos = new Dictionary<Control, Point[]>();
+        /// <summary>Wrap / Split: the controls keep their order and gaps; one that would pass the width starts a new line.</summary>
+        internal void WrapControls(int width)
+        {
+            if ((ItemSizeMode != ItemSizeMode.Wrap && SizeMode != SizeMode.Split) || width <= 0) return;
+            List<Control> l = new List<Control>();
+            foreach (Control c in Controls)
+            {
+                if (!c.Visible) continue;
+                Point[] p;
+                if (!_wrapPos.TryGetValue(c, out p) || p[1] != c.Location) _wrapPos[c] = new[] { c.Location, c.Location };
+                l.Add(c);
+            }
+            l.Sort((a, b) => _wrapPos[a][0].X.CompareTo(_wrapPos[b][0].X));
+            int shift = 0, top = 0, lineBottom = 0, first = l.Count > 0 ? _wrapPos[l[0]][0].X : 0;
+            foreach (Control c in l)
+            {
+                Point o = _wrapPos[c][0];
+                if (o.X - shift + c.Width > width && o.X - shift > first) { shift = o.X - first; top = lineBottom + 1; }
+                c.Location = new Point(o.X - shift, o.Y + top);
+                _wrapPos[c][1] = c.Location;
+                lineBottom = Math.Max(lineBottom, c.Bottom);
+            }
+        }
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
@@ -87,6 +112,7 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
             {
                 if (!item.Visible) continue;
                 int h = item.Height;
+                item.WrapControls(Math.Max(w, item.Width > w && w == 0 ? item.Width : w));
                 foreach (Control c in item.Controls) if (c.Visible) h = Math.Max(h, c.Bottom);
                 item.SetBounds(0, y - VerticalScroll.Value, Math.Max(w, item.Width > w && w == 0 ? item.Width : w), h);
                 y += h + 1;
