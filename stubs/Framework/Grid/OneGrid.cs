@@ -25,33 +25,48 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
         public SizeMode SizeMode { get; set; }
         // a control's place as the designer (or its owner) gave it, and the place the wrap gave it last
         readonly Dictionary<Control, Point[]> _wrapPos = new Dictionary<Control, Point[]>();
-        /// <summary>Wrap / Split: the controls keep their order and gaps; one that would pass the width starts a new line.</summary>
-        internal void WrapControls(int width)
+        /// <summary>Wrap / Split: the shown controls keep their order and gaps (a hidden one leaves no hole); one that
+        /// would pass the width starts a new line. Returns the height the lines take (-1 for the other modes).</summary>
+        internal int WrapControls(int width)
         {
-            if ((ItemSizeMode != ItemSizeMode.Wrap && SizeMode != SizeMode.Split) || width <= 0) return;
+            // not before the item is shown: the form's scaling moves the designer's places until then
+            if ((ItemSizeMode != ItemSizeMode.Wrap && SizeMode != SizeMode.Split) || width <= 0 || !IsHandleCreated) return -1;
             List<Control> l = new List<Control>();
             foreach (Control c in Controls)
             {
-                if (!c.Visible) continue;
                 Point[] p;
                 if (!_wrapPos.TryGetValue(c, out p) || p[1] != c.Location) _wrapPos[c] = new[] { c.Location, c.Location };
                 l.Add(c);
             }
             l.Sort((a, b) => _wrapPos[a][0].X.CompareTo(_wrapPos[b][0].X));
-            int shift = 0, top = 0, lineBottom = 0, first = l.Count > 0 ? _wrapPos[l[0]][0].X : 0;
+            int right = -1, first = 0, top = 0, lineBottom = 0, designRight = 0;
             foreach (Control c in l)
             {
                 Point o = _wrapPos[c][0];
-                if (o.X - shift + c.Width > width && o.X - shift > first) { shift = o.X - first; top = lineBottom + 1; }
-                c.Location = new Point(o.X - shift, o.Y + top);
-                _wrapPos[c][1] = c.Location;
-                lineBottom = Math.Max(lineBottom, c.Bottom);
+                if (c.Visible)
+                {
+                    int x = right < 0 ? o.X : right + Math.Max(0, o.X - designRight);
+                    if (right < 0) first = o.X;
+                    else if (x + c.Width > width) { x = first; top = lineBottom + 1 - o.Y; }
+                    c.Location = new Point(x, o.Y + top);
+                    _wrapPos[c][1] = c.Location;
+                    right = c.Right;
+                    lineBottom = Math.Max(lineBottom, c.Bottom);
+                }
+                designRight = Math.Max(designRight, o.X + c.Width);
             }
+            return lineBottom + 1;
         }
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
             if (Parent is OneGrid) ((OneGrid)Parent).OnItemControlAdded(e.Control);
+        }
+        // a control shown or hidden: the wrapped line closes up
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (Parent is OneGrid && e.AffectedProperty == "Visible" && e.AffectedControl != this && WrapControls(Width) >= 0) ((OneGrid)Parent).LayoutItems();
         }
     }
 
@@ -111,8 +126,8 @@ namespace Selneza.Asp.Windows.OneControls.OneGrids
             foreach (OneGridItem item in ItemCollection)
             {
                 if (!item.Visible) continue;
-                int h = item.Height;
-                item.WrapControls(Math.Max(w, item.Width > w && w == 0 ? item.Width : w));
+                int h = item.WrapControls(Math.Max(w, item.Width > w && w == 0 ? item.Width : w));
+                if (h < 0) h = item.Height;
                 foreach (Control c in item.Controls) if (c.Visible) h = Math.Max(h, c.Bottom);
                 item.SetBounds(0, y - VerticalScroll.Value, Math.Max(w, item.Width > w && w == 0 ? item.Width : w), h);
                 y += h + 1;
