@@ -16,8 +16,8 @@ namespace BBCM020.Tests
         static void Click(Form dlg, string button) { OpenPage.Field<RoundedButton>(dlg, button).PerformClick(); }
 
         /// <summary>The page on a tab, searched, its new header row dated; then dialog T, opened by the title-bar
-        /// button, searched from March 2024, the first two lines ticked and applied. The page's detail grid.</summary>
-        static FlexGrid Apply<T>(OpenPage p, string button, int tab, string wh, string dateField, string list) where T : Form
+        /// button, searched from March 2024, the first two lines (or those of order soNb) ticked and applied. The page's detail grid.</summary>
+        static FlexGrid Apply<T>(OpenPage p, string button, int tab, string wh, string dateField, string list, string soNb = null) where T : Form
         {
             p.Get<L_Text_Button_Text>("oWH_CD").AControlText = wh;
             p.Get<TabControlExt>("_tabMain").SelectedIndex = tab;
@@ -33,7 +33,8 @@ namespace BBCM020.Tests
                 OpenPage.Field<L_Date_DateJp>(dlg, dateField).AControlText = "20240301";
                 Click(dlg, "_btnRetireve");
                 FlexGrid l = OpenPage.Field<FlexGrid>(dlg, list);
-                for (int i = l.Rows.Fixed; i < l.Rows.Fixed + 2 && i < l.Rows.Count; i++) l.SetCellCheck(i, "S", CheckEnum.Checked);
+                for (int i = l.Rows.Fixed, n = 0; n < 2 && i < l.Rows.Count; i++)
+                    if (soNb == null || l[i, "SO_NB"].ToString() == soNb) { l.SetCellCheck(i, "S", CheckEnum.Checked); n++; }
                 Click(dlg, "_btnApply");
                 if (dlg.Visible) dlg.Close();
             });
@@ -98,6 +99,23 @@ namespace BBCM020.Tests
                     AssertLines(p, Apply<BBCM020_GetSO_Data_N4911>(p, "LSO_N4911", 1, "W100", "oSO_DT", "_flexSO_LIST"), "SO_NB", "SO202403000001", "SO202403000001");
             }
             finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
+        }
+
+        [Fact]
+        public void Applied_lot_item_line_gets_its_lot_from_the_lot_help_and_is_saved()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                FlexGrid d = Apply<BBCM020_GetSO_Data>(p, "LSO_LSAL_REQ", 1, "W200", "oSO_DT", "_flexSO_LIST", "SO202403000002");
+                Assert.Equal("ITEM-003", d[d.Row, "ITEM_CD"].ToString());
+                MenuTests.OkOnNextDialog();                                      // LOT 도움: the first lot
+                foreach (Control c in p.Get<L_Text_Button>("oLOT_NB_Tab2").Controls)
+                    if (c is Button) ((Button)c).PerformClick();
+                Assert.Equal("LOT-A01", d[d.Row, "LOT_NB"].ToString());
+                FlexGrid h = p.Get<FlexGrid>("_flexH");
+                DataTable saved = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", h[h.Row, "ISU_NB"].ToString(), null);
+                Assert.Equal("LOT-A01", saved.Rows[0]["LOT_NB"].ToString());
+            }
         }
     }
 }

@@ -1,0 +1,104 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Windows.Forms;
+using Selneza.Asp.Pages.Business;
+using Selneza.Asp.Windows.BpControls;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.BCL.Windows.Controls;
+using Xunit;
+
+namespace BBCM020.Tests
+{
+    // 행 단위 저장(분할 입금·S2833 판매이력)과 재고확인
+    public class RowSaveTests
+    {
+        /// <summary>A key pressed in a grid, as the grid receives it.</summary>
+        static void Key(Control grid, Keys key)
+        {
+            OpenPage.Run(grid, "OnKeyDown", new KeyEventArgs(key));
+        }
+
+        /// <summary>Searches and makes the issue's header row current.</summary>
+        static void ShowIssue(OpenPage p, FlexGrid h, string nb)
+        {
+            p.Page.RunToolBar("SELECT");
+            for (int i = h.Rows.Fixed; i < h.Rows.Count; i++) if (h[i, "ISU_NB"].ToString() == nb) h.Row = i;
+        }
+
+        [Fact]
+        public void Stock_check_button_lies_in_its_panel_and_shows_the_stock_of_the_line()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
+                RoundedButton b = p.Get<RoundedButton>("_btnJaego");
+                Assert.True(b.Parent.ClientRectangle.Contains(b.Bounds) && b.Parent.Parent.ClientRectangle.Contains(b.Parent.Bounds));
+                b.PerformClick();
+                Assert.Equal(4997m, decimal.Parse(p.Get<L_CurrencyText>("oJaego_1").AControlText, CultureInfo.InvariantCulture));
+            }
+        }
+
+        [Fact]
+        public void Dravivel_instalments_are_saved_as_each_row_is_left_and_come_back()
+        {
+            OpenPage.SetSdbCfg("CUST_CD", "N6117");
+            try
+            {
+                using (OpenPage p = new OpenPage())
+                {
+                    string nb = SaveSearchTests.NewIssue(p, "ITEM-001", 10, 1000);
+                    FlexGrid h = p.Get<FlexGrid>("_flexH"), r = p.Get<FlexGrid>("_flexTab1_R");
+                    ShowIssue(p, h, nb);                                     // the issue's instalments, a blank row to enter
+                    for (int i = 1; i <= 2; i++)
+                    {
+                        int l = r.Rows.Count - 1;
+                        r[l, "DWIGHT_DT"] = "2024040" + i;
+                        r[l, "DWIGHT_SQ"] = i;
+                        r[l, "DWIGHT_AMOUNT"] = 4000 + i;
+                        r.Select(l, "DWIGHT_AMOUNT", false);
+                        Key(r, Keys.Down);                                   // past the last row: a new row, this one saved
+                    }
+                    DataTable saved = OpenPage.Query("USP_BBCM020_SELECT_R_N6117", "KOR", "1000", nb);
+                    Assert.Equal(2, saved.Rows.Count);
+                    Assert.Equal(4002m, Convert.ToDecimal(saved.Rows[1]["DWIGHT_AMOUNT"]));
+                    ShowIssue(p, h, nb);
+                    Assert.Equal("20240402", r[r.Rows.Fixed + 1, "DWIGHT_DT"].ToString());
+                }
+            }
+            finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
+        }
+
+        [Fact]
+        public void S2833_line_edited_in_the_third_grid_is_updated_when_its_row_is_left()
+        {
+            OpenPage.SetSdbCfg("CUST_CD", "S2833");      // privitix: F3 on an empty line opens the sales history
+            try
+            {
+                using (OpenPage p = new OpenPage())
+                {
+                    SaveSearchTests.NewIssue(p, "ITEM-001", 2, 1000);
+                    string nb = SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
+                    FlexGrid d = p.Get<FlexGrid>("_flexD");
+                    p.Call("_flex_AddNewRow", d, false);                     // a blank line, current
+                    d.Row = d.Rows.Count - 1;
+                    p.Get<Control>("_flexH").Focus();
+                    d.Focus();
+                    OpenPage.OnDialog<BBCM020_HelpDlg_S2833>(dlg =>
+                    {
+                        FlexGrid d1 = OpenPage.Field<FlexGrid>(dlg, "_flexD1"), d3 = OpenPage.Field<FlexGrid>(dlg, "_flexD3");
+                        for (int i = d1.Rows.Fixed; i < d1.Rows.Count; i++) { d1.Select(i, "S", false); Key(d1, Keys.Space); }
+                        Assert.Equal(nb, d3[d3.Rows.Fixed, "ISU_NB"].ToString());
+                        d3.Row = d3.Rows.Fixed;
+                        d3[d3.Rows.Fixed, "ISU_QT"] = 7;
+                        d3.Row = d3.Rows.Fixed + 1;
+                        dlg.Close();
+                    });
+                    p.Page.RunKey(Keys.F3);
+                    Assert.Equal(7m, Convert.ToDecimal(OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", nb, null).Rows[0]["ISU_QT"]));
+                }
+            }
+            finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
+        }
+    }
+}
