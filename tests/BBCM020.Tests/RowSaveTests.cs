@@ -16,7 +16,7 @@ namespace BBCM020.Tests
         /// <summary>A key pressed in a grid, as the grid receives it.</summary>
         static void Key(Control grid, Keys key)
         {
-            OpenPage.Run(grid, "OnKeyDown", new KeyEventArgs(key));
+            grid.GetType().GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(key) });
         }
 
         /// <summary>Searches and makes the header row current.</summary>
