@@ -39,17 +39,34 @@ namespace BBCM020.Tests
             return new object[] { r["TR_CD"].ToString(), r["ATTR_NM"].ToString(), "0", r["VAT_FG"].ToString(), r["UMVAT_FG"].ToString(), r["PLN_CD"].ToString(), r["PLN_NM"].ToString() };
         }
 
-        /// <summary>The order dialog shown, searched from March 2024, the list rows of the given order checked.</summary>
+        /// <summary>The order dialog shown, searched from March 2024.</summary>
         static BBCM020_GetSO_Data SearchOrders(OpenPage p, object[] param)
         {
             BBCM020_GetSO_Data dlg = new BBCM020_GetSO_Data(p.Page, param);
             dlg.Show();
             Application.DoEvents();
+            Search(dlg);
+            return dlg;
+        }
+
+        static void Search(BBCM020_GetSO_Data dlg)
+        {
             L_Date_DateJp dt = OpenPage.Field<L_Date_DateJp>(dlg, "oSO_DT");
             dt.AControl.Text = "20240301";
             dt.BControl.Text = DateTime.Today.ToString("yyyyMMdd");
             Click(dlg, "_btnRetireve");
-            return dlg;
+        }
+
+        /// <summary>주문적용 (title-bar button): the given lines of order SO202403000001 ticked and applied.</summary>
+        static void ApplyOrderLines(OpenPage p, params int[] sqs)
+        {
+            OpenPage.OnDialog<BBCM020_GetSO_Data>(dlg =>
+            {
+                Search(dlg);
+                foreach (int sq in sqs) Check(OpenPage.Field<FlexGrid>(dlg, "_flexSO_LIST"), "SO202403000001", sq);
+                Click(dlg, "_btnApply");
+            });
+            p.Press("LSO_LSAL_REQ");
         }
 
         static int Check(FlexGrid list, string soNb, int soSq)
@@ -64,15 +81,8 @@ namespace BBCM020.Tests
         {
             using (OpenPage p = OpenAsSales())
             {
-                object[] param = NewHeaderOnOrderTab(p);
-                BBCM020_GetSO_Data dlg = SearchOrders(p, param);
-                FlexGrid list = OpenPage.Field<FlexGrid>(dlg, "_flexSO_LIST");
-                Check(list, "SO202403000001", 1);
-                Check(list, "SO202403000001", 2);
-                Click(dlg, "_btnApply");
-                DataTable picked = dlg.GetApplyDataTable();
-                dlg.Close();
-                Assert.True((bool)p.Call("BulkSetAppData", picked), p.Messages);
+                NewHeaderOnOrderTab(p);
+                ApplyOrderLines(p, 1, 2);
 
                 FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
                 Assert.Equal("C001", h[h.Row, "TR_CD"].ToString());
@@ -84,12 +94,7 @@ namespace BBCM020.Tests
                 Assert.Equal(25000m, Convert.ToDecimal(d[d.Rows.Fixed + 1, "ISUG_AM"]));
 
                 // 같은 주문 내역을 다시 적용하면 추가되지 않는다
-                dlg = SearchOrders(p, param);
-                Check(OpenPage.Field<FlexGrid>(dlg, "_flexSO_LIST"), "SO202403000001", 1);
-                Click(dlg, "_btnApply");
-                picked = dlg.GetApplyDataTable();
-                dlg.Close();
-                p.Call("BulkSetAppData", picked);
+                ApplyOrderLines(p, 1);
                 Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
 
                 for (int i = d.Rows.Fixed; i < d.Rows.Count; i++) d[i, "LC_CD"] = "L110";

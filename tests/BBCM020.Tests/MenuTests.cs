@@ -14,7 +14,8 @@ namespace BBCM020.Tests
         internal static void Click(OpenPage p, FlexGrid flex, string name)
         {
             ContextMenuStrip strip = new ContextMenuStrip();
-            p.Call("_flex_ContextMenuCustomAdd", flex, new Selneza.Asp.Windows.OneControls.Context.GridContextEventArgs { ContextMode = Selneza.Asp.Windows.OneControls.Context.ContextMode.Body, GridContext = strip });
+            ((Delegate)typeof(FlexGrid).GetField("ContextMenuCustomAdd", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(flex))
+                .DynamicInvoke(flex, new Selneza.Asp.Windows.OneControls.Context.GridContextEventArgs { ContextMode = Selneza.Asp.Windows.OneControls.Context.ContextMode.Body, GridContext = strip });
             ToolStripItem item = Find(strip.Items, name);
             Assert.True(item.Enabled, name);   // a disabled item's click would do nothing
             item.PerformClick();
