@@ -91,7 +91,6 @@ namespace BBCM020.Tests
             {
                 using (OpenPage p = new OpenPage())
                 {
-                    p.Get<Selneza.BCL.Util.ICube.NeoICubeIniReader>("m_iniReader").Write("N5825_MGMT_CD", "M02");
                     p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
                     p.Page.RunToolBar("SELECT");
                     FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
@@ -99,10 +98,21 @@ namespace BBCM020.Tests
                     h[r, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
                     h[r, "TR_CD"] = "C001";
                     h[r, "VAT_FG"] = "0"; h[r, "UMVAT_FG"] = "0";
+                    var ini = p.Get<Selneza.BCL.Util.ICube.NeoICubeIniReader>("m_iniReader");
+                    ini.Write("N5825_MGMT_CD", ""); ini.Write("N5825_MGMT_NM", "");      // nothing left from an earlier run
                     p.Call("_flex_AddNewRow", d, false);
+                    OpenPage.OnDialog<BBCM020_MgmtCd>(dlg =>          // 관리구분 설정 : the code typed and left is looked up, 확인 keeps it
+                    {
+                        L_Text_Button_Text code = OpenPage.Field<L_Text_Button_Text>(dlg, "oMGMT_CD");
+                        code.AControl.Focus(); code.AControl.Text = "M02"; code.AControl.Modified = true;
+                        OpenPage.Field<L_Text>(dlg, "oMGMT_NMK").AControl.Focus();
+                        Application.DoEvents();
+                        OpenPage.Field<Selneza.BCL.Windows.Controls.RoundedButton>(dlg, "_btnOk").PerformClick();
+                    });
+                    MenuTests.Click(p, d, "N5825_MGMT_CD");
                     int l = d.Rows.Count - 1;
                     p.Call("ItemCodeInsert", d, l, new DataRow[] { Selneza.Asp.Pages.Common.BPM.BPM_SITEM_HELP.GetItemDataAll("ITEM-002") });
-                    Assert.Equal("M02", d[l, "MGMT_CD"].ToString());
+                    Assert.Equal("M02|견본/샘플", d[l, "MGMT_CD"] + "|" + d[l, "MGMT_NM"]);
                     Assert.Equal(50m, Convert.ToDecimal(d[l, "CUST_UM1"]));   // the item's sale price (MA_ITEM.STD_UM)
                 }
             }

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace BBCM020.Tests
 {
-    // SET품 : 구성품 적용(재고단위), SET품 수불조정, 관리구분 설정 대화상자, 도움창 조건 오류.
+    // SET품 : 구성품 적용(재고단위), SET품 수불조정, 도움창 조건 오류.
     public class SetItemTests
     {
         [Fact]
@@ -63,37 +63,6 @@ namespace BBCM020.Tests
                         cmd.Parameters.AddWithValue("@nb", isuNb);
                         Assert.Equal("ITEM-001=20,ITEM-002=20", cmd.ExecuteScalar());   // the LOT item ITEM-003 is left out
                     }
-                }
-            }
-            finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
-        }
-
-        [Fact]
-        public void Management_code_dialog_keeps_the_typed_code_and_its_name()
-        {
-            OpenPage.SetSdbCfg("CUST_CD", "N5825");   // welvanor
-            try
-            {
-                using (OpenPage p = new OpenPage())
-                {
-                    p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
-                    p.Page.RunToolBar("SELECT");
-                    FlexGrid d = p.Get<FlexGrid>("_flexTab1_D");
-                    p.Call("_flex_AddNewRow", d, false);
-                    OpenPage.OnDialog<BBCM020_MgmtCd>(dlg =>
-                    {
-                        L_Text_Button_Text code = OpenPage.Field<L_Text_Button_Text>(dlg, "oMGMT_CD");
-                        code.AControl.Focus();
-                        code.AControl.Text = "M02";
-                        code.AControl.Modified = true;
-                        OpenPage.Field<L_Text>(dlg, "oMGMT_NMK").AControl.Focus();   // leaving the box looks the code up
-                        Application.DoEvents();
-                        OpenPage.Field<RoundedButton>(dlg, "_btnOk").PerformClick();
-                    });
-                    var ini = p.Get<Selneza.BCL.Util.ICube.NeoICubeIniReader>("m_iniReader");
-                    ini.Write("N5825_MGMT_NM", "");   // no name left from an earlier run
-                    MenuTests.Click(p, d, "N5825_MGMT_CD");
-                    Assert.Equal("M02|견본/샘플", ini.ReadString("N5825_MGMT_CD") + "|" + ini.ReadString("N5825_MGMT_NM"));
                 }
             }
             finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
