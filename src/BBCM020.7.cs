@@ -216,7 +216,7 @@ namespace Selneza.Asp.Pages.Business
                             if (_flexH.GetCellCheck(i, "S") && !string.IsNullOrEmpty(_flexH[i, "ISU_NB"].ToString()))
                             {
                                 Selneza.Asp.Windows.OneControls.FlexGrids.CHECK_STATE row_state = _flexH.GetCheckState(i);
-                                _flexH[i, "MILEDEX_ISU_FG"] = "1";
+                                _flexH[i, "CMA_ISU_FG"] = "1";
                                 _flexH.SetCheckState(i, row_state);
                             }
                         }
@@ -497,13 +497,13 @@ namespace Selneza.Asp.Pages.Business
                         {
                             object[] param2 = new object[14];
                             param.CopyTo(param2, 0);
-                            param2[7] = selRow["MILEDEX_REMARK_DC2"].ToString();
-                            param2[8] = selRow["MILEDEX_REMARK_DC3"].ToString();
-                            param2[9] = selRow["MILEDEX_REMARK_DC4"].ToString();
-                            param2[10] = selRow["MILEDEX_REMARK_DC5"].ToString();
-                            param2[11] = selRow["MILEDEX_DUMMY1"].ToString();
-                            param2[12] = selRow["MILEDEX_REMARK_DC6"].ToString();
-                            param2[13] = selRow["MILEDEX_CUST_DC"].ToString();
+                            param2[7] = selRow["CMA_REMARK_DC2"].ToString();
+                            param2[8] = selRow["CMA_REMARK_DC3"].ToString();
+                            param2[9] = selRow["CMA_REMARK_DC4"].ToString();
+                            param2[10] = selRow["CMA_REMARK_DC5"].ToString();
+                            param2[11] = selRow["CMA_DUMMY1"].ToString();
+                            param2[12] = selRow["CMA_REMARK_DC6"].ToString();
+                            param2[13] = selRow["CMA_CUST_DC"].ToString();
                             param = param2;
                         }
                         else if (customize == CUSTOMIZE.alvazo)

@@ -256,6 +256,8 @@ namespace Selneza.Asp.Pages.Business
                     {
                         this.Calc_03527(e.Row);
                     }
+                    else if (customize == CUSTOMIZE.mitarex && !_flexD.Equals(_flexTab3_D))
+                        row["DS_GLOBAL_AM"] = DecParse(row["SO_QT"]) * DecParse(row["DS_GLOBAL_UM"]);
                 }
 
                 if (colName.Equals("ISU_QT") && (customize == CUSTOMIZE.elvetra || customize == CUSTOMIZE.LORBENIX))

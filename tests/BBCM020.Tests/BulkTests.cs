@@ -31,9 +31,9 @@ namespace BBCM020.Tests
 
                 FlexGrid h = p.Get<FlexGrid>("_flexH");
                 int last = h.Rows.Count - 1;                                   // the blank row for the next issue
-                Assert.Contains("건별 3건, 품목 내역 총 5건", p.Messages);
+                Assert.Contains("건별 3건, 품목 내역 총 4건", p.Messages);
                 string[] customers = { "C001", "C002", "C003" };
-                int[] lineCounts = { 2, 2, 1 };
+                int[] lineCounts = { 2, 1, 1 };                   // C002's LOT item (ITEM-003) is left out
                 for (int i = 0; i < 3; i++)
                 {
                     int r = last - 3 + i;
