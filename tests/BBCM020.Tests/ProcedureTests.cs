@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using Selneza.Asp.Pages.Business;
+using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Xunit;
 
@@ -10,6 +11,14 @@ namespace BBCM020.Tests
     // 프로시저가 돌려주고 쓰는 값 (issue 18) : 페이지가 이름으로 읽는 컬럼, 적용 잔량.
     public class ProcedureTests
     {
+        /// <summary>Runs a job on the page opened as the customer's variant (CUST_CD), then sets the default back.</summary>
+        static void OnVariant(string custCd, Action<OpenPage> job, bool asSales = false)
+        {
+            OpenPage.SetSdbCfg("CUST_CD", custCd);
+            try { using (OpenPage p = asSales ? ApplyTests.OpenAsSales() : new OpenPage()) job(p); }
+            finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
+        }
+
         static void Type(FlexGrid g, int row, string col, object text)
         {
             g.Row = row;
@@ -57,6 +66,132 @@ namespace BBCM020.Tests
                 SaveByRowChange(h);
                 Assert.Equal(2m, Convert.ToDecimal(Remaining(p, src, false)));
             }
+        }
+
+        [Fact]
+        public void Daldabex_order_apply_runs_through_and_receipt_columns_show_after_the_send()
+        {
+            OnVariant("N6803", p =>
+            {
+                ApplyTests.NewHeaderOnOrderTab(p);
+                OpenPage.OnDialog<BBCM020_GetSO_Data>(dlg =>
+                {
+                    OpenPage.Field<L_Date_DateJp>(dlg, "oSO_DT").AControl.Text = "20240301";
+                    OpenPage.Field<Button>(dlg, "_btnRetireve").PerformClick();
+                    FlexGrid list = OpenPage.Field<FlexGrid>(dlg, "_flexSO_LIST");
+                    for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
+                        if (list[i, "SO_NB"].ToString() == "SO202403000001") list.SetCellCheck(i, "S", CheckEnum.Checked);
+                    OpenPage.Field<Button>(dlg, "_btnApply").PerformClick();
+                });
+                p.Press("LSO_LSAL_REQ");
+                FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+                Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
+                Assert.Equal("SO202403000001|2", d[d.Rows.Fixed + 1, "FR_PO_NB"] + "|" + d[d.Rows.Fixed + 1, "FR_PO_SQ"]);
+                SaveByRowChange(h);
+                h.SetCellCheck(h.Row, "S", CheckEnum.Checked);
+                p.Press("_btnCustomize");                                   // 입고전송
+                p.Page.RunToolBar("SELECT");
+                h.Row = h.Rows.Count - 2;
+                Assert.Equal(h[h.Row, "ISU_NB"] + "|1", d[d.Rows.Fixed, "RCV_NB"] + "|" + d[d.Rows.Fixed, "RCV_SQ"]);
+            }, true);
+        }
+
+        [Fact]
+        public void Lanlanix_notes_and_mitarex_dollar_columns_come_back_after_a_search()
+        {
+            OnVariant("N7439", p =>
+            {
+                SaveSearchTests.NewIssue(p, "ITEM-002", 1, 1000);
+                OpenPage.OnDialog<BBCM020_DATA_N7439>(dlg =>
+                {
+                    OpenPage.Field<L_Text>(dlg, "oUSER_DC1").AControlText = "A1";
+                    OpenPage.Field<L_Text>(dlg, "oUSER_DC2").AControlText = "B2";
+                    OpenPage.Field<L_Text>(dlg, "oUSER_DC3").AControlText = "C3";
+                    OpenPage.Field<Button>(dlg, "_btnOK").PerformClick();
+                });
+                p.Press("_btnCustomize");                                   // 상세내역
+                Assert.Equal("A1|B2|C3", SavedLine(p, "USER_DC1", "USER_DC2", "USER_DC3"));
+            });
+            OnVariant("N6942", p =>
+            {
+                SaveSearchTests.NewIssue(p, "ITEM-002", 1, 1000);
+                FlexGrid d = p.Get<FlexGrid>("_flexD");
+                Type(d, d.Rows.Fixed, "ITEM_CD", "ITEM-001");               // USD 0.12 a box
+                Type(d, d.Rows.Fixed, "SO_QT", 5);                          // $금액합계 follows the quantity
+                Assert.Equal("0.120000|0.600000", SavedLine(p, "DS_GLOBAL_UM", "DS_GLOBAL_AM"));
+            });
+        }
+
+        /// <summary>Saves the current issue, searches again and gives the first line's columns as "a|b|…".</summary>
+        static string SavedLine(OpenPage p, params string[] cols)
+        {
+            FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+            SaveByRowChange(h);
+            p.Page.RunToolBar("SELECT");
+            h.Row = h.Rows.Fixed;
+            return string.Join("|", Array.ConvertAll(cols, c => d[d.Rows.Fixed, c].ToString()));
+        }
+
+        [Fact]
+        public void Seldalio_real_issue_shows_on_the_row_and_after_a_search()
+        {
+            OnVariant("N8140", p =>
+            {
+                SaveSearchTests.NewIssue(p, "ITEM-002", 1, 1000);
+                FlexGrid h = p.Get<FlexGrid>("_flexH");
+                int r = h.Row;
+                h.SetCellCheck(r, "S", CheckEnum.Checked);
+                p.Press("_btnCustomize");                                   // 실출고
+                Assert.Equal("1", h[r, "CMA_ISU_FG"].ToString());
+                p.Page.RunToolBar("SELECT");
+                Assert.Equal("1", h[h.Rows.Fixed, "CMA_ISU_FG"].ToString());
+            });
+        }
+
+        [Fact]
+        public void Beldenex_receipt_apply_gives_the_issue_its_kind()
+        {
+            OnVariant("32229", p =>
+            {
+                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
+                p.Page.RunToolBar("SELECT");
+                FlexGrid h = p.Get<FlexGrid>("_flexH");
+                h.Row = h.Rows.Count - 1;
+                p.Get<L_Text_Button_Text>("oDEPT_CD").AControlText = p.Get<L_Text_Button_Text>("oEMP_CD").AControlText = "";   // every receipt
+                OpenPage.OnDialog<BBCM020_GetRCV_Data>(dlg =>
+                {
+                    OpenPage.Field<L_Date_DateJp>(dlg, "oRCV_DT").AControl.Text = "20240301";
+                    OpenPage.Field<Button>(dlg, "_btnRetireve").PerformClick();
+                    FlexGrid list = OpenPage.Field<FlexGrid>(dlg, "_flexRCV_LIST");
+                    list.SetCellCheck(list.Rows.Fixed, "S", CheckEnum.Checked);
+                    OpenPage.Field<Button>(dlg, "_btnApply").PerformClick();
+                });
+                p.Press("RCV");
+                Assert.Equal("C003|0", h[h.Row, "TR_CD"] + "|" + h[h.Row, "SO_FG"]);
+            });
+        }
+
+        [Fact]
+        public void Warehouse_change_moves_the_header_location_too()
+        {
+            OnVariant("N2702", p =>
+            {
+                SaveSearchTests.NewIssue(p, "ITEM-002", 2, 1000);
+                FlexGrid h = p.Get<FlexGrid>("_flexH");
+                h.SetCellCheck(h.Row, "S", CheckEnum.Checked);
+                OpenPage.OnDialog<BBCM020_WH_LC_CHANGE>(dlg =>
+                {
+                    FlexGrid dh = OpenPage.Field<FlexGrid>(dlg, "_flexH"), dd = OpenPage.Field<FlexGrid>(dlg, "_flexD");
+                    Type(dh, dh.Rows.Fixed, "NEW_WH_NM", "W200");
+                    Type(dd, dd.Rows.Fixed, "NEW_LC_NM", "L220");
+                    OpenPage.Field<Button>(dlg, "_btnApply").PerformClick();
+                    OpenPage.Field<Button>(dlg, "_btnCancel").PerformClick();
+                });
+                p.Press("_btnCustomize");                                   // 창고/장소변경
+                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W200";
+                p.Page.RunToolBar("SELECT");
+                Assert.Equal("W200|L210", h[h.Rows.Fixed, "WH_CD"] + "|" + h[h.Rows.Fixed, "LC_CD"]);   // the new warehouse's issue location
+            });
         }
     }
 }
