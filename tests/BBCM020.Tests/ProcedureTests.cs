@@ -68,22 +68,28 @@ namespace BBCM020.Tests
             }
         }
 
+        /// <summary>Tab 주문출고's new header: F6 주문적용 applies both lines of the first March order.</summary>
+        static void ApplyOrder(OpenPage p)
+        {
+            ApplyTests.NewHeaderOnOrderTab(p);
+            OpenPage.OnDialog<BBCM020_GetSO_Data>(dlg =>
+            {
+                OpenPage.Field<L_Date_DateJp>(dlg, "oSO_DT").AControl.Text = "20240301";
+                OpenPage.Field<Button>(dlg, "_btnRetireve").PerformClick();
+                FlexGrid list = OpenPage.Field<FlexGrid>(dlg, "_flexSO_LIST");
+                for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
+                    if (list[i, "SO_NB"].ToString() == "SO202403000001") list.SetCellCheck(i, "S", CheckEnum.Checked);
+                OpenPage.Field<Button>(dlg, "_btnApply").PerformClick();
+            });
+            p.Press("LSO_LSAL_REQ");
+        }
+
         [Fact]
         public void Daldabex_order_apply_runs_through_and_receipt_columns_show_after_the_send()
         {
             OnVariant("N6803", p =>
             {
-                ApplyTests.NewHeaderOnOrderTab(p);
-                OpenPage.OnDialog<BBCM020_GetSO_Data>(dlg =>
-                {
-                    OpenPage.Field<L_Date_DateJp>(dlg, "oSO_DT").AControl.Text = "20240301";
-                    OpenPage.Field<Button>(dlg, "_btnRetireve").PerformClick();
-                    FlexGrid list = OpenPage.Field<FlexGrid>(dlg, "_flexSO_LIST");
-                    for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
-                        if (list[i, "SO_NB"].ToString() == "SO202403000001") list.SetCellCheck(i, "S", CheckEnum.Checked);
-                    OpenPage.Field<Button>(dlg, "_btnApply").PerformClick();
-                });
-                p.Press("LSO_LSAL_REQ");
+                ApplyOrder(p);
                 FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
                 Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
                 Assert.Equal("SO202403000001|2", d[d.Rows.Fixed + 1, "FR_PO_NB"] + "|" + d[d.Rows.Fixed + 1, "FR_PO_SQ"]);
@@ -133,19 +139,23 @@ namespace BBCM020.Tests
         }
 
         [Fact]
-        public void Seldalio_real_issue_shows_on_the_row_and_after_a_search()
+        public void Seldalio_order_apply_runs_and_real_issue_shows_on_the_row_and_after_a_search()
         {
             OnVariant("N8140", p =>
             {
-                SaveSearchTests.NewIssue(p, "ITEM-002", 1, 1000);
-                FlexGrid h = p.Get<FlexGrid>("_flexH");
+                ApplyOrder(p);                                              // reads the header's and the order's CMA_* fields
+                FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+                Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
+                h[h.Row, "PROC_FG"] = "0";
+                SaveByRowChange(h);
                 int r = h.Row;
                 h.SetCellCheck(r, "S", CheckEnum.Checked);
                 p.Press("_btnCustomize");                                   // 실출고
                 Assert.Equal("1", h[r, "CMA_ISU_FG"].ToString());
+                p.Get<L_Combo>("oCMA_ISU_FG").SelectedIndex = 1;                // 출고여부 1.출고
                 p.Page.RunToolBar("SELECT");
                 Assert.Equal("1", h[h.Rows.Fixed, "CMA_ISU_FG"].ToString());
-            });
+            }, true);
         }
 
         [Fact]
