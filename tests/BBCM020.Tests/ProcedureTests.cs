@@ -103,6 +103,17 @@ namespace BBCM020.Tests
         }
 
         [Fact]
+        public void Alvazo_order_apply_runs_through()
+        {
+            OnVariant("N8892", p =>                                        // COM_* of the header and the order
+            {
+                ApplyOrder(p);
+                FlexGrid d = p.Get<FlexGrid>("_flexD");
+                Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
+            }, true);
+        }
+
+        [Fact]
         public void Lanlanix_notes_and_mitarex_dollar_columns_come_back_after_a_search()
         {
             OnVariant("N7439", p =>
