@@ -70,7 +70,7 @@ namespace BBCM020.Tests
         }
 
         [Fact]
-        public void S2833_line_edited_in_the_third_grid_is_updated_when_its_row_is_left()
+        public void S2833_line_edited_in_the_third_grid_is_updated_when_its_row_is_left_and_the_sales_apply_takes_the_issue_location()
         {
             OpenPage.SetSdbCfg("CUST_CD", "S2833");      // privitix: F3 on an empty line opens the sales history
             try
@@ -79,7 +79,11 @@ namespace BBCM020.Tests
                 {
                     SaveSearchTests.NewIssue(p, "ITEM-001", 2, 1000);
                     string nb = SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
-                    FlexGrid d = p.Get<FlexGrid>("_flexD");
+                    p.Page.RunToolBar("SELECT");                               // F3 on the new issue's first line
+                    FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+                    int r = h.Rows.Count - 1;
+                    h[r, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd"); h[r, "TR_CD"] = "C001";
+                    h[r, "SO_FG"] = "0"; h[r, "PROC_FG"] = "0"; h[r, "VAT_FG"] = "0"; h[r, "UMVAT_FG"] = "0";
                     p.Call("_flex_AddNewRow", d, false);                     // a blank line, current
                     d.Row = d.Rows.Count - 1;
                     p.Get<Control>("_flexH").Focus();
@@ -92,10 +96,12 @@ namespace BBCM020.Tests
                         d3.Row = d3.Rows.Fixed;
                         d3[d3.Rows.Fixed, "ISU_QT"] = 7;
                         d3.Row = d3.Rows.Fixed + 1;
-                        dlg.Close();
+                        OpenPage.Field<RoundedButton>(dlg, "_btnApply").PerformClick();      // 매출반영 : a new issue of the lines
                     });
                     p.Page.RunKey(Keys.F3);
                     Assert.Equal(7m, Convert.ToDecimal(OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", nb, null).Rows[0]["ISU_QT"]));
+                    DataTable made = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", "IS" + DateTime.Today.ToString("yyyyMM") + "0003", null);
+                    Assert.Equal("L110", made.Rows[0]["LC_CD"].ToString());            // the warehouse's issue location, not the new row's ####
                 }
             }
             finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
