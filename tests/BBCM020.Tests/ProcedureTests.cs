@@ -12,7 +12,7 @@ namespace BBCM020.Tests
     public class ProcedureTests
     {
         /// <summary>Runs a job on the page opened as the customer's variant (CUST_CD), then sets the default back.</summary>
-        static void OnVariant(string custCd, Action<OpenPage> job, bool asSales = false)
+        internal static void OnVariant(string custCd, Action<OpenPage> job, bool asSales = false)
         {
             OpenPage.SetSdbCfg("CUST_CD", custCd);
             try { using (OpenPage p = asSales ? ApplyTests.OpenAsSales() : new OpenPage()) job(p); }
@@ -69,7 +69,7 @@ namespace BBCM020.Tests
         }
 
         /// <summary>Tab 주문출고's new header: F6 주문적용 applies both lines of the first March order.</summary>
-        static void ApplyOrder(OpenPage p)
+        internal static void ApplyOrder(OpenPage p)
         {
             ApplyTests.NewHeaderOnOrderTab(p);
             OpenPage.OnDialog<BBCM020_GetSO_Data>(dlg =>

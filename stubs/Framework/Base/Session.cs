@@ -377,9 +377,10 @@ namespace Selneza.Asp.Windows.Base
             decimal.TryParse(Convert.ToString(value), out d);
             return GetFloorCeilToDecimal(d, Digits(Convert.ToString(module), Convert.ToString(code)));
         }
-        public decimal GetFloorCeilToDecimal(string module, string code, decimal value, Rfg rfg)
+        public decimal GetFloorCeilToDecimal(string module, string code, decimal value, Rfg rfg) { return GetFloorCeilToDecimal(value, Digits(module, code), rfg); }
+        public decimal GetFloorCeilToDecimal(decimal value, int digits, Rfg rfg)
         {
-            decimal scale = (decimal)Math.Pow(10, Digits(module, code));
+            decimal scale = (decimal)Math.Pow(10, digits);
             return (rfg == Rfg.Ceil ? Math.Ceiling(value * scale) : Math.Floor(value * scale)) / scale;
         }
         public decimal GetFloorCeilToDecimal(decimal value, int digits) { return Math.Round(value, Math.Max(0, digits), MidpointRounding.AwayFromZero); }

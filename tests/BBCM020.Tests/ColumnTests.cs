@@ -1,0 +1,31 @@
+using System;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Xunit;
+
+namespace BBCM020.Tests
+{
+    // 프로시저가 돌려주는 컬럼 (issue 18 item 7) : 적용이 이름으로 읽는 컬럼.
+    public class ColumnTests
+    {
+        /// <summary>F6 주문적용 of the first March order on the customer's variant: "lines|columns of the 2nd line|messages".</summary>
+        static string Applied(string custCd, params string[] cols)
+        {
+            string s = null;
+            ProcedureTests.OnVariant(custCd, p =>
+            {
+                ProcedureTests.ApplyOrder(p);
+                FlexGrid d = p.Get<FlexGrid>("_flexD");
+                s = (d.Rows.Count - d.Rows.Fixed) + "|" + string.Join("|", Array.ConvertAll(cols, c => d[d.Rows.Fixed + 1, c].ToString())) + "|" + p.Messages;
+            }, true);
+            return s;
+        }
+
+        [Fact]
+        public void Order_apply_runs_through_on_peltator_ace_and_calvalia()
+        {
+            Assert.Equal("2|표준모델|30000.000000|적용되었습니다.\n", Applied("38728", "MODEL_NM", "COST_AM"));   // the order line's model and cost
+            Assert.Equal("2|1|50.000000|적용되었습니다.\n", Applied("N5857", "UMUNIT_FG", "CUST_UM"));          // price per stock unit
+            Assert.Equal("2|5|적용되었습니다.\n", Applied("N6738", "PIECE_QT"));                                // 500 × 0.01 weight
+        }
+    }
+}
