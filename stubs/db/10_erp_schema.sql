@@ -167,6 +167,7 @@ CREATE TABLE MA_ITEM (
     STD_UM       DECIMAL(19,6) NOT NULL DEFAULT 0,    -- standard sale price excl. VAT
     WEIGHT_QT    DECIMAL(19,6) NOT NULL DEFAULT 0,
     DENSTY_QT    DECIMAL(19,6) NOT NULL DEFAULT 0, LENGTH_QT DECIMAL(19,6) NOT NULL DEFAULT 0,   -- density, length (weight = qty × both / 1000)
+    USER_DEF_NB1 DECIMAL(19,6) NULL,                -- user number 1 (renveza: pieces per unit, P_UNITCHNG_NB)
     USE_YN       CHAR(1)      NOT NULL DEFAULT '1',
     PRIMARY KEY (CO_CD, ITEM_CD)
 );

@@ -17,7 +17,7 @@ namespace BBCM020.Tests
 
         /// <summary>The page on a tab, searched, its new header row dated; then dialog T, opened by the title-bar
         /// button, searched from March 2024, the first two lines (or those of order soNb) ticked and applied. The page's detail grid.</summary>
-        static FlexGrid Apply<T>(OpenPage p, string button, int tab, string wh, string dateField, string list, string soNb = null) where T : Form
+        internal static FlexGrid Apply<T>(OpenPage p, string button, int tab, string wh, string dateField, string list, string soNb = null) where T : Form
         {
             p.Get<L_Text_Button_Text>("oWH_CD").AControlText = wh;
             p.Get<TabControlExt>("_tabMain").SelectedIndex = tab;
@@ -48,7 +48,7 @@ namespace BBCM020.Tests
             for (int i = 0; i < values.Length; i++) Assert.Equal(values[i], d[d.Rows.Fixed + i, col].ToString());
         }
 
-        static void SetSysCfg(string code, string value)
+        internal static void SetSysCfg(string code, string value)
         {
             OpenPage.SetSdbCfg("CUST_CD", "");      // a fresh database first
             using (var con = new MySqlConnector.MySqlConnection(Host.Program.Setting("ConnectionString")))

@@ -1,4 +1,5 @@
 using System;
+using Selneza.Asp.Pages.Business;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Xunit;
 
@@ -26,6 +27,25 @@ namespace BBCM020.Tests
             Assert.Equal("2|표준모델|30000.000000|적용되었습니다.\n", Applied("38728", "MODEL_NM", "COST_AM"));   // the order line's model and cost
             Assert.Equal("2|1|50.000000|적용되었습니다.\n", Applied("N5857", "UMUNIT_FG", "CUST_UM"));          // price per stock unit
             Assert.Equal("2|5|적용되었습니다.\n", Applied("N6738", "PIECE_QT"));                                // 500 × 0.01 weight
+        }
+
+        [Fact]
+        public void Request_apply_runs_through_on_the_customers_that_read_order_fields()
+        {
+            foreach (string cust in new[] { "38728", "N5857", "N6803", "N8140", "N8892", "N3239", "N7920", "S2774", "N5918" })
+            {
+                ApplyDialogTests.SetSysCfg("41", "1");                     // 출고의뢰적용
+                OpenPage.SetSdbCfg("CUST_CD", cust);
+                try
+                {
+                    using (OpenPage p = new OpenPage())
+                    {
+                        FlexGrid d = ApplyDialogTests.Apply<BBCM020_GetISU_REQ_Data>(p, "LISU_REQ", 1, "W100", "oREQ_DT", "_flexISU_REQ_LIST");
+                        Assert.Equal(cust + "|IR202403000001|적용되었습니다.\n", cust + "|" + d[d.Rows.Fixed, "ISUREQ_NB"] + "|" + p.Messages);
+                    }
+                }
+                finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
+            }
         }
     }
 }
