@@ -61,6 +61,7 @@ INSERT INTO MA_ITEM (CO_CD, ITEM_CD, ITEM_NM, ITEM_DC, UNIT_DC, UNITMANG_DC, UNI
  ('1000', 'ITEM-002', '스테인리스 너트', 'M10', 'EA', 'EA', 1, '0', '1', '1', '0', 'IG1', 'P01', 0, 0, 50, 0.01),
  ('1000', 'ITEM-003', '윤활유 1L', '1L 캔', 'EA', 'EA', 1, '1', '0', '0', '0', 'IG2', 'P02', 0, 0, 12000, 1.0),
  ('1000', 'ITEM-004', '작업장갑', 'L 사이즈', 'PR', 'DZ', 12, '0', '0', '0', '2', 'IG2', 'P02', 0, 0, 1000, 0.1);
+UPDATE MA_ITEM SET TRMAIN_CD = 'C002', DESIGN_NB = 'DWG-001', REMARK_DC = '도금품' WHERE CO_CD = '1000' AND ITEM_CD = 'ITEM-001';
 
 INSERT INTO SL_ITEM_UM (CO_CD, TR_CD, ITEM_CD, UM_FG, EXCH_CD, START_DT, UM, VAT_UM) VALUES
  ('1000', '',     'ITEM-001', '', 'KRW', '20200101', 150,   165),

@@ -30,6 +30,20 @@ namespace BBCM020.Tests
         }
 
         [Fact]
+        public void A_typed_item_gives_the_line_what_the_customer_takes_from_the_item()
+        {
+            foreach (string[] c in new[] { new[] { "S0742", "DUMMY1_NM", "동해상사" }, new[] { "S0742", "LD_USER_DEF_NUM1", "150.000000" },
+                                          new[] { "N6058", "DESIGN_NB", "DWG-001" }, new[] { "N5294", "REMARK_DC", "도금품" } })
+                ProcedureTests.OnVariant(c[0], p =>
+                {
+                    SaveSearchTests.NewIssue(p, "ITEM-002", 1, 1000);
+                    FlexGrid d = p.Get<FlexGrid>("_flexD");
+                    ProcedureTests.Type(d, d.Rows.Fixed, "ITEM_CD", "ITEM-001");        // main supplier C002, design, remark
+                    Assert.Equal(c[0] + c[2], c[0] + d[d.Rows.Fixed, c[1]]);
+                });
+        }
+
+        [Fact]
         public void Request_apply_runs_through_on_the_customers_that_read_order_fields()
         {
             foreach (string cust in new[] { "38728", "N5857", "N6803", "N8140", "N8892", "N3239", "N7920", "S2774", "N5918" })

@@ -19,7 +19,7 @@ namespace BBCM020.Tests
             finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
         }
 
-        static void Type(FlexGrid g, int row, string col, object text)
+        internal static void Type(FlexGrid g, int row, string col, object text)
         {
             g.Row = row;
             g.StartEditing(row, g.Cols[col].Index, text.ToString());
