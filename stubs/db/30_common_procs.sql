@@ -290,12 +290,20 @@ END //
 -- other modules' procedures that src/ calls
 -- ---------------------------------------------------------------------------------------------
 
--- sales master settings by division (lordanix/pelvonix read COUNT_RT): (lang, co, div, kinds 'TR|', '1')
+-- the customers' rates (lordanix/pelvonix take COUNT_RT % off the item's list price, BBCM020.18.cs:263):
+-- (lang, co, div, customers 'TR|…', '1'). The rates for every item (ITEM_CD ''), each with the period it holds:
+-- START_DT to the day before the next rate (END_DT), as numbers the caller's row filter compares with a date.
 CREATE PROCEDURE USP_SYMS010_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_DIV_CD VARCHAR(10),
                                     IN P_KIND VARCHAR(100), IN P_USE_YN VARCHAR(5))
 BEGIN
-    SELECT D.CO_CD, D.DIV_CD, D.DIV_NM, CAST(100 AS DECIMAL(9,4)) AS COUNT_RT
-      FROM MA_DIV D WHERE D.CO_CD = P_CO_CD AND (NULLIF(P_DIV_CD, '') IS NULL OR D.DIV_CD = P_DIV_CD);
+    SELECT R.CO_CD, R.DIV_CD, R.TR_CD, CAST(R.START_DT AS UNSIGNED) AS START_DT,
+           CAST(IFNULL((SELECT DATE_FORMAT(MIN(N.START_DT) - INTERVAL 1 DAY, '%Y%m%d') FROM SL_TRADE_ITEM_RT N
+                         WHERE N.CO_CD = R.CO_CD AND N.TR_CD = R.TR_CD AND N.ITEM_CD = '' AND N.DIV_CD = R.DIV_CD
+                           AND N.START_DT > R.START_DT), '99991231') AS UNSIGNED) AS END_DT, R.COUNT_RT
+      FROM SL_TRADE_ITEM_RT R
+     WHERE R.CO_CD = P_CO_CD AND R.ITEM_CD = '' AND FIND_IN_SET(R.TR_CD, REPLACE(P_KIND, '|', ',')) > 0
+       AND (R.DIV_CD = '' OR NULLIF(P_DIV_CD, '') IS NULL OR R.DIV_CD = P_DIV_CD)
+     ORDER BY R.DIV_CD DESC, R.START_DT DESC;
 END //
 
 -- daldabex start-up: customers that receive issues as stock receipts (none in the stand-in data model)
@@ -396,7 +404,7 @@ SELECT I.CO_CD, I.ITEM_CD, I.ITEM_NM, I.ITEM_DC, IFNULL(I.PRTITEM_NM, I.ITEM_NM)
        I.PLN_CD, I.TRMAIN_CD, I.PACK_SO_QT, I.PACK_SO_RT, I.PACK_PO_QT, I.PACK_PO_RT, I.STD_UM, I.WEIGHT_QT,
        CAST(NULL AS CHAR(10)) AS UM_FG, CAST(NULL AS CHAR(50)) AS UM_NM, I.USE_YN, I.USER_DEF_NB1,
        I.STD_UM AS SALE_UM, I.STD_UM * (1 + IFNULL(V.VAT_RT, 0) / 100) AS SALEVAT_UM,
-       I.STD_UM AS STANDARD_UM, TM.TR_NM AS TRMAIN_NM, I.DESIGN_NB, I.REMARK_DC
+       I.STD_UM AS STANDARD_UM, I.STD_UM AS LNSP_UM, TM.TR_NM AS TRMAIN_NM, I.DESIGN_NB, I.REMARK_DC, I.DENSTY_QT, I.LENGTH_QT
   FROM MA_ITEM I LEFT JOIN MA_ITEMGRP G ON G.CO_CD = I.CO_CD AND G.ITEMGRP_CD = I.ITEMGRP_CD
                  LEFT JOIN MA_TRADE TM ON TM.CO_CD = I.CO_CD AND TM.TR_CD = I.TRMAIN_CD
                  LEFT JOIN MA_CODE V ON V.CO_CD = I.CO_CD AND V.FIELD_CD = 'VAT_FG_13' AND V.CODE = I.VAT_FG;
