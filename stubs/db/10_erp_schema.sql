@@ -169,6 +169,7 @@ CREATE TABLE MA_ITEM (
     DENSTY_QT    DECIMAL(19,6) NOT NULL DEFAULT 0, LENGTH_QT DECIMAL(19,6) NOT NULL DEFAULT 0,   -- density, length (weight = qty × both / 1000)
     USER_DEF_NB1 DECIMAL(19,6) NULL,                -- user number 1 (renveza: pieces per unit, P_UNITCHNG_NB)
     DESIGN_NB    VARCHAR(50)  NULL, REMARK_DC VARCHAR(200) NULL,   -- design number (garnotra), remark (mellevia) a new line takes
+    WIDTH_QT     DECIMAL(19,6) NOT NULL DEFAULT 0, VOLUME_QT DECIMAL(19,6) NOT NULL DEFAULT 0,   -- width (elvetra, LORBENIX), volume (valrinor)
     USE_YN       CHAR(1)      NOT NULL DEFAULT '1',
     PRIMARY KEY (CO_CD, ITEM_CD)
 );
