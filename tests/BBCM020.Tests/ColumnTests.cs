@@ -35,13 +35,15 @@ namespace BBCM020.Tests
             foreach (string[] c in new[] { new[] { "S0742", "DUMMY1_NM", "동해상사" }, new[] { "S0742", "LD_USER_DEF_NUM1", "150.000000" },
                                           new[] { "N6058", "DESIGN_NB", "DWG-001" }, new[] { "N5294", "REMARK_DC", "도금품" },
                                           new[] { "S3380", "ISU_UM", "142.500000" }, new[] { "03527", "SITEM_DENSTY_QT", "2.500000" },
-                                          new[] { "N2386", "SITEM_WIDTH_QT", "1.20" }, new[] { "31804", "SITEM_VOLUME_QT", "0.30" } })
+                                          new[] { "N2386", "SITEM_WIDTH_QT", "1.20" }, new[] { "31804", "SITEM_VOLUME_QT", "0.30" },
+                                          new[] { "30891", "SNUMBER_NM", "완성품(외주)창고" } })
                 ProcedureTests.OnVariant(c[0], p =>
                 {
                     SaveSearchTests.NewIssue(p, "ITEM-002", 1, 1000);
                     FlexGrid d = p.Get<FlexGrid>("_flexD");
-                    ProcedureTests.Type(d, d.Rows.Fixed, "ITEM_CD", "ITEM-001");        // supplier C002, design, remark, density, width, volume; lordanix: 150 less C001's 5 %
-                    Assert.Equal(c[0] + c[2], c[0] + d[d.Rows.Fixed, c[1]]);
+                    p.Messages = "";
+                    ProcedureTests.Type(d, d.Rows.Fixed, "ITEM_CD", "ITEM-001");   // ITEM-001: supplier C002, design, remark, sizes; lordanix: 150 less C001 5 %
+                    Assert.Equal(c[0] + c[2], c[0] + d[d.Rows.Fixed, c[1]] + p.Messages);
                 });
         }
 
