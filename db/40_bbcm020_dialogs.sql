@@ -1576,11 +1576,13 @@ END //
 
 -- miridex price rows (BBCM020.19.cs:413), 8 parameters: lang, co, TR_CD, VAT_FG, ITEM_CD, ISU_DT, CUST_FG (not kept
 -- on the stand-in prices), UM_FG (empty = every kind) → UM_FG, UM_FG_NM, UNIT_UM (excl. VAT), VAT_UM (by VAT_FG):
--- the newest price per kind, the customer's before the general one
+-- the newest price per kind, the customer's before the general one; the dialog's 단가/마진 columns are the price
+-- before VAT (BEFORE_VAT_UM) and what VAT_UM adds to it (MARJIN_UM)
 CREATE PROCEDURE USP_BBCM020_CALDATRO_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_TR_CD VARCHAR(20),
         IN P_VAT_FG VARCHAR(5), IN P_ITEM_CD VARCHAR(30), IN P_ISU_DT VARCHAR(8), IN P_CUST_FG VARCHAR(10), IN P_UM_FG VARCHAR(10))
 BEGIN
-    SELECT X.UM_FG, C.NAME AS UM_FG_NM, X.UM AS UNIT_UM,
+    SELECT X.UM_FG, C.NAME AS UM_FG_NM, X.UM AS UNIT_UM, X.UM AS BEFORE_VAT_UM,
+           CAST(X.UM * FN_BBCM020_VAT_RT(P_CO_CD, P_VAT_FG) AS DECIMAL(19,6)) AS MARJIN_UM,
            CAST(X.UM * (1 + FN_BBCM020_VAT_RT(P_CO_CD, P_VAT_FG)) AS DECIMAL(19,6)) AS VAT_UM, X.TR_CD, X.START_DT
       FROM (SELECT U.*, ROW_NUMBER() OVER (PARTITION BY U.UM_FG ORDER BY (U.TR_CD <> '') DESC, U.START_DT DESC) AS RN
               FROM SL_ITEM_UM U
