@@ -13,12 +13,18 @@ namespace BBCM020.Tests
         /// <summary>Right click on the grid body as the grid raises it; clicks the item of that name.</summary>
         internal static void Click(OpenPage p, FlexGrid flex, string name)
         {
+            ToolStripItem item = Find(Open(flex).Items, name);
+            Assert.True(item.Enabled, name);   // a disabled item's click would do nothing
+            item.PerformClick();
+        }
+
+        /// <summary>The grid's body menu: its context-menu event raised with a new menu.</summary>
+        internal static ContextMenuStrip Open(FlexGrid flex)
+        {
             ContextMenuStrip strip = new ContextMenuStrip();
             ((Delegate)typeof(FlexGrid).GetField("ContextMenuCustomAdd", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(flex))
                 .DynamicInvoke(flex, new Selneza.Asp.Windows.OneControls.Context.GridContextEventArgs { ContextMode = Selneza.Asp.Windows.OneControls.Context.ContextMode.Body, GridContext = strip });
-            ToolStripItem item = Find(strip.Items, name);
-            Assert.True(item.Enabled, name);   // a disabled item's click would do nothing
-            item.PerformClick();
+            return strip;
         }
 
         static ToolStripItem Find(ToolStripItemCollection items, string name)
@@ -34,16 +40,12 @@ namespace BBCM020.Tests
         /// <summary>Presses OK on the next modal window (the help opened by a menu item).</summary>
         internal static void OkOnNextDialog()
         {
-            EventHandler idle = null;
-            idle = delegate
+            OpenPage.OnModal(f =>
             {
-                foreach (Form f in Application.OpenForms)
-                    if (f.Modal)
-                        foreach (Control c in f.Controls)
-                            foreach (Control b in c.Controls)
-                                if (b is Button && b.Text == "확인") { Application.Idle -= idle; ((Button)b).PerformClick(); return; }
-            };
-            Application.Idle += idle;
+                foreach (Control c in f.Controls)
+                    foreach (Control b in c.Controls)
+                        if (b is Button && b.Text == "확인") { ((Button)b).PerformClick(); return; }
+            });
         }
 
         // the line columns the page excludes from the copy or forces (BBCM020.10.cs, LDELIVER_COPY)

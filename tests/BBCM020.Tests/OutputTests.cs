@@ -46,24 +46,10 @@ namespace BBCM020.Tests
 
         static Button Button(Form f, string name) { return (Button)f.Controls.Find(name, true)[0]; }
 
-        /// <summary>Runs act on the next modal window the page opens.</summary>
-        static void OnModal(Action<Form> act)
-        {
-            EventHandler idle = null;
-            idle = delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.Modal && f.Visible) { Application.Idle -= idle; act(f); return; }
-            };
-            Application.Idle += idle;
-        }
-
-        /// <summary>Right click on the grid body: the grid's context-menu event with a new menu; clicks the item whose text starts so.</summary>
+        /// <summary>Right click on the grid body; clicks the item whose text starts so.</summary>
         static void Menu(FlexGrid flex, string text)
         {
-            ContextMenuStrip strip = new ContextMenuStrip();
-            ((Delegate)typeof(FlexGrid).GetField("ContextMenuCustomAdd", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(flex))
-                .DynamicInvoke(flex, new Selneza.Asp.Windows.OneControls.Context.GridContextEventArgs { ContextMode = Selneza.Asp.Windows.OneControls.Context.ContextMode.Body, GridContext = strip });
+            ContextMenuStrip strip = MenuTests.Open(flex);
             ToolStripMenuItem added = strip.Items.OfType<ToolStripMenuItem>().Last(i => i.DropDownItems.Count > 0);
             added.DropDownItems.OfType<ToolStripItem>().First(i => i.Text.StartsWith(text)).PerformClick();
         }
@@ -72,7 +58,7 @@ namespace BBCM020.Tests
         static string Shown(FlexGrid flex, string text)
         {
             string rows = null;
-            OnModal(f =>
+            OpenPage.OnModal(f =>
             {
                 DataGridView g = f.Controls.OfType<DataGridView>().Single();
                 rows = string.Join("\n", ((DataTable)g.DataSource).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
@@ -97,7 +83,7 @@ namespace BBCM020.Tests
                 Assert.Equal(new[] { 1m, 1m, 0m }, new[] { a, b, c }.Select(n => Convert.ToDecimal(h[Row(h, n), "PRT_NB"])));
 
                 h.Row = Row(h, b);
-                OnModal(f =>
+                OpenPage.OnModal(f =>
                 {
                     f.Controls.OfType<NumericUpDown>().Single().Value = 2;
                     Button(f, "btnExcel").PerformClick();
@@ -181,7 +167,7 @@ namespace BBCM020.Tests
                     foreach (string locked in new[] { "PJ-2024-01", "" })
                     {
                         d.GetDataRow(l)["BEFORE_PJT_CD"] = locked;
-                        OnModal(f =>
+                        OpenPage.OnModal(f =>
                         {
                             DataGridView g = f.Controls.OfType<DataGridView>().Single();
                             g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CODE"].Value.ToString() == "PJ-2024-02").Cells["CODE"];

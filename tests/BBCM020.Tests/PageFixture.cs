@@ -106,6 +106,18 @@ namespace BBCM020.Tests
             t.Start();
         }
 
+        /// <summary>Runs act on the next modal window the page opens.</summary>
+        public static void OnModal(Action<Form> act)
+        {
+            EventHandler idle = null;
+            idle = delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.Modal && f.Visible) { Application.Idle -= idle; act(f); return; }
+            };
+            Application.Idle += idle;
+        }
+
         /// <summary>A field or control of a dialog.</summary>
         public static T Field<T>(object o, string name)
         {
