@@ -51,14 +51,7 @@ namespace BBCM020.Tests
         internal static void SetSysCfg(string code, string value)
         {
             OpenPage.SetSdbCfg("CUST_CD", "");      // a fresh database first
-            using (var con = new MySqlConnector.MySqlConnection(Host.Program.Setting("ConnectionString")))
-            using (var cmd = new MySqlConnector.MySqlCommand("UPDATE SY_SYS_CFG SET CFG_VALUE = @v WHERE MODULE_CD = 'L' AND CFG_CD = @c", con))
-            {
-                con.Open();
-                cmd.Parameters.AddWithValue("@v", value);
-                cmd.Parameters.AddWithValue("@c", code);
-                cmd.ExecuteNonQuery();
-            }
+            OpenPage.Execute("UPDATE SY_SYS_CFG SET CFG_VALUE = @p0 WHERE MODULE_CD = 'L' AND CFG_CD = @p1", value, code);
         }
 
         [Fact]

@@ -111,13 +111,7 @@ namespace BBCM020.Tests
             {
                 string a = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
                 string b = SaveSearchTests.NewIssue(p, "ITEM-002", 2, 200);
-                using (var con = new MySqlConnector.MySqlConnection(Host.Program.Setting("ConnectionString")))
-                using (var cmd = new MySqlConnector.MySqlCommand("UPDATE LS_ISU_H SET TR_CD = 'C002' WHERE ISU_NB = @nb", con))
-                {
-                    con.Open();
-                    cmd.Parameters.AddWithValue("@nb", b);
-                    cmd.ExecuteNonQuery();
-                }
+                OpenPage.Execute("UPDATE LS_ISU_H SET TR_CD = 'C002' WHERE ISU_NB = @p0", b);
                 FlexGrid h = Check(p, a, b);
 
                 p.Press("_btnEmail");

@@ -73,13 +73,17 @@ namespace BBCM020.Tests
         public static void SetSdbCfg(string key, string value)
         {
             if (!s_fresh) FreshDatabase();
+            Execute("UPDATE SY_SDB_CFG SET CFG_VALUE = @p0 WHERE CO_CD = @p1 AND CFG_KEY = @p2", value, Host.Program.Setting("CompanyCode"), key);
+        }
+
+        /// <summary>Runs one statement on the database, values as @p0, @p1, ….</summary>
+        public static void Execute(string sql, params object[] values)
+        {
             using (var con = new MySqlConnector.MySqlConnection(Host.Program.Setting("ConnectionString")))
-            using (var cmd = new MySqlConnector.MySqlCommand("UPDATE SY_SDB_CFG SET CFG_VALUE = @v WHERE CO_CD = @co AND CFG_KEY = @k", con))
+            using (var cmd = new MySqlConnector.MySqlCommand(sql, con))
             {
                 con.Open();
-                cmd.Parameters.AddWithValue("@v", value);
-                cmd.Parameters.AddWithValue("@co", Host.Program.Setting("CompanyCode"));
-                cmd.Parameters.AddWithValue("@k", key);
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
                 cmd.ExecuteNonQuery();
             }
         }
