@@ -54,7 +54,7 @@ namespace BBCM020.Tests
                 using (OpenPage p = new OpenPage())
                 {
                     string other = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
-                    SaveSearchTests.NewIssue(p, "ITEM-003", 2, 1000);
+                    SaveSearchTests.NewIssue(p, "ITEM-002", 2, 1000);
                     string today = DateTime.Today.ToString("yyyyMMdd");
                     OpenPage.OnDialog<BBCM020_DANGA_CHANGE>(dlg =>
                     {
@@ -62,9 +62,9 @@ namespace BBCM020.Tests
                         OpenPage.Field<L_Date_Date>(dlg, "oISU_DT").BControlText = today;
                         OpenPage.Field<L_Text_Button_Text>(dlg, "oTR_CD").AControlText = "C001";
                         L_Text_Button_Text item = OpenPage.Field<L_Text_Button_Text>(dlg, "oITEM_CD");     // typed, then Enter: the code help finds it
-                        item.AControl.Focus(); item.AControl.Text = "ITEM-003"; item.AControl.Modified = true;
+                        item.AControl.Focus(); item.AControl.Text = "ITEM-002"; item.AControl.Modified = true;
                         OpenPage.Field<L_CurrencyText>(dlg, "oDANGA").AControl.Focus();
-                        Assert.Equal("윤활유 1L", item.CControlText);
+                        Assert.Equal("스테인리스 너트", item.CControlText);
                         OpenPage.Field<L_CurrencyText>(dlg, "oDANGA").AControlText = "2500";
                         OpenPage.Field<Button>(dlg, "_btnOK").PerformClick();
                     });

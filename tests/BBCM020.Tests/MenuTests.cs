@@ -83,7 +83,7 @@ namespace BBCM020.Tests
                 DataTable lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", second, null);
                 Assert.Single(lines.Rows);
                 Assert.Equal("ITEM-001", lines.Rows[0]["ITEM_CD"].ToString());
-                Assert.Equal(3m, Convert.ToDecimal(lines.Rows[0]["ISU_QT"]));
+                Assert.Equal(300m, Convert.ToDecimal(lines.Rows[0]["ISU_QT"]));      // 3 BOX of 100 EA
             }
         }
     

@@ -76,7 +76,7 @@ namespace BBCM020.Tests
             {
                 string a = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
                 string b = SaveSearchTests.NewIssue(p, "ITEM-002", 2, 200);
-                string c = SaveSearchTests.NewIssue(p, "ITEM-003", 1, 300);
+                string c = SaveSearchTests.NewIssue(p, "ITEM-004", 1, 300);
                 FlexGrid h = Check(p, a, b);
                 p.Page.RunToolBar("PRINT");
                 p.Page.RunToolBar("SELECT");

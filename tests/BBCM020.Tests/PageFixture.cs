@@ -64,6 +64,45 @@ namespace BBCM020.Tests
             throw new MissingMethodException(method);
         }
 
+        /// <summary>Keys and clicks as a user gives them: xdotool commands (e.g. "key Return", "type C001") to the display,
+        /// then the window's events run.</summary>
+        public static void User(string commands)
+        {
+            System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo("xdotool", commands);
+            psi.UseShellExecute = false;
+            using (System.Diagnostics.Process x = System.Diagnostics.Process.Start(psi)) x.WaitForExit();
+            for (int i = 0; i < 4; i++) { System.Threading.Thread.Sleep(15); Application.DoEvents(); }
+        }
+
+        public static void Keys(string keys) { User("key " + keys); }
+        public static void Type(string text) { User("type '" + text + "'"); }
+
+        /// <summary>A click on the control at a point of it (its middle when none is given); a box control is clicked in its text box.</summary>
+        public static void Click(Control c, int button = 1, System.Drawing.Point? at = null)
+        {
+            if (at == null)
+                foreach (Control t in Descendants(c))
+                    if (t is TextBoxBase && t.Visible) { c = t; break; }
+            System.Drawing.Point p = c.PointToScreen(at ?? new System.Drawing.Point(c.Width / 2, c.Height / 2));
+            User("mousemove " + p.X + " " + p.Y + " click " + button);
+        }
+
+        /// <summary>A click on a grid's cell (row, column name).</summary>
+        public static void ClickCell(C1.Win.C1FlexGrid.C1FlexGrid g, int row, string col, int button = 1)
+        {
+            System.Drawing.Rectangle r = g.GetCellRect(row, g.Cols.IndexOf(col));
+            Click(g, button, new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2));
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                yield return k;
+                foreach (Control d in Descendants(k)) yield return d;
+            }
+        }
+
         public static DataTable Query(string sp, params object[] args)
         {
             return (DataTable)IGlobal.IMFrame.Invoke(sp, args);

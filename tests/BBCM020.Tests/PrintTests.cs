@@ -19,7 +19,7 @@ namespace BBCM020.Tests
             {
                 string a = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
                 string b = SaveSearchTests.NewIssue(p, "ITEM-002", 2, 200);
-                string c = SaveSearchTests.NewIssue(p, "ITEM-003", 1, 300);
+                string c = SaveSearchTests.NewIssue(p, "ITEM-004", 1, 300);
                 p.Page.RunToolBar("SELECT");
 
                 p.Page.RunToolBar("PRINT");
@@ -38,7 +38,7 @@ namespace BBCM020.Tests
                 Assert.Contains(b, text);
                 Assert.DoesNotContain(c, text);
                 Assert.Contains("ITEM-002", text);
-                Assert.DoesNotContain("ITEM-003", text);
+                Assert.DoesNotContain("ITEM-004", text);
             }
             Environment.SetEnvironmentVariable("BBCM020_OutputDir", null);
         }

@@ -35,7 +35,7 @@ namespace BBCM020.Tests
                 RoundedButton b = p.Get<RoundedButton>("_btnJaego");
                 Assert.True(b.Parent.ClientRectangle.Contains(b.Bounds) && b.Parent.Parent.ClientRectangle.Contains(b.Parent.Bounds));
                 b.PerformClick();
-                Assert.Equal(4997m, decimal.Parse(p.Get<L_CurrencyText>("oJaego_1").AControlText, CultureInfo.InvariantCulture));
+                Assert.Equal(4700m, decimal.Parse(p.Get<L_CurrencyText>("oJaego_1").AControlText, CultureInfo.InvariantCulture));   // 3 BOX of 100 EA
             }
         }
 

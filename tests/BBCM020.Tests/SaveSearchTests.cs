@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Xunit;
@@ -11,29 +12,35 @@ namespace BBCM020.Tests
     {
         internal static string NewIssue(OpenPage p, string item, decimal qty, decimal price, string wh = "W100", string date = null)
         {
-            p.Get<L_Text_Button_Text>("oWH_CD").AControlText = wh;
+            L_Text_Button_Text box = p.Get<L_Text_Button_Text>("oWH_CD");
+            if (box.AControlText != wh) { OpenPage.Click(box); OpenPage.Keys("End shift+Home"); OpenPage.Type(wh); OpenPage.Keys("Tab"); }
             p.Page.RunToolBar("SELECT");
             FlexGrid h = p.Get<FlexGrid>("_flexH");
             FlexGrid d = p.Get<FlexGrid>("_flexD");
             int r = h.Rows.Count - 1;
             Assert.Equal(CHECK_STATE.UNCHECKED, h.GetCheckState(r));
-            h[r, "ISU_DT"] = date ?? DateTime.Today.ToString("yyyyMMdd");
-            h[r, "TR_CD"] = "C001";
-            h[r, p.Page.CL("ATTR_NM")] = "고객1";
-            h[r, "SO_FG"] = "0";
-            h[r, "PROC_FG"] = "0";
-            h[r, "VAT_FG"] = "0";
-            h[r, "UMVAT_FG"] = "0";
+            OpenPage.ClickCell(h, r, "ISU_DT");
+            OpenPage.Type(date ?? DateTime.Today.ToString("yyyyMMdd"));
+            OpenPage.Keys("Return");
+            OpenPage.Type("C001");                                          // 고객: its name, 납품처 and 담당자 come with it
+            OpenPage.Keys("Return");
+            foreach (string c in new[] { "SO_FG", "PROC_FG", "VAT_FG", "UMVAT_FG" })      // 출고구분, 마감, 과세구분, 단가구분: the first choice
+            {
+                OpenPage.ClickCell(h, r, c);
+                OpenPage.Keys("F2 Down Return");
+            }
             Assert.Equal(CHECK_STATE.CHECKED, h.GetCheckState(r));
-
-            p.Call("_flex_AddNewRow", d, false);
+            int lines = d.Rows.Count;
+            for (int i = 0; i < 8 && d.Rows.Count == lines; i++) OpenPage.Keys("Return");   // Enter on the last column: a line
+            OpenPage.Type(item);                                           // 품번: name, unit, price and location
+            OpenPage.Keys("Return");
             int l = d.Rows.Count - 1;
-            d[l, "ITEM_CD"] = item;
-            d[l, "LC_CD"] = wh == "W200" ? "L210" : "L110";
-            d[l, "SO_QT"] = qty;
-            d[l, "ISU_QT"] = qty;
-            d[l, "ISU_UM"] = price;
-            ((Selneza.Asp.Pages.Common.BPM.BPM_Calc)p.Call("GetCalc", d)).Calc(d.GetDataRow(l));
+            OpenPage.ClickCell(d, l, "SO_QT");                             // 주문단위수량
+            OpenPage.Type(qty.ToString(CultureInfo.InvariantCulture));
+            OpenPage.Keys("Return");
+            OpenPage.ClickCell(d, l, d.Cols.IndexOf("DSP_UM") >= 0 ? "DSP_UM" : "ISU_UM");       // 단가
+            OpenPage.Type(price.ToString(CultureInfo.InvariantCulture));
+            OpenPage.Keys("Return");
             return SaveAtPrompt(p, r);
         }
 

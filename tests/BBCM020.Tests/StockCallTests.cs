@@ -36,7 +36,7 @@ namespace BBCM020.Tests
                 decimal before = ShownStock(p);
                 SaveSearchTests.NewIssue(p, "ITEM-004", 2, 100);
                 SelectIssue(p, first);
-                Assert.Equal(before - 2, ShownStock(p));
+                Assert.Equal(before - 24, ShownStock(p));          // 2 DZ of 12 PR
             }
         }
 

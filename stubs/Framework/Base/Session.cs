@@ -369,7 +369,8 @@ namespace Selneza.Asp.Windows.Base
     /// <summary>Rounding of the company settings: the setting's digits, half away from zero unless Floor/Ceil is asked.</summary>
     public partial class SCalculator
     {
-        public enum Rfg { Ceil, Floor, FLOOR = Floor }
+        /// <summary>In the order of the page's rounding options: 반올림, 절사, 절상.</summary>
+        public enum Rfg { Round, Floor, Ceil, FLOOR = Floor }
 
         public decimal GetFloorCeilToDecimal(object module, object code, object value)
         {
@@ -380,6 +381,7 @@ namespace Selneza.Asp.Windows.Base
         public decimal GetFloorCeilToDecimal(string module, string code, decimal value, Rfg rfg) { return GetFloorCeilToDecimal(value, Digits(module, code), rfg); }
         public decimal GetFloorCeilToDecimal(decimal value, int digits, Rfg rfg)
         {
+            if (rfg == Rfg.Round) return GetFloorCeilToDecimal(value, digits);
             decimal scale = (decimal)Math.Pow(10, digits);
             return (rfg == Rfg.Ceil ? Math.Ceiling(value * scale) : Math.Floor(value * scale)) / scale;
         }

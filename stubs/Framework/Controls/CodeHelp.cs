@@ -208,7 +208,6 @@ namespace Selneza.Asp.Windows.BpControls
             _grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             _grid.MultiSelect = false;
             _grid.RowHeadersVisible = false;
-            _grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;   // each column as wide as its texts
             _grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) Pick(); };
 
             Controls.Add(_grid);
@@ -229,6 +228,12 @@ namespace Selneza.Asp.Windows.BpControls
                     _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = dc.ColumnName, Name = dc.ColumnName,
                         HeaderText = dc.Ordinal == code ? "코드" : dc.Ordinal == name ? "명칭" : dc.ColumnName });
             _grid.DataSource = rows;
+            foreach (DataGridViewColumn c in _grid.Columns)      // each column as wide as its texts (Mono's own sizing reads the header alone)
+            {
+                int w = TextRenderer.MeasureText(c.HeaderText, _grid.Font).Width;
+                foreach (DataRow r in rows.Rows) w = Math.Max(w, TextRenderer.MeasureText(Convert.ToString(r[c.DataPropertyName]), _grid.Font).Width);
+                c.Width = w + 10;
+            }
         }
 
         private void Search()
