@@ -2,12 +2,16 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
+using Selneza.Asp.Windows;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.SMS;
 using Selneza.Asp.Windows.FaxSms;
 using C1.Win.C1FlexGrid;
 
+using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.Asp.Windows.OneControls.FlexGrids.Events;
 using Selneza.Asp.Windows.BpControls;
 
 using Selneza.Asp.Pages.Common;

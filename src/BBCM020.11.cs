@@ -9,6 +9,7 @@ using Selneza.Asp.Windows.Base;
 
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
+using C1.Win.C1FlexGrid;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using HelpEventArgs = Selneza.Asp.Windows.BpControls.HelpEventArgs;

@@ -7,6 +7,7 @@ using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
+using Selneza.BCL.Util;
 
 namespace Selneza.Asp.Pages.Business
 {

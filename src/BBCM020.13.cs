@@ -9,6 +9,7 @@ namespace Selneza.Asp.Pages.Business
     using Selneza.Asp.Pages.Common;
     using Selneza.Asp.Pages.Common.BPM;
     using Selneza.Asp.Windows.Base;
+    using Selneza.Asp.Windows.Forms;
     using Selneza.Asp.Windows.OneControls;
     using Selneza.Asp.Windows.OneControls.FlexGrids;
     using Selneza.Asp.Windows.BpControls;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
+using Selneza.BCL.Windows.Controls;
 using C1.Win.C1FlexGrid;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.OneControls.FlexGrids;

@@ -4,10 +4,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
+using Selneza.Asp.Windows.SMS;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.BCL.Util;
 using Selneza.BCL.Util.Common;
 
 using LangUtil = Selneza.Asp.Pages.Common.LangUtil;
@@ -18,6 +21,7 @@ using GlobalConfig = Selneza.Asp.Windows.Base.IGlobal.GlobalConfig;
 using Selneza.Asp.Pages.Common.BPM;
 
 using Selneza.Asp.Pages.Common;
+using Melralia.SELNEZA.ICube.Service.Message;
 
 using ICM = System.Collections.Generic.Dictionary<string, string>;
 #endregion using

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 using static Selneza.Asp.Windows.Forms.Msg;
 using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;

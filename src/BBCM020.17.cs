@@ -2,16 +2,19 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
+using Selneza.Asp.Windows.Base;
 using C1.Win.C1FlexGrid;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using static Selneza.Asp.Windows.Base.SCalculator;
 using Selneza.Asp.Windows.Forms;
+using Selneza.BCL.Util;
 using Selneza.BCL.Util.ICube;
 
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
+using Selneza.Asp.Pages.Business;
 using Selneza.Asp.Windows.Base.Events;
 using static Selneza.Asp.Windows.Base.IGlobal;
 

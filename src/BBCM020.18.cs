@@ -21,6 +21,7 @@ using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Pages.Common;
 
+using Selneza.BCL.Util.ICube;
 
 using C1.Win.C1FlexGrid;
 

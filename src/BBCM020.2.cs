@@ -6,11 +6,14 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 
 using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
+using Selneza.Asp.Windows.BpControls;
 using Selneza.BCL.Windows.Controls;
 using Selneza.BCL.Windows.Controls.Controls.Container;
+using Selneza.BCL.Util;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using System.Data.OleDb;
 

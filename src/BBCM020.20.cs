@@ -4,12 +4,15 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using Selneza.Asp.Windows.Forms;
+using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 
 using Selneza.Asp.Windows.Base;
 using static Selneza.Asp.Windows.Base.IGlobal;
+using Selneza.Asp.Windows.Base.TitleBar;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Pages.Common;
+using Selneza.BCL.Util.Common;
 using Selneza.BCL.Windows.Controls;
 using C1.Win.C1FlexGrid;
 

@@ -9,6 +9,7 @@ using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.BCL.Util;
 using Melralia.SELNEZA.ICube.Service.Message;
 #endregion Using Directives

@@ -1,3 +1,4 @@
+using Selneza.Asp.Windows.Forms;
 using System.Windows.Forms;
 using Selneza.BCL.Windows.Controls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;

@@ -4,8 +4,11 @@ using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Forms;
+using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.OneGrids;
+using Selneza.BCL;
 using Selneza.BCL.Windows.Controls;
+using Selneza.Asp.Windows.FaxSms;
 using TextBoxBase = Selneza.BCL.Windows.Controls.TextBoxBase;
 
 namespace Selneza.Asp.Pages.Business

@@ -8,11 +8,14 @@ using System.Windows.Forms;
 #endregion
 
 #region USING DASS문
+using C1.Win.C1FlexGrid;
 using Selneza.BCL.Windows.Controls;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
+using Selneza.Asp.Windows.OneControls.OneGrids;
 using Image = System.Drawing.Image;
 using LangUtil = Selneza.Asp.Pages.Common.LangUtil;
+using Melralia.SELNEZA.ICube.Service.Message;
 
 #endregion
 

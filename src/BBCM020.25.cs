@@ -1,6 +1,7 @@
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
+using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Melralia.SELNEZA.ICube.Service.Message;
 

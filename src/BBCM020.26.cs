@@ -8,6 +8,7 @@ using Selneza.Asp.Windows.Base;
 
 using System.Drawing;
 using Selneza.Asp.Pages.Common;
+using Selneza.BCL.Windows.Controls;
 using C1.Win.C1FlexGrid;
 
 

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 
 using Selneza.Asp.Windows.Forms;
+using Selneza.BCL.Util;
 using Selneza.BCL.Windows.Controls;
 
 namespace Selneza.Asp.Pages.Business

@@ -1,12 +1,16 @@
+using Melralia.SELNEZA.ICube.Service.Message;
 using C1.Win.C1FlexGrid;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Forms;
 using static Selneza.Asp.Windows.Forms.Msg;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.BCL.Util;
 using Selneza.BCL.Util.ICube;
+using Selneza.BCL.Windows.Controls;
 using System;
 using System.Data;
 using System.Windows.Forms;

@@ -6,9 +6,12 @@ using C1.Win.C1FlexGrid;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.BpControls;
+using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.BCL.Windows.Controls;
 using Selneza.Asp.Pages.Common.BPM;
+using Selneza.BCL.Util;
 
 
 namespace Selneza.Asp.Pages.Business

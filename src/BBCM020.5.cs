@@ -1,13 +1,17 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
+using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using static Selneza.Asp.Windows.OneControls.FlexGrids.MergeSort;
+using Selneza.Asp.Windows.OneControls.OneGrids;
 
 using C1.Win.C1FlexGrid;
+using Selneza.Asp.Windows.Base;
 
 using Selneza.Asp.Pages.Common.BPM;
+using Selneza.BCL.Util;
 using System.Data.Common;
 using Selneza.Asp.Windows.SMS;
 using Selneza.Asp.Windows.FaxSms;

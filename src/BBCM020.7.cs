@@ -24,6 +24,7 @@ namespace Selneza.Asp.Pages.Business
     using Selneza.Asp.Windows.Base;
     using Selneza.Asp.Windows.Forms;
     using Selneza.Asp.Windows.OneControls.FlexGrids;
+    using Selneza.BCL.Util.Common;
 
     #endregion
 

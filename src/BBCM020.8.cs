@@ -3,11 +3,13 @@ using System.Data;
 using System.Windows.Forms;
 
 using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids.Events;
 using Selneza.Asp.Windows.OneControls.OneGrids;
+using Selneza.Asp.Windows.SMS;
 using Selneza.Asp.Windows.FaxSms;
 using Selneza.Asp.Pages.Common;
 using Selneza.BCL.Windows.Controls;

@@ -9,6 +9,7 @@ using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using static Selneza.Asp.Windows.OneControls.FlexGrids.MergeSort;
+using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.BCL.Util.Common;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;

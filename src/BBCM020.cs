@@ -1,16 +1,21 @@
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using C1.Win.C1FlexGrid;
 using Selneza.BCL.Windows.Controls;
 using Selneza.BCL.Windows.Controls.Controls.Container;
 using Selneza.Asp.Windows.Base.TitleBar;
+using Selneza.BCL.Util;
 using Selneza.BCL.Util.ICube;
+using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Pages.Common.BPM;
 using System.Data;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.Asp.Pages.Business;
 
 using Selneza.Asp.Pages.Common;
+using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.FaxSms;
 using System.Drawing.Printing;
 using Melralia.SELNEZA.ICube.Service.Message;

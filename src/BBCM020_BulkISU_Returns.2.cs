@@ -4,13 +4,16 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
+using Selneza.BCL.Util;
 using Selneza.BCL.Util.ICube;
 
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.BpControls;
+using Selneza.Asp.Windows.SMS;
 using Selneza.Asp.Windows.FaxSms;
 using Selneza.Asp.Pages.Common;
+using Selneza.Asp.Pages.Common.BPM;
 
 #endregion  //Using Directives
 

@@ -6,6 +6,7 @@ using C1.Win.C1FlexGrid;
 
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
+using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.BpControls;
@@ -13,6 +14,7 @@ using Selneza.BCL.Windows.Controls;
 
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
+using Selneza.BCL.Util;
 
 namespace Selneza.Asp.Pages.Business
 {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using Selneza.Asp.Windows.Forms;
+using Selneza.Asp.Windows.Base;
 using static Selneza.Asp.Windows.Base.IGlobal;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;

@@ -4,9 +4,12 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
+using Selneza.BCL;
 using Selneza.BCL.Windows.Controls;
 using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Forms;
+using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;

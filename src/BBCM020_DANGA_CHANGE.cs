@@ -9,6 +9,7 @@ using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Base.Events;
 using Selneza.Asp.Windows.BpControls;
+using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
 using HelpEventArgs = Selneza.Asp.Windows.BpControls.HelpEventArgs;

@@ -8,6 +8,7 @@ using System.ComponentModel;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Base.Events;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.Asp.Windows.OneControls.FlexGrids.Events;
 using static Selneza.Asp.Windows.Forms.Msg;
 using Selneza.Asp.Pages.Common;
 using Selneza.BCL.Util.Common;

@@ -3,12 +3,14 @@ using System.ComponentModel;
 using System.Windows.Forms;
 // 사용 하고자 하는 객체에 대한 참조를 추가 합니다. (솔루션 탐색기 > 참조 > 참조 추가 메뉴 선택)
 using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls;
 using C1.Win.C1FlexGrid;
 using System.Data;
 using Selneza.BCL.Windows.Controls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.Asp.Windows.OneControls.FlexGrids.Events;
 using Selneza.Asp.Pages.Common;
 
 

@@ -3,13 +3,16 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
+using C1.Win.C1FlexGrid;
 
 using Selneza.Asp.Pages;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.BCL;
 using Selneza.BCL.Windows.Controls;
 
 namespace Selneza.Asp.Pages.Business

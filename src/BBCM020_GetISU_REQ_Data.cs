@@ -6,7 +6,9 @@ using System.Windows.Forms;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids.Events;
+using Selneza.BCL.Windows.Controls.Controls.Container;
 
 
 namespace Selneza.Asp.Pages.Business

@@ -7,14 +7,17 @@ using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Base.Events;
 
+using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids.Events;
 using Selneza.BCL.Windows.Controls;
 
 using Selneza.Asp.Pages.Common;
 
+using Selneza.Asp.Pages.Common.BPM;
 using C1.Win.C1FlexGrid;
 
+using Selneza.Asp.Pages.Business;
 
 using Selneza.BCL.Util;
 

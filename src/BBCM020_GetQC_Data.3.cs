@@ -1,4 +1,6 @@
+using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using System;

@@ -5,12 +5,15 @@ using System.ComponentModel;
 using System.Data;
 
 using C1.Win.C1FlexGrid;
+using Selneza.BCL.Util;
 using Selneza.BCL.Windows.Controls;
 using Selneza.BCL.Windows.Controls.Controls.Container;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using static Selneza.Asp.Windows.OneControls.FlexGrids.MergeSort;
+using Selneza.Asp.Pages.Common;     
 using Selneza.Asp.Pages.Common.BPM;     
 using g_LngUtil = Selneza.Asp.Pages.Common.LangUtil; 
 namespace Selneza.Asp.Pages.Business

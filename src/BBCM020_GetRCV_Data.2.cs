@@ -2,13 +2,16 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
+using Selneza.BCL;
 using Selneza.BCL.Windows.Controls;
+using Selneza.Asp.Windows;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Base.Events;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.BpControls;
 
 using Selneza.Asp.Pages.Common;
+using Selneza.Asp.Pages.Common.BPM;
 
 using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.OneGrids;

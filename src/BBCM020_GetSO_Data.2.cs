@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.BCL.Windows.Controls;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base;

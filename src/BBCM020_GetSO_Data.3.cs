@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Pages.Common;
+using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Windows;
 using Selneza.Asp.Windows.Base;
 

@@ -2,11 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;	// C1 Grid
+using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.BCL.Windows.Controls;
 using Selneza.Asp.Pages.Common;
+using Selneza.Asp.Pages.Common.BPM;
 
 namespace Selneza.Asp.Pages.Business
 {

@@ -1,5 +1,6 @@
 namespace Selneza.Asp.Pages.Business
 {
+    using C1.Win.C1FlexGrid;
     using Selneza.Asp.Pages.Common;
     using Selneza.Asp.Pages.Common.BPM;
     using Selneza.Asp.Windows.Base;
@@ -8,8 +9,10 @@ namespace Selneza.Asp.Pages.Business
     using Selneza.Asp.Windows.OneControls.OneGrids;
     using Selneza.Asp.Windows.OneControls.OneGrids.Events;
     using Selneza.Asp.Windows.Forms;
+    using Selneza.BCL.Util;
     using Selneza.BCL.Windows.Controls;
     using Selneza.BCL.Windows.Controls.Controls.Container;
+    using Melralia.SELNEZA.ICube.Service.Message;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

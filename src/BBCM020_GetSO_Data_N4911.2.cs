@@ -2,10 +2,12 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
+using Selneza.Asp.Pages.Common.BPM;
 
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.Asp.Windows.OneControls.OneGrids;
 
 using C1.Win.C1FlexGrid;
 

@@ -2,17 +2,21 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
+using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Windows.OneControls.FlexGrids.Events;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Windows.OneControls.OneGrids.Events;
 using Selneza.BCL.Windows.Controls;
+using C1.Win.C1FlexGrid;
 
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Pages.Common.BPM;
 using Selneza.Asp.Windows.BpControls;
+using Selneza.Asp.Windows.Forms;
 using Selneza.BCL.Windows.Controls;
 using System.Drawing.Printing;
 using Selneza.Asp.Pages.Common;

@@ -9,8 +9,10 @@ namespace Selneza.Asp.Pages.Business
     using Selneza.Asp.Pages.Common.BPM;
     using Selneza.Asp.Windows.BpControls;
     using Selneza.Asp.Windows.Forms;
+    using Selneza.BCL.Util;
     using Selneza.BCL.Windows.Controls;
     using Selneza.Asp.Windows.Base;
+    using Selneza.Asp.Windows.FaxSms;
     using Selneza.Asp.Windows.OneControls;
     using Selneza.Asp.Windows.OneControls.FlexGrids;
     using Selneza.Asp.Windows.OneControls.OneGrids;

@@ -7,8 +7,10 @@ using System.Windows.Forms;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Base.Events;
 using Selneza.Asp.Windows.Forms;
+using Selneza.Asp.Windows.OneControls.FlexGrids.Events;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.Asp.Pages.Common;
+using Selneza.Asp.Pages.Common.BPM;
 
 using C1.Win.C1FlexGrid;
 using Melralia.SELNEZA.ICube.Service.Message;

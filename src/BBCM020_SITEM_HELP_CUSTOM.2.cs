@@ -3,14 +3,19 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using System.Data;
 
+using Melralia.SELNEZA.ICube.Service.Message;
 using Selneza.Asp.Windows.Base;
+using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.Asp.Windows.OneControls.FlexGrids.Events;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.Asp.Windows.Forms;
+using Selneza.Asp.Windows.FaxSms;
 using C1.Win.C1FlexGrid;
 using Selneza.Asp.Pages.Common;
 
+using Selneza.BCL.Util;
 namespace Selneza.Asp.Pages.Business
 {
 	using CUSTOMIZE = BBCM020.CUSTOMIZE;

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms;
+using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.BCL.Util.ICube;
 

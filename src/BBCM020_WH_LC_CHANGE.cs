@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Selneza.Asp.Windows.Base.Events;
 using Selneza.Asp.Windows.BpControls;
+using Selneza.Asp.Windows.Forms;
 using Selneza.Asp.Windows.SMS;
 using Selneza.Asp.Windows.FaxSms;
 using Selneza.BCL;
