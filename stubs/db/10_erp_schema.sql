@@ -116,6 +116,7 @@ CREATE TABLE MA_TRADE (
     YUSIN_CTRL_FG CHAR(1)      NOT NULL DEFAULT '0',   -- over the limit: 0 pass, 1 ask, 2 block
     RCV_AM        DECIMAL(19,4) NOT NULL DEFAULT 0,    -- collected so far (reduces the balance)
     SEND_YN       CHAR(1)      NOT NULL DEFAULT '0',   -- issues are sent to the customer as receipts (daldabex)
+    INTER_RT_SLM  DECIMAL(9,4) NOT NULL DEFAULT 0,     -- NET price: discount rate in percent off the item price (talritix)
     USE_YN        CHAR(1)      NOT NULL DEFAULT '1',
     PRIMARY KEY (CO_CD, TR_CD)
 );

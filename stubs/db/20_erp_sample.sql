@@ -45,6 +45,8 @@ INSERT INTO MA_TRADE (CO_CD, TR_CD, TR_NM, TR_FG, BIZ_NB, CEO_NM, TEL_NB, FAX_NB
  ('1000', 'C002', '동해상사', '1', '234-56-78901', '김동해', '051-333-4444', '051-333-4449', 'buy@donghae.example', '부산시 해운대구 해운대로 2', 'G01', 'P02', 'S01', '001', 'A02', '1000', '1100', 'E001', 5000000, '1', '1'),
  ('1000', 'C003', '서울마트', '2', '345-67-89012', '박서울', '02-555-6666', NULL, NULL, '서울시 강남구 테헤란로 3', 'G02', NULL, NULL, '002', 'A01', '1000', '1100', 'E002', 1000000, '2', '0'),
  ('1000', 'B001', '샘플은행', '5', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 0, '0', '0');
+-- C001 buys at a NET price 10 % under the item price (talritix)
+UPDATE MA_TRADE SET INTER_RT_SLM = 10 WHERE CO_CD = '1000' AND TR_CD = 'C001';
 
 INSERT INTO MA_TRADE_SHIP (CO_CD, TR_CD, SHIP_CD, SHIP_NM, ADDR_DC, TEL_NB) VALUES
  ('1000', 'C001', 'S01', '한빛유통 본점', '서울시 중구 세종대로 1', '02-111-2222'),

@@ -312,10 +312,10 @@ BEGIN
     SELECT TR_CD, TR_NM FROM MA_TRADE WHERE CO_CD = P_CO_CD AND SEND_YN = '1';
 END //
 
--- talritix: interest rate of a customer
+-- talritix: the customer's NET price rate (percent off the item price, MA_TRADE.INTER_RT_SLM)
 CREATE PROCEDURE USP_BBCM010_SELECT_RT_N6178(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_TR_CD VARCHAR(20))
 BEGIN
-    SELECT TR_CD, CAST(0 AS DECIMAL(9,4)) AS INTER_RT_SLM FROM MA_TRADE WHERE CO_CD = P_CO_CD AND TR_CD = P_TR_CD;
+    SELECT TR_CD, INTER_RT_SLM FROM MA_TRADE WHERE CO_CD = P_CO_CD AND TR_CD = P_TR_CD;
 END //
 
 -- mivelor: price by standard (LD_USER_DEF_DC1) → UNIT_UM; the stand-in uses the general price table

@@ -1,0 +1,32 @@
+using System;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Xunit;
+
+namespace BBCM020.Tests
+{
+    // 고객사별 단가 : 품번을 입력한 행의 단가가 거래처(NET 할인율)를 따른다.
+    public class PriceTests
+    {
+        [Fact]
+        public void Talritix_line_takes_the_customers_net_rate_off_the_item_price()
+        {
+            CustomTests.CustCode("N6178");
+            try
+            {
+                using (OpenPage p = new OpenPage())
+                {
+                    SaveSearchTests.NewIssue(p, "ITEM-002", 1, 50);
+                    FlexGrid d = p.Get<FlexGrid>("_flexD");
+                    int l = d.Rows.Count - 1;                                  // the blank line after the saved one
+                    InvoiceTests.Type(d, l, "ITEM_CD", "ITEM-001");
+                    // C001's price of ITEM-001 is 140 (154 with VAT); C001 keeps a NET rate of 10 %
+                    Assert.Equal(10m, Convert.ToDecimal(d[l, "DSP_RT_SLM"]));
+                    Assert.Equal(126m, Convert.ToDecimal(d[l, "ISU_UM"]));
+                    Assert.Equal(138.6m, Convert.ToDecimal(d[l, "VAT_UM"]));
+                    Assert.Equal(126m, Convert.ToDecimal(d[l, "DSP_UM"]));
+                }
+            }
+            finally { CustomTests.CustCode(string.Empty); }
+        }
+    }
+}
