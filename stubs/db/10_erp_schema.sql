@@ -188,6 +188,18 @@ CREATE TABLE SL_ITEM_UM (
     PRIMARY KEY (CO_CD, TR_CD, ITEM_CD, UM_FG, EXCH_CD, START_DT)
 );
 
+-- sale price of an item by standard (기준 = a code of the 환종II list, the issue line's LD_USER_DEF_DC1; mivelor,
+-- sale price kind '6'), from a date, optionally for one price type (UM_FG '' = every type)
+CREATE TABLE SL_ITEM_UM_STD (
+    CO_CD       VARCHAR(10)  NOT NULL,
+    ITEM_CD     VARCHAR(30)  NOT NULL,
+    STD_CD      VARCHAR(50)  NOT NULL,
+    UM_FG       VARCHAR(10)  NOT NULL DEFAULT '',
+    START_DT    VARCHAR(8)   NOT NULL,
+    UM          DECIMAL(19,6) NOT NULL,           -- excl. VAT
+    PRIMARY KEY (CO_CD, ITEM_CD, STD_CD, UM_FG, START_DT)
+);
+
 -- projects
 CREATE TABLE MA_PJT (
     CO_CD       VARCHAR(10)  NOT NULL,

@@ -318,14 +318,19 @@ BEGIN
     SELECT TR_CD, INTER_RT_SLM FROM MA_TRADE WHERE CO_CD = P_CO_CD AND TR_CD = P_TR_CD;
 END //
 
--- mivelor: price by standard (LD_USER_DEF_DC1) → UNIT_UM; the stand-in uses the general price table
+-- mivelor: price of an item by standard (the line's LD_USER_DEF_DC1) on a date, from SL_ITEM_UM_STD (a row of the
+-- line's price type before one for every type) → UNIT_UM (the line's ISU_UM, excl. VAT), UM, VAT_UM (with the VAT of
+-- the VAT kind); no row when no price is kept for that standard (the page then sets the price to 0)
 CREATE PROCEDURE USP_BBCM010_SELECT_UNION_DANGA(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ITEM_CD VARCHAR(30),
         IN P_STD VARCHAR(50), IN P_VAT_FG VARCHAR(5), IN P_DT VARCHAR(8), IN P_UM_FG VARCHAR(10))
 BEGIN
-    SELECT IF(P_VAT_FG = '0', VAT_UM, UM) AS UNIT_UM, UM, VAT_UM
-      FROM SL_ITEM_UM
-     WHERE CO_CD = P_CO_CD AND ITEM_CD = P_ITEM_CD AND TR_CD = '' AND EXCH_CD = 'KRW' AND START_DT <= IFNULL(P_DT, '99991231')
-     ORDER BY START_DT DESC LIMIT 1;
+    SELECT U.UM AS UNIT_UM, U.UM,
+           U.UM * (1 + IFNULL((SELECT C.VAT_RT FROM MA_CODE C WHERE C.CO_CD = U.CO_CD AND C.FIELD_CD = 'VAT_FG_13'
+                                  AND C.CODE = P_VAT_FG), 0) / 100) AS VAT_UM
+      FROM SL_ITEM_UM_STD U
+     WHERE U.CO_CD = P_CO_CD AND U.ITEM_CD = P_ITEM_CD AND U.STD_CD = P_STD
+       AND U.UM_FG IN ('', IFNULL(P_UM_FG, '')) AND U.START_DT <= IFNULL(NULLIF(P_DT, ''), '99991231')
+     ORDER BY (U.UM_FG <> '') DESC, U.START_DT DESC LIMIT 1;
 END //
 
 -- the shell opening a page on a document (the caller's row): the issue header of that number

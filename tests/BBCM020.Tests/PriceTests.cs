@@ -28,5 +28,31 @@ namespace BBCM020.Tests
             }
             finally { CustomTests.CustCode(string.Empty); }
         }
+
+        [Fact]
+        public void Mivelor_lines_of_one_item_take_the_price_of_their_own_standard()
+        {
+            CustomTests.CustCode("N9295");
+            try
+            {
+                OpenPage.Execute("INSERT INTO SL_CFG (CO_CD, CFG_CD, CFG_NM, VALUE_FG) VALUES (@p0, 'UP', '단가구분', '6')",   // 단가 : 기준별
+                                 Host.Program.Setting("CompanyCode"));
+                using (OpenPage p = new OpenPage())
+                {
+                    SaveSearchTests.NewIssue(p, "ITEM-002", 1, 50);
+                    FlexGrid d = p.Get<FlexGrid>("_flexD");
+                    string[] std = { "USD", "JPY" };                           // the saved line and the blank one: a standard, then the item
+                    for (int i = 0; i < std.Length; i++)
+                    {
+                        d[d.Rows.Fixed + i, "LD_USER_DEF_DC1"] = std[i];
+                        InvoiceTests.Type(d, d.Rows.Fixed + i, "ITEM_CD", "ITEM-001");
+                    }
+                    // ITEM-001 costs 130 by standard USD and 120 by JPY (its general price is 150, C001's 140)
+                    Assert.Equal(130m, Convert.ToDecimal(d[d.Rows.Fixed, "ISU_UM"]));
+                    Assert.Equal(120m, Convert.ToDecimal(d[d.Rows.Fixed + 1, "ISU_UM"]));
+                }
+            }
+            finally { CustomTests.CustCode(string.Empty); }
+        }
     }
 }

@@ -65,23 +65,14 @@ namespace Selneza.Asp.Pages.Common.BPM
             return IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", code, value);
         }
 
-        // sales switches (SL_CFG: CFG_CD → VALUE_FG), read once per company
-        private static string s_slCfgCompany;
-        private static Dictionary<string, string> s_slCfg;
-
-        /// <summary>VALUE_FG of a sales switch (USP_COMMON_BPM_GET_SL_CFG); "0" when the switch is not set.</summary>
+        /// <summary>VALUE_FG of a sales switch (SL_CFG through USP_COMMON_BPM_GET_SL_CFG, read when asked, so a switch
+        /// changed in the database counts at once); "0" when the switch is not set.</summary>
         internal static string SlCfg(string code)
         {
-            if (s_slCfg == null || s_slCfgCompany != Co)
-            {
-                Dictionary<string, string> d = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                foreach (DataRow r in Table("USP_COMMON_BPM_GET_SL_CFG", Lang, Co).Rows)
-                    d[Str(r["CFG_CD"])] = Str(r["VALUE_FG"]);
-                s_slCfg = d;
-                s_slCfgCompany = Co;
-            }
-            string value;
-            return s_slCfg.TryGetValue(code, out value) && value.Length > 0 ? value : "0";
+            foreach (DataRow r in Table("USP_COMMON_BPM_GET_SL_CFG", Lang, Co).Rows)
+                if (string.Equals(Str(r["CFG_CD"]), code, StringComparison.OrdinalIgnoreCase) && Str(r["VALUE_FG"]).Length > 0)
+                    return Str(r["VALUE_FG"]);
+            return "0";
         }
 
         internal static int Int(string text)
