@@ -204,7 +204,8 @@ END //
 -- ---------------------------------------------------------------------------------------------
 -- credit check before a save (mellevia, dalsavan, alvazo): lang, co, div, TR_CD, issue amount, flag
 -- YUSIN_OK '1' when the customer is under credit control; JANYEO_HANDO = limit - (saved issues - collected);
--- YUSIN_CTRL_S4 what to do over the limit ('0' pass, '1' ask, '2' block); CHULGO_DAEGI pending (0 here)
+-- YUSIN_CTRL_S4 what to do over the limit ('0' pass, '1' ask, '2' block); CHULGO_DAEGI waiting to be issued: the
+-- customer's open order lines (V_BBCM020_SO_OPEN, not closed), their remaining quantity at their price, with VAT
 -- ---------------------------------------------------------------------------------------------
 CREATE PROCEDURE USP_BBCM020_SELECT_YUSIN(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_DIV_CD VARCHAR(10),
                                           IN P_TR_CD VARCHAR(20), IN P_AM DECIMAL(19,6), IN P_FLAG VARCHAR(5))
@@ -214,13 +215,17 @@ BEGIN
            CAST(IFNULL(X.ISU_AM, 0) - T.RCV_AM AS DECIMAL(19,4))   AS MISU_AM,
            CAST(T.YUSIN_LIMIT_AM - (IFNULL(X.ISU_AM, 0) - T.RCV_AM) AS DECIMAL(19,4)) AS JANYEO_HANDO,
            T.YUSIN_CTRL_FG                                         AS YUSIN_CTRL_S4,
-           CAST(0 AS DECIMAL(19,4))                                AS CHULGO_DAEGI,
+           CAST(IFNULL(W.DAEGI_AM, 0) AS DECIMAL(19,4))            AS CHULGO_DAEGI,
            CAST(IFNULL(P_AM, 0) AS DECIMAL(19,4))                  AS CHULGO_AM
       FROM MA_TRADE T
       LEFT JOIN (SELECT H.CO_CD, H.TR_CD, SUM(D.ISUH_AM) AS ISU_AM
                    FROM LS_ISU_H H JOIN LS_ISU_D D ON D.CO_CD = H.CO_CD AND D.ISU_NB = H.ISU_NB
                   WHERE H.CO_CD = P_CO_CD AND H.TR_CD = P_TR_CD
                   GROUP BY H.CO_CD, H.TR_CD) X ON X.CO_CD = T.CO_CD AND X.TR_CD = T.TR_CD
+      LEFT JOIN (SELECT V.CO_CD, V.TR_CD, SUM(FN_BBCM020_AM(V.CO_CD, 'H', V.REMAIN_QT, V.ISU_UM, V.VAT_UM, V.UMVAT_FG, V.VAT_FG)) AS DAEGI_AM
+                   FROM V_BBCM020_SO_OPEN V
+                  WHERE V.CO_CD = P_CO_CD AND V.TR_CD = P_TR_CD AND V.CLOSE_YN = '0' AND V.REMAIN_QT > 0
+                  GROUP BY V.CO_CD, V.TR_CD) W ON W.CO_CD = T.CO_CD AND W.TR_CD = T.TR_CD
      WHERE T.CO_CD = P_CO_CD AND T.TR_CD = P_TR_CD;
 END //
 

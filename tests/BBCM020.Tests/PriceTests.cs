@@ -54,5 +54,23 @@ namespace BBCM020.Tests
             }
             finally { CustomTests.CustCode(string.Empty); }
         }
+
+        [Fact]
+        public void Mellevia_over_limit_warning_shows_the_open_order_amount_waiting_to_be_issued()
+        {
+            CustomTests.CustCode("N5294");
+            try
+            {
+                OpenPage.Execute("UPDATE MA_TRADE SET YUSIN_LIMIT_AM = 1000, YUSIN_CTRL_FG = '1' WHERE CO_CD = @p0 AND TR_CD = 'C001'",   // 한도 1,000 : 넘으면 묻는다
+                                 Host.Program.Setting("CompanyCode"));
+                using (OpenPage p = new OpenPage())
+                {
+                    SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);          // 3,300 with VAT: over the limit, Yes saves it
+                    // C001's open orders: 10 × 14,000 + 500 × 50 (SO202403000001) and 3 × 11,000 (SR202403000001), with VAT
+                    Assert.Matches(@"출고대기 :\s+217,800원", p.Messages);
+                }
+            }
+            finally { CustomTests.CustCode(string.Empty); }
+        }
     }
 }
