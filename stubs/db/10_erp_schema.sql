@@ -116,6 +116,7 @@ CREATE TABLE MA_TRADE (
     YUSIN_CTRL_FG CHAR(1)      NOT NULL DEFAULT '0',   -- over the limit: 0 pass, 1 ask, 2 block
     RCV_AM        DECIMAL(19,4) NOT NULL DEFAULT 0,    -- collected so far (reduces the balance)
     SEND_YN       CHAR(1)      NOT NULL DEFAULT '0',   -- issues are sent to the customer as receipts (daldabex)
+    INTER_RT_SLM  DECIMAL(9,4) NOT NULL DEFAULT 0,     -- NET price: discount rate in percent off the item price (talritix)
     USE_YN        CHAR(1)      NOT NULL DEFAULT '1',
     PRIMARY KEY (CO_CD, TR_CD)
 );
@@ -185,6 +186,18 @@ CREATE TABLE SL_ITEM_UM (
     UM          DECIMAL(19,6) NOT NULL,           -- excl. VAT
     VAT_UM      DECIMAL(19,6) NOT NULL,           -- incl. VAT
     PRIMARY KEY (CO_CD, TR_CD, ITEM_CD, UM_FG, EXCH_CD, START_DT)
+);
+
+-- sale price of an item by standard (기준 = a code of the 환종II list, the issue line's LD_USER_DEF_DC1; mivelor,
+-- sale price kind '6'), from a date, optionally for one price type (UM_FG '' = every type)
+CREATE TABLE SL_ITEM_UM_STD (
+    CO_CD       VARCHAR(10)  NOT NULL,
+    ITEM_CD     VARCHAR(30)  NOT NULL,
+    STD_CD      VARCHAR(50)  NOT NULL,
+    UM_FG       VARCHAR(10)  NOT NULL DEFAULT '',
+    START_DT    VARCHAR(8)   NOT NULL,
+    UM          DECIMAL(19,6) NOT NULL,           -- excl. VAT
+    PRIMARY KEY (CO_CD, ITEM_CD, STD_CD, UM_FG, START_DT)
 );
 
 -- projects
