@@ -26,11 +26,13 @@ BEGIN
            H.H_USER_DEF_DC1, H.H_USER_DEF_DC2, H.H_USER_DEF_DC3,
            H.PRT_NB, H.LSTOCK_SEND_YN, H.CMA_ISU_FG, H.STOCK_FG, H.EDIT_FG, H.AUTO_FG,
            CAST((SELECT IFNULL(SUM(D.SO_QT), 0) FROM LS_ISU_D D WHERE D.CO_CD = H.CO_CD AND D.ISU_NB = H.ISU_NB) AS DECIMAL(19,6)) AS SO_QT,
-           -- seldalio's order fields the page copies onto a new header and reads for the order apply; no issue keeps them
-           CAST(NULL AS CHAR(100)) AS CMA_REMARK_DC2, CAST(NULL AS CHAR(100)) AS CMA_REMARK_DC3, CAST(NULL AS CHAR(20)) AS CMA_REMARK_DC4,
-           CAST(NULL AS CHAR(100)) AS CMA_REMARK_DC4_NM, CAST(NULL AS CHAR(100)) AS CMA_REMARK_DC5, CAST(NULL AS CHAR(100)) AS CMA_DUMMY1,
-           CAST(NULL AS CHAR(100)) AS CMA_REMARK_DC6, CAST(NULL AS CHAR(100)) AS CMA_CUST_DC,
-           CAST(NULL AS CHAR(20)) AS COM_SHIP_CD,                                                -- alvazo's, likewise
+           -- the order header fields an order apply copies onto the header (seldalio's, which it also reads for the next
+           -- apply; peltator's BR_*): those of the order of the issue's first line from an order
+           F.CMA_REMARK_DC2, F.CMA_REMARK_DC3, F.CMA_REMARK_DC4, F.CMA_REMARK_DC4_NM, F.CMA_REMARK_DC5, F.CMA_DUMMY1,
+           F.CMA_REMARK_DC6, F.CMA_CUST_DC, F.BR_EXCH_NM, F.BR_CON_CD, F.BR_CON_NM, F.BR_SO_TY, F.BR_SO_TY_NM, F.BR_SO_ST,
+           F.BR_SO_ST_NM, F.BR_FINAL_DT, F.BR_REQ_DT, F.BR_SCH_DT, F.BR_WH_CD, F.BR_WH_NM, F.BR_PO_NB, F.BR_NDTR_CD, F.BR_NDTR_NM,
+           F.BR_TITEM_CD, F.BR_RSO_NB, F.BR_RSO_LINE, F.BR_REX_CD, F.BR_PART_IN,
+           CAST(NULL AS CHAR(20)) AS COM_SHIP_CD,                                                -- alvazo's: no issue keeps them
            CAST((SELECT COUNT(*) FROM LS_ISU_D D WHERE D.CO_CD = H.CO_CD AND D.ISU_NB = H.ISU_NB) AS DECIMAL(9,0)) AS DETAIL_COUNT,
            CAST((SELECT COUNT(*) FROM LS_SET_ADJUST_H A WHERE A.CO_CD = H.CO_CD AND A.ISU_NB = H.ISU_NB) AS DECIMAL(9,0)) AS SETITEM_PROCESS_CT,
            CAST((SELECT IFNULL(SUM(D.ISUG_AM), 0) FROM LS_ISU_D D WHERE D.CO_CD = H.CO_CD AND D.ISU_NB = H.ISU_NB) AS DECIMAL(19,6)) AS ISUG_AM,
@@ -50,6 +52,10 @@ BEGIN
       LEFT JOIN MA_CODE CS       ON CS.CO_CD = H.CO_CD AND CS.FIELD_CD = 'TS' AND CS.CODE = H.SHIP_FG
       LEFT JOIN MA_CODE CA       ON CA.CO_CD = H.CO_CD AND CA.FIELD_CD = 'AM' AND CA.CODE = H.DUMMY1
       LEFT JOIN MA_CODE CU       ON CU.CO_CD = H.CO_CD AND CU.FIELD_CD = 'UM_FG' AND CU.CODE = T.UM_FG
+      LEFT JOIN LS_ISU_D FL      ON FL.CO_CD = H.CO_CD AND FL.ISU_NB = H.ISU_NB
+                                AND FL.ISU_SQ = (SELECT MIN(D.ISU_SQ) FROM LS_ISU_D D
+                                                  WHERE D.CO_CD = H.CO_CD AND D.ISU_NB = H.ISU_NB AND D.SO_NB IS NOT NULL)
+      LEFT JOIN V_BBCM020_SO_FIELDS F ON F.F_CO_CD = FL.CO_CD AND F.F_SO_NB = FL.SO_NB AND F.F_SO_SQ = FL.SO_SQ
      WHERE H.CO_CD = P_CO_CD
        AND (NULLIF(P_MAP_FG, '') IS NULL OR H.MAP_FG = P_MAP_FG)
        AND (NULLIF(P_DIV_CD, '') IS NULL OR H.DIV_CD = P_DIV_CD)
@@ -111,9 +117,10 @@ BEGIN
            I.DENSTY_QT AS SITEM_DENSTY_QT, I.LENGTH_QT AS SITEM_LENGTH_QT, CAST(D.SO_QT * I.DENSTY_QT * I.LENGTH_QT / 1000 AS DECIMAL(19,6)) AS JUNGRYANG_QT,
            I.WEIGHT_QT AS SITEM_WEIGHT_QT, I.WEIGHT_QT AS SITEM_WEIGHT_QT2, CAST(I.WEIGHT_QT * D.SO_QT AS DECIMAL(19,6)) AS JUNGRYANG_QT2,
            I.WIDTH_QT AS SITEM_WIDTH_QT, I.VOLUME_QT AS SITEM_VOLUME_QT, SW.WH_NM AS SNUMBER_NM, SL.LC_NM AS CNUMBER_NM,
-           -- seldalio's order-line codes the order apply copies onto a line (BulkSetAppData); no line keeps them
-           CAST(NULL AS CHAR(20)) AS CMA_USER_DC1, CAST(NULL AS CHAR(20)) AS CMA_USER_DC2, CAST(NULL AS CHAR(20)) AS CMA_USER_DC3,
-           CAST(NULL AS CHAR(20)) AS CMA_USER_DC4, CAST(NULL AS CHAR(20)) AS CMA_USER_DC5, CAST(NULL AS CHAR(20)) AS CMA_USER_DC6,
+           -- seldalio's order-line fields the order apply copies onto a line (BulkSetAppData), from the line's order
+           O.CMA_USER_DC1, O.CMA_USER_DC1_NM, O.CMA_USER_DC2, O.CMA_USER_DC2_NM, O.CMA_USER_DC3, O.CMA_USER_DC3_NM,
+           O.CMA_USER_DC4, O.CMA_USER_DC4_NM, O.CMA_USER_DC5, O.CMA_USER_DC5_NM, O.CMA_USER_DC6, O.CMA_USER_DC6_NM,
+           O.CMA_USER_RMK1, O.CMA_USER_RMK2,
            -- peltator's model and cost amounts, kept on the order line
            O.MODEL_CD, CM.NAME AS MODEL_NM, O.DIC_AM, O.COST_AM, O.MANU_AM, O.LABOR_AM, O.OLABOR_AM, O.CLABOR_AM, O.SCOST_AM, O.COMM_AM,
            I.USER_DEF_NB1 AS P_UNITCHNG_NB, I.PACK_SO_QT AS P_PACK_SO_QT      -- renveza's item ratio and pack
@@ -195,6 +202,7 @@ BEGIN
         END IF;
         SET v_i = v_i + 1;
     END WHILE;
+
     COMMIT;
 
     SET P_RET_ISU_NB = v_nb;

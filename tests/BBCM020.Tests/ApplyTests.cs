@@ -122,5 +122,28 @@ namespace BBCM020.Tests
                 dlg.Close();
             }
         }
+
+        [Fact]
+        public void Seldalio_order_apply_brings_the_orders_remarks_which_the_saved_issue_shows_again()
+        {
+            OpenPage.SetSdbCfg("CUST_CD", "N8140");     // seldalio
+            try
+            {
+                using (OpenPage p = OpenAsSales())
+                {
+                    NewHeaderOnOrderTab(p);
+                    ApplyOrderLines(p, 1);
+                    FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+                    Assert.Equal("월말 현금결제", h[h.Row, "CMA_REMARK_DC2"].ToString());        // 결재조건
+                    Assert.Equal("택배", h[h.Row, p.Page.CL("CMA_REMARK_DC4_NM")].ToString());   // 배송방법
+                    Assert.Equal("코팅 후 출고", d[d.Rows.Fixed, "CMA_USER_RMK2"].ToString());    // 기타
+
+                    d[d.Rows.Fixed, "LC_CD"] = "L110";
+                    SaveSearchTests.SaveAtPrompt(p, h.Row);
+                    Assert.Equal("월말 현금결제", h[h.Row, "CMA_REMARK_DC2"].ToString());
+                }
+            }
+            finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
+        }
     }
 }
