@@ -115,6 +115,7 @@ BEGIN
     ELSEIF P_MODE = 'D' THEN
         DELETE FROM LS_ISU_D WHERE CO_CD = v_co AND ISU_NB = P_ISU_NB;
         DELETE FROM LS_ISU_H WHERE CO_CD = v_co AND ISU_NB = P_ISU_NB;
+        DELETE FROM ZL_CBK_ADD WHERE CO_CD = v_co AND USER_NB = P_ISU_NB;     -- alvazo's 주문출고 header fields
     END IF;
 END //
 

@@ -32,7 +32,9 @@ BEGIN
            F.CMA_REMARK_DC6, F.CMA_CUST_DC, F.BR_EXCH_NM, F.BR_CON_CD, F.BR_CON_NM, F.BR_SO_TY, F.BR_SO_TY_NM, F.BR_SO_ST,
            F.BR_SO_ST_NM, F.BR_FINAL_DT, F.BR_REQ_DT, F.BR_SCH_DT, F.BR_WH_CD, F.BR_WH_NM, F.BR_PO_NB, F.BR_NDTR_CD, F.BR_NDTR_NM,
            F.BR_TITEM_CD, F.BR_RSO_NB, F.BR_RSO_LINE, F.BR_REX_CD, F.BR_PART_IN,
-           CAST(NULL AS CHAR(20)) AS COM_SHIP_CD,                                                -- alvazo's: no issue keeps them
+           -- alvazo's 주문출고 header fields, kept for the issue by the save (ZL_CBK_ADD)
+           U.USER_DC1 AS COM_SHIP_CD, US.SHIP_NM AS COM_SHIP_NM, U.USER_RMK1 AS COM_CUSTOMER, U.USER_RMK2 AS COM_TEL1,
+           U.USER_RMK3 AS COM_TEL2, U.USER_RMK8 AS COM_ADDR,
            CAST((SELECT COUNT(*) FROM LS_ISU_D D WHERE D.CO_CD = H.CO_CD AND D.ISU_NB = H.ISU_NB) AS DECIMAL(9,0)) AS DETAIL_COUNT,
            CAST((SELECT COUNT(*) FROM LS_SET_ADJUST_H A WHERE A.CO_CD = H.CO_CD AND A.ISU_NB = H.ISU_NB) AS DECIMAL(9,0)) AS SETITEM_PROCESS_CT,
            CAST((SELECT IFNULL(SUM(D.ISUG_AM), 0) FROM LS_ISU_D D WHERE D.CO_CD = H.CO_CD AND D.ISU_NB = H.ISU_NB) AS DECIMAL(19,6)) AS ISUG_AM,
@@ -56,6 +58,8 @@ BEGIN
                                 AND FL.ISU_SQ = (SELECT MIN(D.ISU_SQ) FROM LS_ISU_D D
                                                   WHERE D.CO_CD = H.CO_CD AND D.ISU_NB = H.ISU_NB AND D.SO_NB IS NOT NULL)
       LEFT JOIN V_BBCM020_SO_FIELDS F ON F.F_CO_CD = FL.CO_CD AND F.F_SO_NB = FL.SO_NB AND F.F_SO_SQ = FL.SO_SQ
+      LEFT JOIN ZL_CBK_ADD U     ON U.CO_CD = H.CO_CD AND U.USER_NB = H.ISU_NB
+      LEFT JOIN MA_TRADE_SHIP US ON US.CO_CD = H.CO_CD AND US.TR_CD = H.TR_CD AND US.SHIP_CD = U.USER_DC1
      WHERE H.CO_CD = P_CO_CD
        AND (NULLIF(P_MAP_FG, '') IS NULL OR H.MAP_FG = P_MAP_FG)
        AND (NULLIF(P_DIV_CD, '') IS NULL OR H.DIV_CD = P_DIV_CD)
@@ -164,7 +168,8 @@ END //
 -- IN: lang, co, header ISU_NB (text, '' for a new issue), header = JSON array of the 42 header slots
 --     (slot 2 'I'/'U'/'' — '' leaves the header as it is), lines = JSON array of rows of the DataTable
 --     "TB_BBCM020_DETAIL" ([{"object":[113 slots]}, …]; plain arrays [[113 slots], …] are accepted too),
---     UCT data (alvazo, ignored), flag (true).
+--     UCT data (alvazo: JSON ["ZL_CBK_ADD", ["_20", 'I'/'U', "ZL_CBK_ADD", {USER_NB, USER_DC1, USER_RMK1..3, USER_RMK8}]],
+--     the 주문출고 header fields by the page's map, kept in ZL_CBK_ADD for the issue), flag (true).
 -- OUT (object[]): [0] ISU_NB, [1] time 'yyyyMMddHHmmss', [2] new ISU_SQ values of the inserted lines in
 --     insert order as a JSON array text '[1,2]' (the caller casts ret[2] to decimal[]: the C# stand-in turns it
 --     into decimal[]).
@@ -180,6 +185,7 @@ BEGIN
     DECLARE v_sq DECIMAL(5,0);
     DECLARE v_dt VARCHAR(14);
     DECLARE v_list VARCHAR(4000) DEFAULT '';
+    DECLARE v_uct LONGTEXT;
     DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
 
     START TRANSACTION;
@@ -203,6 +209,17 @@ BEGIN
         SET v_i = v_i + 1;
     END WHILE;
 
+    SET v_uct = JSON_EXTRACT(NULLIF(P_UCT, ''), '$[1][3]');
+    IF JSON_VALUE(P_UCT, '$[1][2]') = 'ZL_CBK_ADD' AND JSON_TYPE(v_uct) = 'OBJECT' AND v_nb IS NOT NULL THEN
+        INSERT INTO ZL_CBK_ADD (CO_CD, USER_NB, USER_DC1, USER_RMK1, USER_RMK2, USER_RMK3, USER_RMK8, INSERT_DT, INSERT_ID)
+        VALUES (P_CO_CD, IFNULL(NULLIF(JSON_VALUE(v_uct, '$.USER_NB'), ''), v_nb),
+                NULLIF(JSON_VALUE(v_uct, '$.USER_DC1'), ''), NULLIF(JSON_VALUE(v_uct, '$.USER_RMK1'), ''),
+                NULLIF(JSON_VALUE(v_uct, '$.USER_RMK2'), ''), NULLIF(JSON_VALUE(v_uct, '$.USER_RMK3'), ''),
+                NULLIF(JSON_VALUE(v_uct, '$.USER_RMK8'), ''), P_RET_DT, JSON_VALUE(P_HEADER, '$[30]'))
+        ON DUPLICATE KEY UPDATE USER_DC1 = VALUES(USER_DC1), USER_RMK1 = VALUES(USER_RMK1), USER_RMK2 = VALUES(USER_RMK2),
+                                USER_RMK3 = VALUES(USER_RMK3), USER_RMK8 = VALUES(USER_RMK8),
+                                MODIFY_DT = VALUES(INSERT_DT), MODIFY_ID = VALUES(INSERT_ID);
+    END IF;
     COMMIT;
 
     SET P_RET_ISU_NB = v_nb;

@@ -145,5 +145,32 @@ namespace BBCM020.Tests
             }
             finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
         }
+
+        [Fact]
+        public void Alvazo_ship_to_and_phone_entered_on_the_order_tab_are_found_again_after_search()
+        {
+            OpenPage.SetSdbCfg("CUST_CD", "N8892");     // alvazo
+            try
+            {
+                using (OpenPage p = OpenAsSales())
+                {
+                    NewHeaderOnOrderTab(p);
+                    ApplyOrderLines(p, 1);
+                    FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+                    Assert.Equal("02-555-0101", h[h.Row, "COM_TEL1"].ToString());             // the order's
+
+                    h[h.Row, "COM_SHIP_CD"] = "S02";                                           // 납품처
+                    h[h.Row, p.Page.CL("COM_SHIP_NM")] = "한빛유통 인천물류센터";
+                    h[h.Row, "COM_TEL1"] = "032-123-4567";                                     // 전화번호1
+                    d[d.Rows.Fixed, "LC_CD"] = "L110";
+                    SaveSearchTests.SaveAtPrompt(p, h.Row);
+                    Assert.Equal("S02", h[h.Row, "COM_SHIP_CD"].ToString());
+                    Assert.Equal("한빛유통 인천물류센터", h[h.Row, p.Page.CL("COM_SHIP_NM")].ToString());
+                    Assert.Equal("032-123-4567", h[h.Row, "COM_TEL1"].ToString());
+                    Assert.Equal("김소비", h[h.Row, "COM_CUSTOMER"].ToString());
+                }
+            }
+            finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
+        }
     }
 }
