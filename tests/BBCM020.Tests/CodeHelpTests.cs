@@ -16,12 +16,10 @@ namespace BBCM020.Tests
                 p.Page.RunToolBar("SELECT");
                 FlexGrid h = p.Get<FlexGrid>("_flexH");
                 int r = h.Rows.Count - 1;
-                CodeHelpEventArgs e = new CodeHelpEventArgs(r, h.Cols["ATTR_NM"].Index, "C002", "", CodeHelpEnum.CellDoubleClick);
-                e.ColumnName = "ATTR_NM";
-                e.IHelpForm = new IHelpForm(CODEHELP_DEF.ATTR_TYPE, null, null, null, null);
-                p.Call("_flex_CodeHelp", h, e);
+                OpenPage.ClickCell(h, r, "ATTR_NM");                          // 고객: the code typed, Enter
+                OpenPage.Type("C002");
+                OpenPage.Keys("Return");
 
-                Assert.False(e.Cancel);
                 Assert.Equal("C002", h[r, "TR_CD"].ToString());
                 Assert.Equal("동해상사", h[r, "ATTR_NM"].ToString());
                 Assert.Equal("S01", h[r, "SHIP_CD"].ToString());
