@@ -1,10 +1,7 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
-using MySqlConnector;
 using Selneza.Asp.Pages.Business;
 using Selneza.Asp.Windows.BpControls;
-using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Xunit;
 
@@ -19,6 +16,51 @@ namespace BBCM020.Tests
             OpenPage.SetSdbCfg("CUST_CD", code);
         }
 
+        /// <summary>A new issue typed up to its first line: date, customer C001, 과세 and 단가구분, Enter to the header's end; the cursor in 품번.</summary>
+        static FlexGrid NewLine(OpenPage p)
+        {
+            p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
+            p.Page.RunToolBar("SELECT");
+            FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+            OpenPage.ClickCell(h, h.Rows.Count - 1, "ISU_DT");
+            OpenPage.Type(DateTime.Today.ToString("yyyyMMdd"));
+            OpenPage.Keys("Return");
+            OpenPage.Type("C001");
+            OpenPage.Keys("Return");
+            foreach (string c in new[] { "VAT_FG", "UMVAT_FG" })          // 과세구분, 단가구분: the first choice
+            {
+                OpenPage.ClickCell(h, h.Rows.Count - 1, c);
+                OpenPage.Keys("F2 Down Return");
+            }
+            for (int i = 0; i < 12 && d.Rows.Count == d.Rows.Fixed; i++) OpenPage.Keys("Return");
+            Assert.Equal(d.Rows.Fixed + 1, d.Rows.Count);
+            return d;
+        }
+
+        /// <summary>Right click on the grid's cell; clicks the page's menu item of that name.</summary>
+        static void MenuClick(FlexGrid g, int row, string col, string name)
+        {
+            ContextMenuStrip strip = null;
+            Selneza.Asp.Windows.OneControls.Context.GridContextEventHandler seen = (s, e) => strip = e.GridContext;
+            g.ContextMenuCustomAdd += seen;
+            OpenPage.ClickCell(g, row, col, 3);
+            g.ContextMenuCustomAdd -= seen;
+            ToolStripItem hit = Find(strip.Items, name);
+            Assert.NotNull(hit);
+            strip.Close();                          // the menu goes as its item is clicked
+            hit.PerformClick();
+        }
+
+        static ToolStripItem Find(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem i in items)
+            {
+                ToolStripItem hit = i.Name == name ? i : i is ToolStripMenuItem ? Find(((ToolStripMenuItem)i).DropDownItems, name) : null;
+                if (hit != null) return hit;
+            }
+            return null;
+        }
+
         [Fact]
         public void Garbenix_item_help_lists_the_filtered_items_and_puts_the_two_chosen_on_lines()
         {
@@ -27,63 +69,74 @@ namespace BBCM020.Tests
             {
                 using (OpenPage p = new OpenPage())
                 {
-                    p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
-                    p.Page.RunToolBar("SELECT");
-                    FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
-                    h[h.Rows.Count - 1, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
-                    h[h.Rows.Count - 1, "TR_CD"] = "C001";
-                    p.Call("_flex_AddNewRow", d, false);
-
-                    BBCM020_SITEM_HELP_CUSTOM dlg = new BBCM020_SITEM_HELP_CUSTOM(string.Empty, null, null, null, null, null, null, null, null, false, true, false,
-                                                                                  h.GetDataRow(h.Rows.Count - 1), p.Page.customize);
-                    dlg.Show();
-                    Application.DoEvents();
-                    ((L_Combo)OpenPage.Field<object>(dlg, "oAcctFg")).SelectedValue = "1";           // 계정구분 : 제품
-                    OpenPage.Field<Button>(dlg, "btnSearch").PerformClick();
-                    FlexGrid list = (FlexGrid)OpenPage.Field<object>(dlg, "_flex");
-                    Assert.Equal(2, list.Rows.Count - list.Rows.Fixed);
-                    for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
+                    FlexGrid d = NewLine(p);
+                    int listed = 0;
+                    OpenPage.OnDialog<BBCM020_SITEM_HELP_CUSTOM>(dlg =>
                     {
-                        Assert.StartsWith("ITEM-00", list[i, "ITEM_CD"].ToString());
-                        list.SetCellCheck(i, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
-                    }
-                    OpenPage.Field<Button>(dlg, "btnOK").PerformClick();
-                    Assert.Equal(DialogResult.OK, dlg.DialogResult);
-
-                    p.Call("ItemCodeInsert", d, d.Rows.Count - 1, dlg.SelectedDataRows);
+                        ((L_Combo)OpenPage.Field<object>(dlg, "oAcctFg")).SelectedValue = "1";           // 계정구분 : 제품
+                        OpenPage.Field<Button>(dlg, "btnSearch").PerformClick();
+                        FlexGrid list = (FlexGrid)OpenPage.Field<object>(dlg, "_flex");
+                        listed = list.Rows.Count - list.Rows.Fixed;
+                        for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
+                        {
+                            Assert.StartsWith("ITEM-00", list[i, "ITEM_CD"].ToString());
+                            list.SetCellCheck(i, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
+                        }
+                        OpenPage.Field<Button>(dlg, "btnOK").PerformClick();
+                    });
+                    OpenPage.Keys("F2");                                         // 품번's help
+                    Assert.Equal(2, listed);
                     Assert.Equal("ITEM-001", d[d.Rows.Fixed, "ITEM_CD"].ToString());
                     Assert.Equal("ITEM-002", d[d.Rows.Fixed + 1, "ITEM_CD"].ToString());
                 }
             }
             finally { CustCode(string.Empty); }
         }
-    
-        [Fact]
-        public void Lanlanix_detail_totals_follow_each_entry_and_are_read_back()
-        {
-            using (OpenPage p = new OpenPage())
-            {
-                string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
-                BBCM020_DATA_N7439 dlg = new BBCM020_DATA_N7439(isuNb, 1);
-                dlg.Show();
-                FlexGrid g = (FlexGrid)OpenPage.Field<object>(dlg, "_flex");
-                string[] typed = { "3", "4.5", "2" };
-                for (int j = 1; j <= 3; j++) InvoiceTests.Type(g, g.Rows.Fixed, "USER_NUM" + j, typed[j - 1]);
-                Assert.Equal("3", ((L_CurrencyText)OpenPage.Field<object>(dlg, "oCOUNT")).AControlText);   // 절수
-                Assert.Equal(9.5m, Convert.ToDecimal(((L_CurrencyText)OpenPage.Field<object>(dlg, "oSUM")).AControlText));   // 총수량
-                OpenPage.Field<Button>(dlg, "_btnOK").PerformClick();
-                Assert.Equal(DialogResult.OK, dlg.DialogResult);
 
-                BBCM020_DATA_N7439 again = new BBCM020_DATA_N7439(isuNb, 1);
-                again.Show();
-                Application.DoEvents();
-                g = (FlexGrid)OpenPage.Field<object>(again, "_flex");
-                Assert.Equal(4.5m, Convert.ToDecimal(g[g.Rows.Fixed, "USER_NUM2"]));
-                Assert.Equal(9.5m, Convert.ToDecimal(((L_CurrencyText)OpenPage.Field<object>(again, "oSUM")).AControlText));
-                again.Close();
+        [Fact]
+        public void Lanlanix_details_of_a_line_total_each_entry_and_come_back()
+        {
+            CustCode("N7439");
+            try
+            {
+                using (OpenPage p = new OpenPage())
+                {
+                    SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
+                    string totals = null, again = null;
+                    OpenPage.OnDialog<BBCM020_DATA_N7439>(dlg =>
+                    {
+                        FlexGrid g = OpenPage.Field<FlexGrid>(dlg, "_flex");
+                        string[] typed = { "3", "4.5", "2" };
+                        for (int j = 1; j <= 3; j++) { OpenPage.ClickCell(g, g.Rows.Fixed, "USER_NUM" + j); OpenPage.Type(typed[j - 1]); OpenPage.Keys("Return"); }
+                        totals = OpenPage.Field<L_CurrencyText>(dlg, "oCOUNT").AControlText + "|" + Convert.ToDecimal(OpenPage.Field<L_CurrencyText>(dlg, "oSUM").AControlText).ToString("0.###");   // 절수|총수량
+                        OpenPage.Field<L_Text>(dlg, "oUSER_DC1").AControlText = "A1";
+                        OpenPage.Field<L_Text>(dlg, "oUSER_DC2").AControlText = "B2";
+                        OpenPage.Field<L_Text>(dlg, "oUSER_DC3").AControlText = "C3";
+                        OpenPage.Field<Button>(dlg, "_btnOK").PerformClick();
+                    });
+                    p.Press("_btnCustomize");                                   // 상세내역
+                    Assert.Equal("3|9.5", totals);
+
+                    FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+                    int r = h.Row;
+                    h.Row = r == h.Rows.Fixed ? r + 1 : h.Rows.Fixed;           // leaving the issue saves the notes
+                    p.Page.RunToolBar("SELECT");
+                    h.Row = h.Rows.Fixed;
+                    Assert.Equal("A1|B2|C3", d[d.Rows.Fixed, "USER_DC1"] + "|" + d[d.Rows.Fixed, "USER_DC2"] + "|" + d[d.Rows.Fixed, "USER_DC3"]);
+                    OpenPage.OnDialog<BBCM020_DATA_N7439>(dlg =>
+                    {
+                        FlexGrid g = OpenPage.Field<FlexGrid>(dlg, "_flex");
+                        again = Convert.ToDecimal(g[g.Rows.Fixed, "USER_NUM2"]).ToString("0.###") + "|" + Convert.ToDecimal(OpenPage.Field<L_CurrencyText>(dlg, "oSUM").AControlText).ToString("0.###");
+                        dlg.Close();
+                    });
+                    p.Press("_btnCustomize");
+                    Assert.Equal("4.5|9.5", again);
+                }
             }
+            finally { CustCode(string.Empty); }
         }
-            [Fact]
+
+        [Fact]
         public void Welvanor_new_line_takes_the_chosen_management_code_and_the_item_base_price()
         {
             CustCode("N5825");
@@ -91,27 +144,21 @@ namespace BBCM020.Tests
             {
                 using (OpenPage p = new OpenPage())
                 {
-                    p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
-                    p.Page.RunToolBar("SELECT");
-                    FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
-                    int r = h.Rows.Count - 1;
-                    h[r, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
-                    h[r, "TR_CD"] = "C001";
-                    h[r, "VAT_FG"] = "0"; h[r, "UMVAT_FG"] = "0";
                     var ini = p.Get<Selneza.BCL.Util.ICube.NeoICubeIniReader>("m_iniReader");
                     ini.Write("N5825_MGMT_CD", ""); ini.Write("N5825_MGMT_NM", "");      // nothing left from an earlier run
-                    p.Call("_flex_AddNewRow", d, false);
+                    FlexGrid d = NewLine(p);
+                    int l = d.Rows.Count - 1;
                     OpenPage.OnDialog<BBCM020_MgmtCd>(dlg =>          // 관리구분 설정 : the code typed and left is looked up, 확인 keeps it
                     {
-                        L_Text_Button_Text code = OpenPage.Field<L_Text_Button_Text>(dlg, "oMGMT_CD");
-                        code.AControl.Focus(); code.AControl.Text = "M02"; code.AControl.Modified = true;
-                        OpenPage.Field<L_Text>(dlg, "oMGMT_NMK").AControl.Focus();
-                        Application.DoEvents();
+                        OpenPage.Click(OpenPage.Field<L_Text_Button_Text>(dlg, "oMGMT_CD").AControl);
+                        OpenPage.Type("M02");
+                        OpenPage.Keys("Return");
                         OpenPage.Field<Selneza.BCL.Windows.Controls.RoundedButton>(dlg, "_btnOk").PerformClick();
                     });
-                    MenuTests.Click(p, d, "N5825_MGMT_CD");
-                    int l = d.Rows.Count - 1;
-                    p.Call("ItemCodeInsert", d, l, new DataRow[] { Selneza.Asp.Pages.Common.BPM.BPM_SITEM_HELP.GetItemDataAll("ITEM-002") });
+                    MenuClick(d, l, "ITEM_CD", "N5825_MGMT_CD");
+                    OpenPage.ClickCell(d, l, "ITEM_CD");
+                    OpenPage.Type("ITEM-002");
+                    OpenPage.Keys("Return");
                     Assert.Equal("M02|견본/샘플", d[l, "MGMT_CD"] + "|" + d[l, "MGMT_NM"]);
                     Assert.Equal(50m, Convert.ToDecimal(d[l, "CUST_UM1"]));   // the item's sale price (MA_ITEM.STD_UM)
                 }

@@ -114,21 +114,8 @@ namespace BBCM020.Tests
         }
 
         [Fact]
-        public void Lanlanix_notes_and_mitarex_dollar_columns_come_back_after_a_search()
+        public void Mitarex_dollar_columns_come_back_after_a_search()
         {
-            OnVariant("N7439", p =>
-            {
-                SaveSearchTests.NewIssue(p, "ITEM-002", 1, 1000);
-                OpenPage.OnDialog<BBCM020_DATA_N7439>(dlg =>
-                {
-                    OpenPage.Field<L_Text>(dlg, "oUSER_DC1").AControlText = "A1";
-                    OpenPage.Field<L_Text>(dlg, "oUSER_DC2").AControlText = "B2";
-                    OpenPage.Field<L_Text>(dlg, "oUSER_DC3").AControlText = "C3";
-                    OpenPage.Field<Button>(dlg, "_btnOK").PerformClick();
-                });
-                p.Press("_btnCustomize");                                   // 상세내역
-                Assert.Equal("A1|B2|C3", SavedLine(p, "USER_DC1", "USER_DC2", "USER_DC3"));
-            });
             OnVariant("N6942", p =>
             {
                 SaveSearchTests.NewIssue(p, "ITEM-002", 1, 1000);
