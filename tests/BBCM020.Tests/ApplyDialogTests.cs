@@ -27,7 +27,6 @@ namespace BBCM020.Tests
             h.Row = h.Rows.Count - 1;
             h[h.Row, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
             h[h.Row, "PROC_FG"] = "0";
-            h[h.Row, "SO_FG"] = "0";
             OpenPage.OnDialog<T>(dlg =>
             {
                 OpenPage.Field<L_Date_DateJp>(dlg, dateField).AControlText = "20240301";
@@ -83,7 +82,11 @@ namespace BBCM020.Tests
             {
                 OpenPage.SetSdbCfg("CUST_CD", "32229");      // beldenex: 입고적용
                 using (OpenPage p = new OpenPage())
+                {
                     AssertLines(p, Apply<BBCM020_GetRCV_Data>(p, "RCV", 0, "W200", "oRCV_DT", "_flexRCV_LIST"), "RCV_NB1", "RC202403000001", "RC202403000001");
+                    FlexGrid h = p.Get<FlexGrid>("_flexH");
+                    Assert.Equal("C003|0", h[h.Row, "TR_CD"] + "|" + h[h.Row, "SO_FG"]);      // the issue takes the receipt's customer and kind
+                }
                 OpenPage.SetSdbCfg("CUST_CD", "N6058");      // garnotra: 재고이동적용
                 using (OpenPage p = new OpenPage())
                     AssertLines(p, Apply<BBCM020_GetMOVE_Data>(p, "LSTKMOVE", 0, "W100", "oMOVE_DT", "_flexSO_LIST"), "LD_USER_DEF_DC1", "MV202403000001", "MV202403000001");

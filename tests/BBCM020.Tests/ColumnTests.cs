@@ -16,17 +16,18 @@ namespace BBCM020.Tests
             {
                 ProcedureTests.ApplyOrder(p);
                 FlexGrid d = p.Get<FlexGrid>("_flexD");
-                s = (d.Rows.Count - d.Rows.Fixed) + "|" + string.Join("|", Array.ConvertAll(cols, c => d[d.Rows.Fixed + 1, c].ToString())) + "|" + p.Messages;
+                s = (d.Rows.Count - d.Rows.Fixed) + string.Concat(Array.ConvertAll(cols, c => "|" + d[d.Rows.Fixed + 1, c])) + "|" + p.Messages;
             }, true);
             return s;
         }
 
         [Fact]
-        public void Order_apply_runs_through_on_peltator_ace_and_calvalia()
+        public void Order_apply_runs_through_on_peltator_ace_calvalia_and_alvazo()
         {
             Assert.Equal("2|표준모델|30000.000000|적용되었습니다.\n", Applied("38728", "MODEL_NM", "COST_AM"));   // the order line's model and cost
             Assert.Equal("2|1|50.000000|적용되었습니다.\n", Applied("N5857", "UMUNIT_FG", "CUST_UM"));          // price per stock unit
             Assert.Equal("2|5|적용되었습니다.\n", Applied("N6738", "PIECE_QT"));                                // 500 × 0.01 weight
+            Assert.Equal("2|적용되었습니다.\n", Applied("N8892"));                                             // COM_* of the header and the order
         }
 
         [Fact]
@@ -47,23 +48,23 @@ namespace BBCM020.Tests
                 });
         }
 
-        [Fact]
-        public void Request_apply_runs_through_on_the_customers_that_read_order_fields()
+        /// <summary>출고의뢰적용 on each customer whose branch reads order fields of the applied line (one case each).</summary>
+        [Theory]
+        [InlineData("38728")] [InlineData("N5857")] [InlineData("N6803")] [InlineData("N8140")] [InlineData("N8892")]
+        [InlineData("N3239")] [InlineData("N7920")] [InlineData("S2774")] [InlineData("N5918")]
+        public void Request_apply_runs_through_on_a_customer_that_reads_order_fields(string cust)
         {
-            foreach (string cust in new[] { "38728", "N5857", "N6803", "N8140", "N8892", "N3239", "N7920", "S2774", "N5918" })
+            ApplyDialogTests.SetSysCfg("41", "1");                     // 출고의뢰적용
+            OpenPage.SetSdbCfg("CUST_CD", cust);
+            try
             {
-                ApplyDialogTests.SetSysCfg("41", "1");                     // 출고의뢰적용
-                OpenPage.SetSdbCfg("CUST_CD", cust);
-                try
+                using (OpenPage p = new OpenPage())
                 {
-                    using (OpenPage p = new OpenPage())
-                    {
-                        FlexGrid d = ApplyDialogTests.Apply<BBCM020_GetISU_REQ_Data>(p, "LISU_REQ", 1, "W100", "oREQ_DT", "_flexISU_REQ_LIST");
-                        Assert.Equal(cust + "|IR202403000001|적용되었습니다.\n", cust + "|" + d[d.Rows.Fixed, "ISUREQ_NB"] + "|" + p.Messages);
-                    }
+                    FlexGrid d = ApplyDialogTests.Apply<BBCM020_GetISU_REQ_Data>(p, "LISU_REQ", 1, "W100", "oREQ_DT", "_flexISU_REQ_LIST");
+                    Assert.Equal("IR202403000001|적용되었습니다.\n", d[d.Rows.Fixed, "ISUREQ_NB"] + "|" + p.Messages);
                 }
-                finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
             }
+            finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
         }
     }
 }

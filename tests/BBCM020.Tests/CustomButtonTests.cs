@@ -1,47 +1,30 @@
-using System;
-using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using Selneza.Asp.Pages.Business;
-using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Xunit;
 namespace BBCM020.Tests
 {
-    // 고객 버튼 (daldabex 입고전송) : 체크한 출고를 입고 전송하고 전송 표시를 남긴다.
+    // 고객 버튼 (daldabex 입고전송) : 주문적용한 출고를 체크해 입고 전송하면 전송 표시와 입고번호가 남는다.
     public class CustomButtonTests
     {
         [Fact]
-        public void Stock_send_marks_the_checked_issues_sent()
+        public void Daldabex_stock_send_of_an_applied_order_marks_it_sent_with_its_receipt()
         {
-            OpenPage.SetSdbCfg("CUST_CD", "N6803");
-            try
+            ProcedureTests.OnVariant("N6803", p =>
             {
-                using (OpenPage p = new OpenPage())
-                {
-                    p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
-                    p.Get<Control>("_tabMain").GetType().GetProperty("SelectedIndex").SetValue(p.Get<Control>("_tabMain"), 1);
-                    p.Page.RunToolBar("SELECT");
-                    p.Get<L_Text_Button_Text>("oEMP_CD").AControlText = "";
-                    OpenPage.OnDialog<BBCM020_BulkLSO_Insert>(dlg =>
-                    {
-                        OpenPage.Field<L_Date_DateJp>(dlg, "oSO_DT").AControlText = "20240301";
-                        OpenPage.Field<RadioButton>(dlg, "oRadioBulk1").Checked = true;
-                        OpenPage.Field<Button>(dlg, "_btnOK").PerformClick();
-                    });
-                    p.Press("BULK_LSO");
-                    p.Get<L_Text_Button_Text>("oEMP_CD").AControlText = "E001";
-                    p.Answer = DialogResult.Yes;
-                    p.Page.RunToolBar("SELECT");
-                    FlexGrid h = p.Get<FlexGrid>("_flexH");
-                    h.SetCellCheck(h.Rows.Fixed, "S", CheckEnum.Checked);
-                    p.Messages = "";
-                    p.Press("_btnCustomize");
-                    Assert.Contains("[1]건의 출고 항목이 입고 전송", p.Messages);
-                    p.Page.RunToolBar("SELECT");
-                    Assert.Equal("1", h[h.Rows.Fixed, "LSTOCK_SEND_YN"].ToString());
-                }
-            }
-            finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
+                ProcedureTests.ApplyOrder(p);
+                FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+                Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
+                Assert.Equal("SO202403000001|2", d[d.Rows.Fixed + 1, "FR_PO_NB"] + "|" + d[d.Rows.Fixed + 1, "FR_PO_SQ"]);
+                ProcedureTests.SaveByRowChange(h);
+                h.SetCellCheck(h.Row, "S", CheckEnum.Checked);
+                p.Messages = "";
+                p.Press("_btnCustomize");                                   // 입고전송
+                Assert.Contains("[1]건의 출고 항목이 입고 전송", p.Messages);
+                p.Page.RunToolBar("SELECT");
+                h.Row = h.Rows.Count - 2;
+                Assert.Equal("1", h[h.Row, "LSTOCK_SEND_YN"].ToString());
+                Assert.Equal(h[h.Row, "ISU_NB"] + "|1", d[d.Rows.Fixed, "RCV_NB"] + "|" + d[d.Rows.Fixed, "RCV_SQ"]);
+            }, true);
         }
     }
 }

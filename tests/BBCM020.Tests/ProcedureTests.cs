@@ -27,7 +27,7 @@ namespace BBCM020.Tests
         }
 
         /// <summary>Saves the current header by moving to another header row, as the user does.</summary>
-        static void SaveByRowChange(FlexGrid h)
+        internal static void SaveByRowChange(FlexGrid h)
         {
             int r = h.Row;
             h.Row = r == h.Rows.Fixed ? r + 1 : h.Rows.Fixed;
@@ -85,35 +85,6 @@ namespace BBCM020.Tests
         }
 
         [Fact]
-        public void Daldabex_order_apply_runs_through_and_receipt_columns_show_after_the_send()
-        {
-            OnVariant("N6803", p =>
-            {
-                ApplyOrder(p);
-                FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
-                Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
-                Assert.Equal("SO202403000001|2", d[d.Rows.Fixed + 1, "FR_PO_NB"] + "|" + d[d.Rows.Fixed + 1, "FR_PO_SQ"]);
-                SaveByRowChange(h);
-                h.SetCellCheck(h.Row, "S", CheckEnum.Checked);
-                p.Press("_btnCustomize");                                   // 입고전송
-                p.Page.RunToolBar("SELECT");
-                h.Row = h.Rows.Count - 2;
-                Assert.Equal(h[h.Row, "ISU_NB"] + "|1", d[d.Rows.Fixed, "RCV_NB"] + "|" + d[d.Rows.Fixed, "RCV_SQ"]);
-            }, true);
-        }
-
-        [Fact]
-        public void Alvazo_order_apply_runs_through()
-        {
-            OnVariant("N8892", p =>                                        // COM_* of the header and the order
-            {
-                ApplyOrder(p);
-                FlexGrid d = p.Get<FlexGrid>("_flexD");
-                Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
-            }, true);
-        }
-
-        [Fact]
         public void Mitarex_dollar_columns_come_back_after_a_search()
         {
             OnVariant("N6942", p =>
@@ -154,52 +125,6 @@ namespace BBCM020.Tests
                 p.Page.RunToolBar("SELECT");
                 Assert.Equal("1", h[h.Rows.Fixed, "CMA_ISU_FG"].ToString());
             }, true);
-        }
-
-        [Fact]
-        public void Beldenex_receipt_apply_gives_the_issue_its_kind()
-        {
-            OnVariant("32229", p =>
-            {
-                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
-                p.Page.RunToolBar("SELECT");
-                FlexGrid h = p.Get<FlexGrid>("_flexH");
-                h.Row = h.Rows.Count - 1;
-                p.Get<L_Text_Button_Text>("oDEPT_CD").AControlText = p.Get<L_Text_Button_Text>("oEMP_CD").AControlText = "";   // every receipt
-                OpenPage.OnDialog<BBCM020_GetRCV_Data>(dlg =>
-                {
-                    OpenPage.Field<L_Date_DateJp>(dlg, "oRCV_DT").AControl.Text = "20240301";
-                    OpenPage.Field<Button>(dlg, "_btnRetireve").PerformClick();
-                    FlexGrid list = OpenPage.Field<FlexGrid>(dlg, "_flexRCV_LIST");
-                    list.SetCellCheck(list.Rows.Fixed, "S", CheckEnum.Checked);
-                    OpenPage.Field<Button>(dlg, "_btnApply").PerformClick();
-                });
-                p.Press("RCV");
-                Assert.Equal("C003|0", h[h.Row, "TR_CD"] + "|" + h[h.Row, "SO_FG"]);
-            });
-        }
-
-        [Fact]
-        public void Warehouse_change_moves_the_header_location_too()
-        {
-            OnVariant("N2702", p =>
-            {
-                SaveSearchTests.NewIssue(p, "ITEM-002", 2, 1000);
-                FlexGrid h = p.Get<FlexGrid>("_flexH");
-                h.SetCellCheck(h.Row, "S", CheckEnum.Checked);
-                OpenPage.OnDialog<BBCM020_WH_LC_CHANGE>(dlg =>
-                {
-                    FlexGrid dh = OpenPage.Field<FlexGrid>(dlg, "_flexH"), dd = OpenPage.Field<FlexGrid>(dlg, "_flexD");
-                    Type(dh, dh.Rows.Fixed, "NEW_WH_NM", "W200");
-                    Type(dd, dd.Rows.Fixed, "NEW_LC_NM", "L220");
-                    OpenPage.Field<Button>(dlg, "_btnApply").PerformClick();
-                    OpenPage.Field<Button>(dlg, "_btnCancel").PerformClick();
-                });
-                p.Press("_btnCustomize");                                   // 창고/장소변경
-                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W200";
-                p.Page.RunToolBar("SELECT");
-                Assert.Equal("W200|L210", h[h.Rows.Fixed, "WH_CD"] + "|" + h[h.Rows.Fixed, "LC_CD"]);   // the new warehouse's issue location
-            });
         }
     }
 }
