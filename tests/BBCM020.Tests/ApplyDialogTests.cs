@@ -25,8 +25,7 @@ namespace BBCM020.Tests
             p.Get<L_Text_Button_Text>("oEMP_CD").AControlText = p.Get<L_Text_Button_Text>("oDEPT_CD").AControlText = "";    // every department's documents
             FlexGrid h = p.Get<FlexGrid>("_flexH");
             h.Row = h.Rows.Count - 1;
-            h[h.Row, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
-            h[h.Row, "PROC_FG"] = "0";
+            ProcedureTests.DateAndClose(h);
             OpenPage.OnDialog<T>(dlg =>
             {
                 OpenPage.Field<L_Date_DateJp>(dlg, dateField).AControlText = "20240301";

@@ -21,9 +21,22 @@ namespace BBCM020.Tests
 
         internal static void Type(FlexGrid g, int row, string col, object text)
         {
-            g.Row = row;
-            g.StartEditing(row, g.Cols[col].Index, text.ToString());
-            g.FinishEditing();
+            OpenPage.ClickCell(g, row, col);
+            OpenPage.Type(text.ToString());
+            OpenPage.Keys("Return");
+        }
+
+        /// <summary>The current header's 출고일자 typed (today) and its 마감 chosen (the first choice).</summary>
+        internal static void DateAndClose(FlexGrid h)
+        {
+            Type(h, h.Row, "ISU_DT", DateTime.Today.ToString("yyyyMMdd"));
+            Close(h);
+        }
+
+        internal static void Close(FlexGrid h)
+        {
+            OpenPage.ClickCell(h, h.Row, "PROC_FG");
+            OpenPage.Keys("F2 Down Return");
         }
 
         /// <summary>Saves the current header by moving to another header row, as the user does.</summary>
@@ -61,8 +74,7 @@ namespace BBCM020.Tests
                 h.Row = h.Rows.Count - 1;
                 Assert.Equal(3m, Convert.ToDecimal(Remaining(p, src, true)));
                 Type(d, d.Rows.Fixed, "SO_QT", 1);                      // one of the three issued again
-                h[h.Row, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
-                h[h.Row, "PROC_FG"] = "0";
+                DateAndClose(h);
                 SaveByRowChange(h);
                 Assert.Equal(2m, Convert.ToDecimal(Remaining(p, src, false)));
             }
@@ -115,7 +127,7 @@ namespace BBCM020.Tests
                 ApplyOrder(p);                                              // reads the header's and the order's CMA_* fields
                 FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
                 Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
-                h[h.Row, "PROC_FG"] = "0";
+                Close(h);
                 SaveByRowChange(h);
                 int r = h.Row;
                 h.SetCellCheck(r, "S", CheckEnum.Checked);
