@@ -10,20 +10,25 @@ namespace BBCM020.Tests
     // 그리드 우클릭 메뉴 : 출고 복사, LOT 일괄적용.
     public class MenuTests
     {
-        /// <summary>Right click on the grid body as the grid raises it; clicks the item of that name.</summary>
+        /// <summary>Right click on the grid's current cell; clicks the menu item of that name.</summary>
         internal static void Click(OpenPage p, FlexGrid flex, string name)
         {
-            ToolStripItem item = Find(Open(flex).Items, name);
+            ContextMenuStrip strip = Open(flex);
+            ToolStripItem item = Find(strip.Items, name);
             Assert.True(item.Enabled, name);   // a disabled item's click would do nothing
+            strip.Close();
             item.PerformClick();
         }
 
-        /// <summary>The grid's body menu: its context-menu event raised with a new menu.</summary>
+        /// <summary>The menu a right click on the grid's current cell shows (the page adds its items as the grid raises ContextMenuCustomAdd).</summary>
         internal static ContextMenuStrip Open(FlexGrid flex)
         {
-            ContextMenuStrip strip = new ContextMenuStrip();
-            ((Delegate)typeof(FlexGrid).GetField("ContextMenuCustomAdd", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(flex))
-                .DynamicInvoke(flex, new Selneza.Asp.Windows.OneControls.Context.GridContextEventArgs { ContextMode = Selneza.Asp.Windows.OneControls.Context.ContextMode.Body, GridContext = strip });
+            ContextMenuStrip strip = null;
+            Selneza.Asp.Windows.OneControls.Context.GridContextEventHandler seen = (s, e) => strip = e.GridContext;
+            flex.ContextMenuCustomAdd += seen;
+            OpenPage.ClickCell(flex, Math.Max(flex.Row, flex.Rows.Fixed), flex.Cols[Math.Max(flex.Col, flex.Cols.Fixed)].Name, 3);
+            flex.ContextMenuCustomAdd -= seen;
+            Assert.NotNull(strip);
             return strip;
         }
 
@@ -77,7 +82,9 @@ namespace BBCM020.Tests
                     else if (c.ColumnName.EndsWith("_NB") || c.ColumnName.EndsWith("_SQ")) Assert.True(d[d.Rows.Fixed, c.ColumnName] is DBNull, c.ColumnName);
                 }
 
-                h[r, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
+                OpenPage.ClickCell(h, r, "ISU_DT");
+                OpenPage.Type(DateTime.Today.ToString("yyyyMMdd"));
+                OpenPage.Keys("Return");
                 string second = SaveSearchTests.SaveAtPrompt(p, r);
                 Assert.NotEqual(first, second);
                 DataTable lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", second, null);
@@ -92,33 +99,17 @@ namespace BBCM020.Tests
         {
             using (OpenPage p = new OpenPage())
             {
-                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W200";
-                p.Page.RunToolBar("SELECT");
-                FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
-                int r = h.Rows.Count - 1;
-                h[r, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
-                h[r, "TR_CD"] = "C001";
-                h[r, p.Page.CL("ATTR_NM")] = "고객1";
-                h[r, "SO_FG"] = "0"; h[r, "PROC_FG"] = "0"; h[r, "VAT_FG"] = "0"; h[r, "UMVAT_FG"] = "0";
-                p.Call("_flex_AddNewRow", d, false);
-                int l = d.Rows.Count - 1;
-                d[l, "ITEM_CD"] = "ITEM-003";
-                d[l, "LOT_FG"] = "1";
-                d[l, "LC_CD"] = "L210";
-                d[l, "SO_QT"] = 120m;
-                d[l, "ISU_QT"] = 120m;
-                d[l, "ISU_UM"] = 1000m;
-
+                string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100, "W200");
+                FlexGrid d = p.Get<FlexGrid>("_flexD");
+                NewIssueTests.TypeLine(d, d.Rows.Count - 1, "ITEM-003", "120", "1000");   // on the saved issue's blank line; a LOT item, no LOT No. yet
                 OkOnNextDialog();   // the LOT help fills 100 from LOT-A01 and 20 from LOT-A02 (first in, first out)
                 Click(p, d, "BULK_LOT_HELPER");
-                string isuNb = h[r, "ISU_NB"].ToString();
-                Assert.StartsWith("IS", isuNb);
-                DataTable lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", isuNb, null);
-                Assert.Equal(2, lines.Rows.Count);
-                Assert.Equal("LOT-A01", lines.Rows[0]["LOT_NB"].ToString());
-                Assert.Equal("LOT-A02", lines.Rows[1]["LOT_NB"].ToString());
-                Assert.Equal(120m, Convert.ToDecimal(lines.Rows[0]["ISU_QT"]) + Convert.ToDecimal(lines.Rows[1]["ISU_QT"]));
-                Assert.Equal(20m * 1000m, Convert.ToDecimal(lines.Rows[1]["ISUG_AM"]));
+                DataRow[] lots = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", isuNb, null).Select("ITEM_CD = 'ITEM-003'");
+                Assert.Equal(2, lots.Length);
+                Assert.Equal("LOT-A01", lots[0]["LOT_NB"].ToString());
+                Assert.Equal("LOT-A02", lots[1]["LOT_NB"].ToString());
+                Assert.Equal(120m, Convert.ToDecimal(lots[0]["ISU_QT"]) + Convert.ToDecimal(lots[1]["ISU_QT"]));
+                Assert.Equal(20m * 1000m, Convert.ToDecimal(lots[1]["ISUG_AM"]));
             }
         }
     }

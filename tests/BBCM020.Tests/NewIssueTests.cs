@@ -1,46 +1,45 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Xunit;
 
 namespace BBCM020.Tests
 {
-    // 새 출고 : 품번을 입력하면 품목/단가가 채워지고 수량으로 금액을 계산해 저장 확인창에서 저장한다.
+    // 출고 내역 : 저장된 출고의 빈 줄에 품번을 입력하면 품목/단가가 채워지고 수량으로 금액을 계산해 저장 확인창에서 저장한다.
     public class NewIssueTests
     {
+        /// <summary>Types a detail line as a user: 품번 + Enter on line l (name, unit, price and location come), 주문단위수량,
+        /// and the 단가 when one is given.</summary>
+        internal static void TypeLine(FlexGrid d, int l, string item, string qty, string price = null)
+        {
+            Cell(d, l, "ITEM_CD", item);
+            Cell(d, l, "SO_QT", qty);
+            if (price != null) Cell(d, l, d.Cols.IndexOf("DSP_UM") >= 0 ? "DSP_UM" : "ISU_UM", price);
+        }
+
+        /// <summary>A click on the cell, the text typed, Enter.</summary>
+        internal static void Cell(FlexGrid g, int row, string col, string text)
+        {
+            OpenPage.ClickCell(g, row, col);
+            OpenPage.Type(text);
+            OpenPage.Keys("Return");
+        }
+
         [Fact]
-        public void Two_lines_saved_at_the_prompt_keep_their_amounts_and_stock_quantities()
+        public void Line_typed_on_a_saved_issue_takes_its_price_and_is_saved_with_its_stock_quantity()
         {
             using (OpenPage p = new OpenPage())
             {
-                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
-                p.Page.RunToolBar("SELECT");
-                FlexGrid h = p.Get<FlexGrid>("_flexH");
+                string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 2, 140);
                 FlexGrid d = p.Get<FlexGrid>("_flexD");
-                int r = h.Rows.Count - 1;
-                h[r, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
-                h[r, "TR_CD"] = "C001";
-                h[r, "ATTR_NM"] = "C001";
-                h[r, "SO_FG"] = "0"; h[r, "PROC_FG"] = "0"; h[r, "VAT_FG"] = "0"; h[r, "UMVAT_FG"] = "0";
-                foreach (string[] line in new[] { new[] { "ITEM-001", "2" }, new[] { "ITEM-002", "5" } })
-                {
-                    p.Call("_flex_AddNewRow", d, false);
-                    int l = d.Rows.Count - 1;
-                    InvoiceTests.Type(d, l, "ITEM_CD", line[0]);
-                    InvoiceTests.Type(d, l, "SO_QT", line[1]);
-                    d.Focus();
-                    p.Get<L_CurrencyText>("oISU_QT_Tab1").AControl.Focus();   // the cursor passes the 재고단위수량 box
-                    d.Focus();
-                    Application.DoEvents();
-                    d[l, "LC_CD"] = "L110";
-                }
-                // C001's price of ITEM-001 is 140 (2 × 140 = 280 + VAT 28), ITEM-002's base price 50 (5 × 50 = 250 + VAT 25)
+                TypeLine(d, d.Rows.Count - 1, "ITEM-002", "5");          // the blank line the saved issue shows
+                // 2 × 140 = 280 + VAT 28; ITEM-002's base price 50 comes with it: 5 × 50 = 250 + VAT 25
                 Assert.Equal(308m, Convert.ToDecimal(d[d.Rows.Fixed, "ISUH_AM"]));
                 Assert.Equal(275m, Convert.ToDecimal(d[d.Rows.Fixed + 1, "ISUH_AM"]));
 
-                DataTable lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", SaveSearchTests.SaveAtPrompt(p, r), null);
+                SaveSearchTests.SaveAtPrompt(p, p.Get<FlexGrid>("_flexH").Row);
+                DataTable lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", isuNb, null);
                 Assert.Equal(2, lines.Rows.Count);
                 Assert.Equal(583m, Convert.ToDecimal(lines.Compute("SUM(ISUH_AM)", "")));
                 Assert.Equal(200m, Convert.ToDecimal(lines.Rows[0]["ISU_QT"]));   // SO_QT × UNITCHNG_NB: 2 BOX × 100
@@ -55,10 +54,11 @@ namespace BBCM020.Tests
             {
                 string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
                 FlexGrid d = p.Get<FlexGrid>("_flexD");
-                p.Call("_flex_AddNewRow", d, false);
                 int l = d.Rows.Count - 1;
-                d[l, "ITEM_CD"] = "ITEM-002";
-                d[l, "SO_QT"] = 1m; d[l, "ISU_QT"] = 1m; d[l, "ISU_UM"] = 10m;
+                TypeLine(d, l, "ITEM-002", "1", "10");
+                OpenPage.Click(p.Get<Control>("oLC_CD_Tab1"));              // the location that came is cleared in the detail box
+                OpenPage.Keys("End shift+Home BackSpace Return");
+                Assert.Equal(string.Empty, d[l, "LC_CD"].ToString());
                 p.Page.RunToolBar("SELECT");
                 Assert.Contains("장소", p.Messages);
                 Assert.Equal(1, OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", isuNb, null).Rows.Count);
@@ -71,8 +71,7 @@ namespace BBCM020.Tests
             using (OpenPage p = new OpenPage())
             {
                 string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
-                FlexGrid d = p.Get<FlexGrid>("_flexD");
-                InvoiceTests.Type(d, d.Rows.Fixed, "SO_QT", "4");
+                Cell(p.Get<FlexGrid>("_flexD"), p.Get<FlexGrid>("_flexD").Rows.Fixed, "SO_QT", "4");
                 SaveSearchTests.SaveAtPrompt(p, p.Get<FlexGrid>("_flexH").Row);
 
                 DataRow saved = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", isuNb, null).Rows[0];
