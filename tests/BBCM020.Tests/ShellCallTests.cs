@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.BpControls;
+using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.BCL.Windows.Controls;
 using Xunit;
 
@@ -10,7 +11,7 @@ namespace BBCM020.Tests
     public class ShellCallTests
     {
         [Fact]
-        public void Call_on_an_issue_fills_the_condition_names_and_a_wrong_number_only_tells_so()
+        public void Call_on_an_issue_opens_the_first_tab_on_it_with_the_condition_names_and_a_wrong_number_only_tells_so()
         {
             using (OpenPage p = new OpenPage())
             {
@@ -19,7 +20,11 @@ namespace BBCM020.Tests
                 Assert.Contains("IS-NONE", p.Messages);
                 L_Text_Button_Text wh = p.Get<L_Text_Button_Text>("oWH_CD"), dept = p.Get<L_Text_Button_Text>("oDEPT_CD");
                 wh.CControlText = dept.CControlText = "";
+                p.Get<TabControl>("_tabMain").SelectedIndex = 1;            // on another tab: the call comes back to the first
                 Host.Program.CallPage(p.Page, nb);
+                FlexGrid h = p.Get<FlexGrid>("_flexH");
+                Assert.Same(p.Get<FlexGrid>("_flexTab1_H"), h);
+                Assert.Equal(nb, h[h.Row, "ISU_NB"].ToString());
                 Assert.Equal("제품창고", wh.CControlText);
                 Assert.Equal("영업부", dept.CControlText);
             }

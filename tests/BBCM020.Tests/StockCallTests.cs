@@ -1,55 +1,48 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
-using C1.Win.C1FlexGrid;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.BCL.Windows.Controls;
 using Xunit;
 
 namespace BBCM020.Tests
 {
-    // 재고확인, 다른 화면에서의 호출, 내역 한 줄 삭제
+    // 재고확인, 내역 한 줄 삭제
     public class StockCallTests
     {
+        /// <summary>Searches and clicks the issue's header row.</summary>
         static void SelectIssue(OpenPage p, string isuNb)
         {
             p.Page.RunToolBar("SELECT");
             FlexGrid h = p.Get<FlexGrid>("_flexH");
             for (int i = h.Rows.Fixed; i < h.Rows.Count; i++)
-                if (h[i, "ISU_NB"].ToString() == isuNb) h.Row = i;
+                if (h[i, "ISU_NB"].ToString() == isuNb) OpenPage.ClickCell(h, i, "ISU_NB");
+            Assert.Equal(isuNb, h[h.Row, "ISU_NB"].ToString());
         }
 
+        /// <summary>Clicks the first line and the 재고확인 button: the stock it shows.</summary>
         static decimal ShownStock(OpenPage p)
         {
             FlexGrid d = p.Get<FlexGrid>("_flexD");
-            d.Row = d.Rows.Fixed;
+            OpenPage.ClickCell(d, d.Rows.Fixed, "ITEM_CD");
             p.Get<Button>("_btnJaego").PerformClick();
-            return decimal.Parse(p.Get<L_CurrencyText>("oJaego_1").AControlText);
+            return decimal.Parse(p.Get<L_CurrencyText>("oJaego_1").AControlText, CultureInfo.InvariantCulture);
         }
 
         [Fact]
-        public void Shown_stock_goes_down_by_each_saved_issue()
+        public void Stock_check_button_in_its_panel_shows_the_line_stock_less_each_saved_issue()
         {
             using (OpenPage p = new OpenPage())
             {
-                string first = SaveSearchTests.NewIssue(p, "ITEM-004", 3, 100);
+                string first = SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
+                RoundedButton b = p.Get<RoundedButton>("_btnJaego");
+                Assert.True(b.Parent.ClientRectangle.Contains(b.Bounds) && b.Parent.Parent.ClientRectangle.Contains(b.Parent.Bounds));
                 SelectIssue(p, first);
-                decimal before = ShownStock(p);
-                SaveSearchTests.NewIssue(p, "ITEM-004", 2, 100);
+                Assert.Equal(4700m, ShownStock(p));                // 5000 EA received, 3 BOX of 100 EA issued
+                SaveSearchTests.NewIssue(p, "ITEM-001", 2, 1000);
                 SelectIssue(p, first);
-                Assert.Equal(before - 24, ShownStock(p));          // 2 DZ of 12 PR
-            }
-        }
-
-        [Fact]
-        public void Call_from_another_screen_opens_on_that_issue()
-        {
-            using (OpenPage p = new OpenPage())
-            {
-                string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
-                Host.Program.CallPage(p.Page, isuNb);
-                FlexGrid h = p.Get<FlexGrid>("_flexH");
-                Assert.Same(p.Get<FlexGrid>("_flexTab1_H"), h);
-                Assert.Equal(isuNb, h[h.Row, "ISU_NB"].ToString());
+                Assert.Equal(4500m, ShownStock(p));                // and 2 BOX more
             }
         }
 
@@ -61,13 +54,11 @@ namespace BBCM020.Tests
                 string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
                 FlexGrid h = p.Get<FlexGrid>("_flexH");
                 FlexGrid d = p.Get<FlexGrid>("_flexD");
-                p.Call("_flex_AddNewRow", d, false);
-                int l = d.Rows.Count - 1;
-                d[l, "ITEM_CD"] = "ITEM-002"; d[l, "LC_CD"] = "L110"; d[l, "SO_QT"] = 1m; d[l, "ISU_QT"] = 1m; d[l, "ISU_UM"] = 10m;
+                NewIssueTests.TypeLine(d, d.Rows.Count - 1, "ITEM-002", "1", "10");   // the saved issue's blank line
                 SaveSearchTests.SaveAtPrompt(p, h.Row);
 
                 SelectIssue(p, isuNb);
-                d.SetCellCheck(d.Rows.Fixed + 1, "S", CheckEnum.Checked);
+                OpenPage.ClickCell(d, d.Rows.Fixed + 1, "S");       // the second line's check box
                 p.Answer = DialogResult.Yes;
                 p.Page.RunToolBar("DELETE");
                 var lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", isuNb, null);
