@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BBCM020.Tests
 {
-    // 그리드 우클릭 메뉴 : 출고 복사, LOT 일괄적용.
+    // 그리드 우클릭 메뉴 : 출고 복사, LOT 일괄적용, 품번자동복사.
     public class MenuTests
     {
         /// <summary>Right click on the grid's current cell; clicks the menu item of that name.</summary>
@@ -110,6 +110,31 @@ namespace BBCM020.Tests
                 Assert.Equal("LOT-A02", lots[1]["LOT_NB"].ToString());
                 Assert.Equal(120m, Convert.ToDecimal(lots[0]["ISU_QT"]) + Convert.ToDecimal(lots[1]["ISU_QT"]));
                 Assert.Equal(20m * 1000m, Convert.ToDecimal(lots[1]["ISUG_AM"]));
+            }
+        }
+
+        [Fact]
+        public void Item_auto_copy_on_copies_the_line_above_at_enter_on_an_empty_item()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                SaveSearchTests.NewIssue(p, "ITEM-002", 3, 50);
+                FlexGrid d = p.Get<FlexGrid>("_flexD");
+                int l = d.Rows.Count - 1;                                   // the saved issue's blank line
+                Click(p, d, "BEFORE_ITEM_COPY");                            // 품번자동복사 사용: on (kept in the page's ini file)
+                try
+                {
+                    OpenPage.ClickCell(d, l, "ITEM_CD");
+                    OpenPage.Keys("Return");
+                    Assert.Equal("ITEM-002|3|L110", d[l, "ITEM_CD"] + "|" + Convert.ToDecimal(d[l, "SO_QT"]).ToString("0.###") + "|" + d[l, "LC_CD"]);
+                }
+                finally
+                {
+                    ContextMenuStrip strip = Open(d);
+                    ToolStripMenuItem item = (ToolStripMenuItem)Find(strip.Items, "BEFORE_ITEM_COPY");
+                    strip.Close();
+                    if (item.Checked) item.PerformClick();                  // off again
+                }
             }
         }
     }

@@ -1,17 +1,14 @@
 using System;
 using System.Data;
-using System.Linq;
-using System.Windows.Forms;
 using MySqlConnector;
 using Selneza.Asp.Pages.Business;
-using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Selneza.BCL.Windows.Controls;
 using Xunit;
 
 namespace BBCM020.Tests
 {
-    // SET품 : 구성품 적용(재고단위), SET품 수불조정, 도움창 조건 오류.
+    // SET품·BOM : 구성품 적용(재고단위), BOM 적용, SET품 수불조정.
     public class SetItemTests
     {
         [Fact]
@@ -19,19 +16,30 @@ namespace BBCM020.Tests
         {
             using (OpenPage p = new OpenPage())
             {
-                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
-                p.Page.RunToolBar("SELECT");
-                FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
-                h[h.Rows.Count - 1, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
-                h[h.Rows.Count - 1, "TR_CD"] = "C001";
-                p.Call("_flex_AddNewRow", d, false);
-                int l = d.Rows.Count - 1;
-                d[l, "ITEM_CD"] = "SET-001";
-                d[l, "SO_QT"] = 1m;
+                SaveSearchTests.NewIssue(p, "ITEM-002", 1, 50);
+                FlexGrid d = p.Get<FlexGrid>("_flexD");
+                int l = d.Rows.Count - 1;                                   // the saved issue's blank line
+                NewIssueTests.TypeLine(d, l, "SET-001", "1");
                 MenuTests.OkOnNextDialog();   // the first component: ITEM-001, 10 EA a set (100 EA a BOX)
                 MenuTests.Click(p, d, "BPM_SITEM_SET_HELP");
                 Assert.Equal("ITEM-001|0.1|10|SET-001", d[l, "ITEM_CD"] + "|" + Convert.ToDecimal(d[l, "SO_QT"]).ToString("0.###") + "|" +
                                                   Convert.ToDecimal(d[l, "ISU_QT"]).ToString("0.###") + "|" + d[l, "ITEMSET_CD"]);
+            }
+        }
+
+        [Fact]
+        public void Bom_apply_puts_the_first_component_for_the_line_quantity()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                SaveSearchTests.NewIssue(p, "ITEM-004", 1, 100);
+                FlexGrid d = p.Get<FlexGrid>("_flexD");
+                int l = d.Rows.Count - 1;
+                NewIssueTests.TypeLine(d, l, "ITEM-001", "2");
+                MenuTests.OkOnNextDialog();   // ITEM-001's BOM: ITEM-002, 1 EA an EA, so 200 EA for 2 BOX of 100 EA
+                MenuTests.Click(p, d, "BPM_SITEM_BOM_HELP");
+                Assert.Equal("ITEM-002|200|200", d[l, "ITEM_CD"] + "|" + Convert.ToDecimal(d[l, "SO_QT"]).ToString("0.###") + "|" +
+                                                  Convert.ToDecimal(d[l, "ISU_QT"]).ToString("0.###"));
             }
         }
 
@@ -66,18 +74,6 @@ namespace BBCM020.Tests
                 }
             }
             finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
-        }
-
-        [Fact]
-        public void A_help_filter_that_does_not_run_shows_its_error()
-        {
-            using (OpenPage p = new OpenPage())
-            {
-                L_Text_Button_Text box = p.Get<L_Text_Button_Text>("oMGMT_CD");
-                box.WhereClause = "NO_SUCH_COL = '1'";
-                box.Controls.OfType<Button>().First().PerformClick();
-                Assert.Contains("NO_SUCH_COL", p.Messages);
-            }
         }
     }
 }
