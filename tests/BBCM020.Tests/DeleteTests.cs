@@ -1,4 +1,3 @@
-using C1.Win.C1FlexGrid;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 using Xunit;
 
@@ -23,14 +22,14 @@ namespace BBCM020.Tests
                 p.Page.RunToolBar("SELECT");
                 FlexGrid h = p.Get<FlexGrid>("_flexH");
                 int row = Find(h, isuNb);
-                h.SetCellCheck(row, "S", CheckEnum.Checked);
+                OpenPage.ClickCell(h, row, "S");                 // its check box
 
                 p.Answer = System.Windows.Forms.DialogResult.No;
                 p.Page.RunToolBar("DELETE");
                 p.Page.RunToolBar("SELECT");
                 Assert.True(Find(h, isuNb) >= h.Rows.Fixed);
 
-                h.SetCellCheck(Find(h, isuNb), "S", CheckEnum.Checked);
+                OpenPage.ClickCell(h, Find(h, isuNb), "S");
                 p.Answer = System.Windows.Forms.DialogResult.Yes;
                 p.Page.RunToolBar("DELETE");
                 p.Page.RunToolBar("SELECT");

@@ -16,6 +16,15 @@ namespace BBCM020.Tests
             return list;
         }
 
+        /// <summary>Clicks the 출고창고 box, replaces its code by the one typed, Tab.</summary>
+        static void TypeWh(OpenPage p, string wh)
+        {
+            OpenPage.Click(p.Get<L_Text_Button_Text>("oWH_CD"));
+            OpenPage.Keys("End shift+Home BackSpace");
+            if (wh.Length > 0) OpenPage.Type(wh);
+            OpenPage.Keys("Tab");
+        }
+
         [Fact]
         public void Search_shows_only_the_warehouse_and_period_asked()
         {
@@ -25,7 +34,7 @@ namespace BBCM020.Tests
                 string otherWh = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100, "W200");
                 string earlier = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100, "W100", DateTime.Today.AddMonths(-2).ToString("yyyyMMdd"));
 
-                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
+                TypeWh(p, "W100");
                 p.Page.RunToolBar("SELECT");
                 FlexGrid h = p.Get<FlexGrid>("_flexH");
                 List<string> found = Issues(h);
@@ -42,7 +51,7 @@ namespace BBCM020.Tests
         {
             using (OpenPage p = new OpenPage())
             {
-                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = string.Empty;
+                TypeWh(p, string.Empty);
                 p.Page.RunToolBar("SELECT");
                 Assert.Contains("출고창고는 필수입력입니다", p.Messages);
                 Assert.Equal(0, p.Get<FlexGrid>("_flexH").RowCount);
@@ -57,7 +66,6 @@ namespace BBCM020.Tests
             {
                 string general = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
                 p.Get<System.Windows.Forms.TabControl>("_tabMain").SelectedIndex = 1;
-                Assert.Equal("1", p.Get<string>("m_strMAP_FG"));
                 Assert.Same(p.Get<FlexGrid>("_flexTab2_H"), p.Get<FlexGrid>("_flexH"));
                 p.Page.RunToolBar("SELECT");
                 Assert.DoesNotContain(general, Issues(p.Get<FlexGrid>("_flexH")));

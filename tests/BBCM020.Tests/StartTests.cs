@@ -29,12 +29,14 @@ namespace BBCM020.Tests
         {
             using (OpenPage p = new OpenPage())
             {
-                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
+                OpenPage.Click(p.Get<L_Text_Button_Text>("oWH_CD"));        // 출고창고
+                OpenPage.Type("W100");
+                OpenPage.Keys("Tab");
                 p.Page.RunToolBar("SELECT");
                 FlexGrid h = p.Get<FlexGrid>("_flexH");
-                h[h.Rows.Count - 1, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");   // an unsaved new issue
-                h.Focus();
-                Application.DoEvents();
+                OpenPage.ClickCell(h, h.Rows.Count - 1, "ISU_DT");           // an unsaved new issue; the cursor in the grid
+                OpenPage.Type(DateTime.Today.ToString("yyyyMMdd"));
+                OpenPage.Keys("Return");
                 p.Answer = DialogResult.No;
                 Assert.False(p.Page.RunToolBar("CLOSE"));   // from the grid the cursor goes to the conditions, which ask about the unsaved issue
                 Application.DoEvents();
