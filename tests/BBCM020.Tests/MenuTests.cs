@@ -16,7 +16,6 @@ namespace BBCM020.Tests
             ContextMenuStrip strip = Open(flex);
             ToolStripItem item = Find(strip.Items, name);
             Assert.True(item.Enabled, name);   // a disabled item's click would do nothing
-            strip.Close();
             item.PerformClick();
         }
 
@@ -26,10 +25,19 @@ namespace BBCM020.Tests
             ContextMenuStrip strip = null;
             Selneza.Asp.Windows.OneControls.Context.GridContextEventHandler seen = (s, e) => strip = e.GridContext;
             flex.ContextMenuCustomAdd += seen;
-            OpenPage.ClickCell(flex, Math.Max(flex.Row, flex.Rows.Fixed), flex.Cols[Math.Max(flex.Col, flex.Cols.Fixed)].Name, 3);
+            int row = Math.Max(flex.Row, flex.Rows.Fixed), col = Math.Max(flex.Col, flex.Cols.Fixed);
+            for (int c = flex.Cols.Fixed; !Shows(flex, row, col) && c < flex.Cols.Count; c++) col = c;   // the current cell, else the first one shown
+            OpenPage.ClickCell(flex, row, flex.Cols[col].Name, 3);
             flex.ContextMenuCustomAdd -= seen;
             Assert.NotNull(strip);
+            strip.Close();                     // its items still click; a shown menu would take the next click
             return strip;
+        }
+
+        static bool Shows(FlexGrid flex, int row, int col)
+        {
+            System.Drawing.Rectangle r = flex.GetCellRect(row, col);
+            return r.Width > 0 && r.Height > 0 && flex.ClientRectangle.Contains(new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2));
         }
 
         static ToolStripItem Find(ToolStripItemCollection items, string name)
@@ -130,9 +138,7 @@ namespace BBCM020.Tests
                 }
                 finally
                 {
-                    ContextMenuStrip strip = Open(d);
-                    ToolStripMenuItem item = (ToolStripMenuItem)Find(strip.Items, "BEFORE_ITEM_COPY");
-                    strip.Close();
+                    ToolStripMenuItem item = (ToolStripMenuItem)Find(Open(d).Items, "BEFORE_ITEM_COPY");
                     if (item.Checked) item.PerformClick();                  // off again
                 }
             }
