@@ -57,7 +57,9 @@ namespace BBCM020.Tests
                 int l = d.Rows.Count - 1;
                 TypeLine(d, l, "ITEM-002", "1", "10");
                 OpenPage.Click(p.Get<Control>("oLC_CD_Tab1"));              // the location that came is cleared in the detail box
-                OpenPage.Keys("End shift+Home BackSpace Return");
+                OpenPage.Keys("End shift+Home");
+                OpenPage.Keys("BackSpace");
+                OpenPage.Keys("Return");
                 Assert.Equal(string.Empty, d[l, "LC_CD"].ToString());
                 p.Page.RunToolBar("SELECT");
                 Assert.Contains("장소", p.Messages);
