@@ -7,24 +7,37 @@ using Xunit;
 
 namespace BBCM020.Tests
 {
-    // 그리드 우클릭 메뉴 : 출고 복사, LOT 일괄적용.
+    // 그리드 우클릭 메뉴 : 출고 복사, LOT 일괄적용, 품번자동복사.
     public class MenuTests
     {
-        /// <summary>Right click on the grid body as the grid raises it; clicks the item of that name.</summary>
+        /// <summary>Right click on the grid's current cell; clicks the menu item of that name.</summary>
         internal static void Click(OpenPage p, FlexGrid flex, string name)
         {
-            ToolStripItem item = Find(Open(flex).Items, name);
+            ContextMenuStrip strip = Open(flex);
+            ToolStripItem item = Find(strip.Items, name);
             Assert.True(item.Enabled, name);   // a disabled item's click would do nothing
             item.PerformClick();
         }
 
-        /// <summary>The grid's body menu: its context-menu event raised with a new menu.</summary>
+        /// <summary>The menu a right click on the grid's current cell shows (the page adds its items as the grid raises ContextMenuCustomAdd).</summary>
         internal static ContextMenuStrip Open(FlexGrid flex)
         {
-            ContextMenuStrip strip = new ContextMenuStrip();
-            ((Delegate)typeof(FlexGrid).GetField("ContextMenuCustomAdd", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(flex))
-                .DynamicInvoke(flex, new Selneza.Asp.Windows.OneControls.Context.GridContextEventArgs { ContextMode = Selneza.Asp.Windows.OneControls.Context.ContextMode.Body, GridContext = strip });
+            ContextMenuStrip strip = null;
+            Selneza.Asp.Windows.OneControls.Context.GridContextEventHandler seen = (s, e) => strip = e.GridContext;
+            flex.ContextMenuCustomAdd += seen;
+            int row = Math.Max(flex.Row, flex.Rows.Fixed), col = Math.Max(flex.Col, flex.Cols.Fixed);
+            for (int c = flex.Cols.Fixed; !Shows(flex, row, col) && c < flex.Cols.Count; c++) col = c;   // the current cell, else the first one shown
+            OpenPage.ClickCell(flex, row, flex.Cols[col].Name, 3);
+            flex.ContextMenuCustomAdd -= seen;
+            Assert.NotNull(strip);
+            strip.Close();                     // its items still click; a shown menu would take the next click
             return strip;
+        }
+
+        static bool Shows(FlexGrid flex, int row, int col)
+        {
+            System.Drawing.Rectangle r = flex.GetCellRect(row, col);
+            return r.Width > 0 && r.Height > 0 && flex.ClientRectangle.Contains(new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2));
         }
 
         static ToolStripItem Find(ToolStripItemCollection items, string name)
@@ -77,7 +90,9 @@ namespace BBCM020.Tests
                     else if (c.ColumnName.EndsWith("_NB") || c.ColumnName.EndsWith("_SQ")) Assert.True(d[d.Rows.Fixed, c.ColumnName] is DBNull, c.ColumnName);
                 }
 
-                h[r, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
+                OpenPage.ClickCell(h, r, "ISU_DT");
+                OpenPage.Type(DateTime.Today.ToString("yyyyMMdd"));
+                OpenPage.Keys("Return");
                 string second = SaveSearchTests.SaveAtPrompt(p, r);
                 Assert.NotEqual(first, second);
                 DataTable lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", second, null);
@@ -92,33 +107,40 @@ namespace BBCM020.Tests
         {
             using (OpenPage p = new OpenPage())
             {
-                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W200";
-                p.Page.RunToolBar("SELECT");
-                FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
-                int r = h.Rows.Count - 1;
-                h[r, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
-                h[r, "TR_CD"] = "C001";
-                h[r, p.Page.CL("ATTR_NM")] = "고객1";
-                h[r, "SO_FG"] = "0"; h[r, "PROC_FG"] = "0"; h[r, "VAT_FG"] = "0"; h[r, "UMVAT_FG"] = "0";
-                p.Call("_flex_AddNewRow", d, false);
-                int l = d.Rows.Count - 1;
-                d[l, "ITEM_CD"] = "ITEM-003";
-                d[l, "LOT_FG"] = "1";
-                d[l, "LC_CD"] = "L210";
-                d[l, "SO_QT"] = 120m;
-                d[l, "ISU_QT"] = 120m;
-                d[l, "ISU_UM"] = 1000m;
-
+                string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100, "W200");
+                FlexGrid d = p.Get<FlexGrid>("_flexD");
+                NewIssueTests.TypeLine(d, d.Rows.Count - 1, "ITEM-003", "120", "1000");   // on the saved issue's blank line; a LOT item, no LOT No. yet
                 OkOnNextDialog();   // the LOT help fills 100 from LOT-A01 and 20 from LOT-A02 (first in, first out)
                 Click(p, d, "BULK_LOT_HELPER");
-                string isuNb = h[r, "ISU_NB"].ToString();
-                Assert.StartsWith("IS", isuNb);
-                DataTable lines = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", isuNb, null);
-                Assert.Equal(2, lines.Rows.Count);
-                Assert.Equal("LOT-A01", lines.Rows[0]["LOT_NB"].ToString());
-                Assert.Equal("LOT-A02", lines.Rows[1]["LOT_NB"].ToString());
-                Assert.Equal(120m, Convert.ToDecimal(lines.Rows[0]["ISU_QT"]) + Convert.ToDecimal(lines.Rows[1]["ISU_QT"]));
-                Assert.Equal(20m * 1000m, Convert.ToDecimal(lines.Rows[1]["ISUG_AM"]));
+                DataRow[] lots = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", isuNb, null).Select("ITEM_CD = 'ITEM-003'");
+                Assert.Equal(2, lots.Length);
+                Assert.Equal("LOT-A01", lots[0]["LOT_NB"].ToString());
+                Assert.Equal("LOT-A02", lots[1]["LOT_NB"].ToString());
+                Assert.Equal(120m, Convert.ToDecimal(lots[0]["ISU_QT"]) + Convert.ToDecimal(lots[1]["ISU_QT"]));
+                Assert.Equal(20m * 1000m, Convert.ToDecimal(lots[1]["ISUG_AM"]));
+            }
+        }
+
+        [Fact]
+        public void Item_auto_copy_on_copies_the_line_above_at_enter_on_an_empty_item()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                SaveSearchTests.NewIssue(p, "ITEM-002", 3, 50);
+                FlexGrid d = p.Get<FlexGrid>("_flexD");
+                int l = d.Rows.Count - 1;                                   // the saved issue's blank line
+                Click(p, d, "BEFORE_ITEM_COPY");                            // 품번자동복사 사용: on (kept in the page's ini file)
+                try
+                {
+                    OpenPage.ClickCell(d, l, "ITEM_CD");
+                    OpenPage.Keys("Return");
+                    Assert.Equal("ITEM-002|3|L110", d[l, "ITEM_CD"] + "|" + Convert.ToDecimal(d[l, "SO_QT"]).ToString("0.###") + "|" + d[l, "LC_CD"]);
+                }
+                finally
+                {
+                    ToolStripMenuItem item = (ToolStripMenuItem)Find(Open(d).Items, "BEFORE_ITEM_COPY");
+                    if (item.Checked) item.PerformClick();                  // off again
+                }
             }
         }
     }
