@@ -39,16 +39,6 @@ namespace BBCM020.Tests
             return new object[] { r["TR_CD"].ToString(), r["ATTR_NM"].ToString(), "0", r["VAT_FG"].ToString(), r["UMVAT_FG"].ToString(), r["PLN_CD"].ToString(), r["PLN_NM"].ToString() };
         }
 
-        /// <summary>The order dialog shown, searched from March 2024.</summary>
-        static BBCM020_GetSO_Data SearchOrders(OpenPage p, object[] param)
-        {
-            BBCM020_GetSO_Data dlg = new BBCM020_GetSO_Data(p.Page, param);
-            dlg.Show();
-            Application.DoEvents();
-            Search(dlg);
-            return dlg;
-        }
-
         static void Search(BBCM020_GetSO_Data dlg)
         {
             L_Date_DateJp dt = OpenPage.Field<L_Date_DateJp>(dlg, "oSO_DT");
@@ -110,16 +100,58 @@ namespace BBCM020.Tests
         {
             using (OpenPage p = OpenAsSales())
             {
+                NewHeaderOnOrderTab(p);
                 p.Answer = DialogResult.OK;
-                BBCM020_GetSO_Data dlg = SearchOrders(p, NewHeaderOnOrderTab(p));
-                FlexGrid list = OpenPage.Field<FlexGrid>(dlg, "_flexSO_LIST");
-                Check(list, "SO202403000003", 1);
-                Check(list, "SO202403000002", 1);
-                p.Messages = string.Empty;
-                Click(dlg, "_btnApply");
-                Assert.Null(dlg.GetApplyDataTable());
+                DataTable applied = new DataTable();
+                OpenPage.OnDialog<BBCM020_GetSO_Data>(dlg =>
+                {
+                    Search(dlg);
+                    FlexGrid list = OpenPage.Field<FlexGrid>(dlg, "_flexSO_LIST");
+                    Check(list, "SO202403000003", 1);
+                    Check(list, "SO202403000002", 1);
+                    p.Messages = string.Empty;
+                    Click(dlg, "_btnApply");
+                    applied = dlg.GetApplyDataTable();
+                    dlg.Close();
+                });
+                p.Press("LSO_LSAL_REQ");
+                Assert.Null(applied);
                 Assert.Contains("같은 값만 선택 가능합니다", p.Messages);
-                dlg.Close();
+            }
+        }
+
+        [Fact]
+        public void Paid_supply_apply_on_its_tab_makes_issue_lines_saved_with_the_request()
+        {
+            using (OpenPage p = OpenAsSales())
+            {
+                RowSaveTests.TypeWarehouse(p);
+                p.Get<Selneza.BCL.Windows.Controls.TabControlExt>("_tabMain").SelectedIndex = 2;     // 유상사급
+                p.Page.RunToolBar("SELECT");
+                FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+                int r = h.Rows.Count - 1;
+                OpenPage.ClickCell(h, r, "ISU_DT");
+                OpenPage.Type(DateTime.Today.ToString("yyyyMMdd"));
+                OpenPage.Keys("Return");
+                OpenPage.ClickCell(h, r, "PROC_FG");                                            // 마감: the first choice
+                OpenPage.Keys("F2 Down Return");
+                OpenPage.OnDialog<BBCM020_GetSO_Data>(dlg =>
+                {
+                    Search(dlg);
+                    FlexGrid list = OpenPage.Field<FlexGrid>(dlg, "_flexSO_LIST");
+                    for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
+                        if (list[i, "REQ_NB"].ToString() == "SR202403000001") list.SetCellCheck(i, "S", CheckEnum.Checked);
+                    Click(dlg, "_btnApply");
+                });
+                p.Press("LSO_LSAL_REQ");                                                        // 유상사급적용
+
+                Assert.Equal("C001", h[r, "TR_CD"].ToString());
+                Assert.Equal(d.Rows.Fixed + 1, d.Rows.Count);
+                Assert.Equal("ITEM-004", d[d.Rows.Fixed, "ITEM_CD"].ToString());
+                Assert.Equal(33000m, Convert.ToDecimal(d[d.Rows.Fixed, "ISUG_AM"]));            // 3 × 11,000
+                InvoiceTests.TypeCell(d, d.Rows.Fixed, "LC_CD", "L110");
+                DataTable saved = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", SaveSearchTests.SaveAtPrompt(p, r), null);
+                Assert.Equal("SR202403000001|1", saved.Rows[0]["REQ_NB"] + "|" + saved.Rows[0]["REQ_SQ"]);
             }
         }
 

@@ -18,7 +18,7 @@ namespace BBCM020.Tests
             using (OpenPage p = new OpenPage())
             {
                 p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
-                p.Get<Control>("_tabMain").GetType().GetProperty("SelectedIndex").SetValue(p.Get<Control>("_tabMain"), 1);
+                p.Get<TabControlExt>("_tabMain").SelectedIndex = 1;          // 주문출고
                 p.Page.RunToolBar("SELECT");
                 p.Get<L_Text_Button_Text>("oEMP_CD").AControlText = "";    // every employee's orders
                 OpenPage.OnDialog<BBCM020_BulkLSO_Insert>(dlg =>
@@ -112,23 +112,51 @@ namespace BBCM020.Tests
             finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
         }
 
+        /// <summary>A new issue typed as NewIssue does, but 단가구분 부가세포함 (the second choice): the price typed includes VAT.</summary>
+        static string NewVatIncludedIssue(OpenPage p, string item, int qty, int price)
+        {
+            RowSaveTests.TypeHeader(p, "F2 Down Down Return");
+            FlexGrid d = p.Get<FlexGrid>("_flexD");
+            OpenPage.Type(item);
+            OpenPage.Keys("Return");
+            int l = d.Rows.Count - 1;
+            foreach (string[] c in new[] { new[] { "SO_QT", qty.ToString() }, new[] { "DSP_UM", price.ToString() } })
+            {
+                OpenPage.ClickCell(d, l, c[0]);
+                OpenPage.Type(c[1]);
+                OpenPage.Keys("Return");
+            }
+            FlexGrid h = p.Get<FlexGrid>("_flexH");
+            Assert.Equal("1", h[h.Rows.Count - 1, "UMVAT_FG"].ToString());
+            return SaveSearchTests.SaveAtPrompt(p, h.Rows.Count - 1);
+        }
+
         [Fact]
-        public void Return_and_reissue_saves_a_negated_copy_and_a_copy_at_the_new_price()
+        public void Return_and_reissue_saves_a_negated_copy_and_a_discounted_copy_rounded_by_the_option()
         {
             OpenPage.SetSdbCfg("KEYLOCK_CD", "DZS32822");      // obmenia (with the individual-cost setting): 반품/재출고
             try
             {
                 using (OpenPage p = new OpenPage())
                 {
-                    string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
+                    string isuNb = NewVatIncludedIssue(p, "ITEM-001", 20, 13000);
                     Selneza.Asp.Pages.Common.BPM.IcmHelp.IndividualCostMethod = 1;
-                    p.Call("ChangeControlsByTabChanged", 1);
-                    p.Call("ChangeControlsByTabChanged", 0);
+                    TabControlExt tab = p.Get<TabControlExt>("_tabMain");
+                    tab.SelectedIndex = 1;                   // back on 예외출고 the tab's buttons follow the setting: 출고(소급)적용
+                    tab.SelectedIndex = 0;
                     p.Page.RunToolBar("SELECT");             // the blank new row is current: the re-issue takes its own document's VAT
+                    string rounding = null;
                     OpenPage.OnDialog<BBCM020_BulkISU_Returns>(dlg =>
                     {
+                        OpenPage.OnDialog<BBCM020_BulkISU_ReturnsOption>(op =>
+                        {
+                            var r = OpenPage.Field<Selneza.Asp.Pages.Common.RadioRoundedButton>(op, "radioOption_2_0");
+                            rounding = r.Text + "|" + r.Checked;                                    // the default, 0
+                            OpenPage.Field<Button>(op, "_btnOK").PerformClick();
+                        });
+                        OpenPage.Field<Button>(dlg, "_btnOption").PerformClick();
                         OpenPage.Field<Button>(dlg, "_btnRetireve").PerformClick();
-                        OpenPage.Field<L_Combo>(dlg, "oDISCOUNT_FG").SelectedIndex = 1;           // 할증
+                        OpenPage.Field<L_Combo>(dlg, "oDISCOUNT_FG").SelectedIndex = 0;           // 할인
                         OpenPage.Field<L_CurrencyText>(dlg, "oDISCOUNT_RATE").AControlText = "10";
                         OpenPage.Field<Button>(dlg, "_btnDanga").PerformClick();
                         FlexGrid g = OpenPage.Field<FlexGrid>(dlg, "_flex");
@@ -138,12 +166,15 @@ namespace BBCM020.Tests
                     });
                     p.Press("LDELIVER_REFRESH_DZS32822");
 
+                    Assert.Equal("반올림|True", rounding);
                     FlexGrid h = p.Get<FlexGrid>("_flexH");
                     int last = h.Rows.Count - 1;
-                    DataTable back = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", h[last - 2, "ISU_NB"], null);
-                    DataTable again = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", h[last - 1, "ISU_NB"], null);
-                    Assert.Equal("-3|1000|-3300", back.Rows[0]["SO_QT"] is DBNull ? "" : string.Format("{0:0}|{1:0}|{2:0}", back.Rows[0]["SO_QT"], back.Rows[0]["ISU_UM"], back.Rows[0]["ISUH_AM"]));
-                    Assert.Equal("3|1100|3630", string.Format("{0:0}|{1:0}|{2:0}", again.Rows[0]["SO_QT"], again.Rows[0]["ISU_UM"], again.Rows[0]["ISUH_AM"]));
+                    string format = "{0:0}|{1:0}|{2:0}|{3:0}|{4:0}";
+                    DataRow back = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", h[last - 2, "ISU_NB"], null).Rows[0];
+                    DataRow again = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", h[last - 1, "ISU_NB"], null).Rows[0];
+                    Assert.Equal("-20|13000|-236364|-23636|-260000", string.Format(format, back["SO_QT"], back["VAT_UM"], back["ISUG_AM"], back["ISUV_AM"], back["ISUH_AM"]));
+                    // 20 × 11,700 (13,000 less 10 %) = 234,000 with VAT: 234,000 / 1.1 = 212,727.27 rounds to 212,727 (절상 212,728)
+                    Assert.Equal("20|11700|212727|21273|234000", string.Format(format, again["SO_QT"], again["VAT_UM"], again["ISUG_AM"], again["ISUV_AM"], again["ISUH_AM"]));
                 }
             }
             finally

@@ -21,6 +21,14 @@ namespace BBCM020.Tests
             g.FinishEditing();
         }
 
+        /// <summary>A click on the cell, the text typed and Enter, as a user enters a cell.</summary>
+        internal static void TypeCell(FlexGrid g, int row, string col, string text)
+        {
+            OpenPage.ClickCell(g, row, col);
+            OpenPage.Type(text);
+            OpenPage.Keys("Return");
+        }
+
         [Fact]
         public void Invoice_fields_saved_for_an_issue_are_read_back_on_the_next_opening()
         {
@@ -53,31 +61,38 @@ namespace BBCM020.Tests
         {
             using (OpenPage p = new OpenPage())
             {
-                string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
-                BBCM020_PKLS_Insert_N9323 dlg = new BBCM020_PKLS_Insert_N9323("ZL_BRANEDOR_PACKING", isuNb);
-                dlg.Show();
-                FlexGrid d = OpenPage.Field<FlexGrid>(dlg, "_flexD");
-                int r = d.Rows.Fixed;
-                Type(d, r, "ITEM_RMK", "BOLT");            // first carton 1
-                Type(d, r, "CTN_QT", "3");                 // cartons 1..3
-                Type(d, r + 1, "ITEM_RMK", "NUT");         // continues at 4
-                Type(d, r + 1, "CTN_QT", "2");             // cartons 4..5
-                FlexGrid hd = OpenPage.Field<FlexGrid>(dlg, "_flexH");
-                Type(hd, hd.Rows.Fixed, "NET_QT", "20");
-                Type(hd, hd.Rows.Fixed, "GROSS_QT", "10");  // gross below net is refused
-                Assert.Contains("[GROSS-WEIGHT]", p.Messages);
-                Type(hd, hd.Rows.Fixed, "GROSS_QT", "25");
-                Assert.Equal(25m, Convert.ToDecimal(hd[hd.Rows.Fixed, "GROSS_QT"]));
-                OpenPage.Field<Button>(dlg, "btn_SAVE").PerformClick();
-                dlg.Close();
+                SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
+                string refused = null, gross = null;
+                OpenPage.OnDialog<BBCM020_PKLS_Insert_N9323>(dlg =>
+                {
+                    FlexGrid d = OpenPage.Field<FlexGrid>(dlg, "_flexD");
+                    int r = d.Rows.Fixed;
+                    TypeCell(d, r, "ITEM_RMK", "BOLT");            // first carton 1
+                    TypeCell(d, r, "CTN_QT", "3");                 // cartons 1..3
+                    TypeCell(d, r + 1, "ITEM_RMK", "NUT");         // continues at 4
+                    TypeCell(d, r + 1, "CTN_QT", "2");             // cartons 4..5
+                    FlexGrid hd = OpenPage.Field<FlexGrid>(dlg, "_flexH");
+                    TypeCell(hd, hd.Rows.Fixed, "NET_QT", "20");
+                    TypeCell(hd, hd.Rows.Fixed, "GROSS_QT", "10");  // gross below net is refused
+                    refused = p.Messages;
+                    TypeCell(hd, hd.Rows.Fixed, "GROSS_QT", "25");
+                    gross = hd[hd.Rows.Fixed, "GROSS_QT"].ToString();
+                    OpenPage.Field<Button>(dlg, "btn_SAVE").PerformClick();
+                    dlg.Close();
+                });
+                p.Page.RunCustomButton(p.Get<ButtonVS>("_btnPLInsert"));
+                Assert.Contains("[GROSS-WEIGHT]", refused);
+                Assert.Equal(25m, Convert.ToDecimal(gross));
 
-                dlg = new BBCM020_PKLS_Insert_N9323("ZL_BRANEDOR_PACKING", isuNb);
-                dlg.Show();
-                d = OpenPage.Field<FlexGrid>(dlg, "_flexD");
                 string cartons = "";
-                for (int i = d.Rows.Fixed; i < d.Rows.Count; i++)
-                    cartons += d[i, "ITEM_RMK"] + ":" + d[i, "FRCTN_NB"] + "-" + d[i, "TOCTN_NB"] + ";";
-                dlg.Close();
+                OpenPage.OnDialog<BBCM020_PKLS_Insert_N9323>(dlg =>
+                {
+                    FlexGrid d = OpenPage.Field<FlexGrid>(dlg, "_flexD");
+                    for (int i = d.Rows.Fixed; i < d.Rows.Count; i++)
+                        cartons += d[i, "ITEM_RMK"] + ":" + d[i, "FRCTN_NB"] + "-" + d[i, "TOCTN_NB"] + ";";
+                    dlg.Close();
+                });
+                p.Page.RunCustomButton(p.Get<ButtonVS>("_btnPLInsert"));
                 Assert.Equal("BOLT:1-3;NUT:4-5;:-;", cartons);
             }
         }
@@ -103,7 +118,7 @@ namespace BBCM020.Tests
                         FlexGrid g = OpenPage.Field<FlexGrid>(fm, "_flex");
                         int r = g.Rows.Count - 1;
                         listed = g[r, "COMMINVDOCU_NM"].ToString();
-                        Type(g, r, "COMMINVDOCU_NM", "SEOUL-2");
+                        TypeCell(g, r, "COMMINVDOCU_NM", "SEOUL-2");
                         OpenPage.Field<Button>(fm, "btnSAVE").PerformClick();
                         listed += "|" + Forms();
                         g.SetCellCheck(r, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);

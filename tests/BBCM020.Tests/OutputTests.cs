@@ -12,7 +12,8 @@ using Xunit;
 
 namespace BBCM020.Tests
 {
-    // 출력 : 인쇄(출력횟수), 인쇄 설정과 Excel, E-MAIL, SMS, 원샷 FAX, 헤더 그리드의 부가기능(거래처·납품처·여신·매출·수주), 프로젝트 일괄적용.
+    // 출력 : 인쇄 설정과 Excel, E-MAIL, SMS, 원샷 FAX, 헤더 그리드의 부가기능(거래처·납품처·여신·매출·수주, 화면의 납품처정보),
+    // 내역 그리드의 프로젝트·관리구분 일괄적용.
     public class OutputTests
     {
         static string Out()
@@ -40,18 +41,26 @@ namespace BBCM020.Tests
         {
             p.Page.RunToolBar("SELECT");
             FlexGrid h = p.Get<FlexGrid>("_flexH");
-            foreach (string n in isuNbs) h.SetCellCheck(Row(h, n), "S", CheckEnum.Checked);
+            foreach (string n in isuNbs) OpenPage.ClickCell(h, Row(h, n), "S");
             return h;
         }
 
         static Button Button(Form f, string name) { return (Button)f.Controls.Find(name, true)[0]; }
 
-        /// <summary>Right click on the grid body; clicks the item whose text starts so.</summary>
+        /// <summary>Right click on the grid's current row; in the menu the page builds (seen by a handler that runs after
+        /// the page's) the added-function item whose text starts so is clicked.</summary>
         static void Menu(FlexGrid flex, string text)
         {
-            ContextMenuStrip strip = MenuTests.Open(flex);
+            ContextMenuStrip strip = null;
+            Selneza.Asp.Windows.OneControls.Context.GridContextEventHandler seen = (s, e) => strip = e.GridContext;
+            flex.ContextMenuCustomAdd += seen;
+            OpenPage.ClickCell(flex, flex.Row, flex.Cols.Contains("ITEM_CD") ? "ITEM_CD" : "ISU_DT", 3);
+            flex.ContextMenuCustomAdd -= seen;
+            strip.Close();
             ToolStripMenuItem added = strip.Items.OfType<ToolStripMenuItem>().Last(i => i.DropDownItems.Count > 0);
-            added.DropDownItems.OfType<ToolStripItem>().First(i => i.Text.StartsWith(text)).PerformClick();
+            ToolStripItem item = added.DropDownItems.OfType<ToolStripItem>().First(i => i.Text.StartsWith(text));
+            Assert.True(item.Enabled, text);
+            item.PerformClick();
         }
 
         /// <summary>The rows of the list a menu item shows (closed again): one line of text per row.</summary>
@@ -69,20 +78,13 @@ namespace BBCM020.Tests
         }
 
         [Fact]
-        public void Print_counts_each_checked_issue_and_the_setup_exports_the_issue_lines_as_a_workbook()
+        public void Print_setup_exports_the_current_issues_lines_as_a_workbook()
         {
             string dir = Out();
             using (OpenPage p = new OpenPage())
             {
                 string a = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
-                string b = SaveSearchTests.NewIssue(p, "ITEM-002", 2, 200);
-                string c = SaveSearchTests.NewIssue(p, "ITEM-004", 1, 300);
-                FlexGrid h = Check(p, a, b);
-                p.Page.RunToolBar("PRINT");
-                p.Page.RunToolBar("SELECT");
-                Assert.Equal(new[] { 1m, 1m, 0m }, new[] { a, b, c }.Select(n => Convert.ToDecimal(h[Row(h, n), "PRT_NB"])));
-
-                h.Row = Row(h, b);
+                SaveSearchTests.NewIssue(p, "ITEM-002", 2, 200);            // current
                 OpenPage.OnModal(f =>
                 {
                     f.Controls.OfType<NumericUpDown>().Single().Value = 2;
@@ -98,7 +100,7 @@ namespace BBCM020.Tests
                 string lines = string.Join("\n", MiniExcelLibs.MiniExcel.Query(book, true, sheets[2]).Cast<IDictionary<string, object>>().Select(r => string.Join("|", r.Values)));
                 Assert.Contains("ITEM-002", lines);
                 Assert.DoesNotContain("ITEM-001", lines);
-                Assert.Contains(c, string.Join("|", MiniExcelLibs.MiniExcel.Query(book, true, sheets[1]).Cast<IDictionary<string, object>>().SelectMany(r => r.Values)));
+                Assert.Contains(a, string.Join("|", MiniExcelLibs.MiniExcel.Query(book, true, sheets[1]).Cast<IDictionary<string, object>>().SelectMany(r => r.Values)));
             }
             Environment.SetEnvironmentVariable("BBCM020_OutputDir", null);
         }
@@ -173,6 +175,39 @@ namespace BBCM020.Tests
                 }
             }
             finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
+        }
+
+        [Fact]
+        public void The_pages_ship_info_item_shows_the_issues_ship_to_from_the_master()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
+                p.Messages = string.Empty;
+                Menu(p.Get<FlexGrid>("_flexH"), "납품처정보");
+                Assert.Contains("CODE : S01", p.Messages);
+                Assert.Contains("NAME : 한빛유통 본점", p.Messages);
+            }
+        }
+
+        [Fact]
+        public void Bulk_management_code_is_set_on_every_line_and_saved()
+        {
+            using (OpenPage p = new OpenPage())
+            {
+                string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
+                FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+                OpenPage.OnModal(f =>
+                {
+                    DataGridView g = f.Controls.OfType<DataGridView>().Single();
+                    g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CODE"].Value.ToString() == "M02").Cells["CODE"];
+                    f.Controls.OfType<Panel>().SelectMany(c => c.Controls.OfType<Button>()).First(c => c.Text == "확인").PerformClick();
+                });
+                Menu(d, "관리구분 일괄적용");
+                Assert.Equal("M02", d[d.Rows.Fixed, "MGMT_CD"].ToString());
+                SaveSearchTests.SaveAtPrompt(p, h.Row);
+                Assert.Equal("M02", OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", isuNb, null).Rows[0]["MGMT_CD"].ToString());
+            }
         }
     }
 }

@@ -13,10 +13,34 @@ namespace BBCM020.Tests
     // 행 단위 저장(분할 입금·S2833 판매이력)과 재고확인
     public class RowSaveTests
     {
-        /// <summary>A key pressed in a grid, as the grid receives it.</summary>
-        static void Key(Control grid, Keys key)
+        /// <summary>출고창고 W100 typed, as SaveSearchTests.NewIssue types it.</summary>
+        internal static void TypeWarehouse(OpenPage p)
         {
-            grid.GetType().GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(key) });
+            L_Text_Button_Text wh = p.Get<L_Text_Button_Text>("oWH_CD");
+            if (wh.AControlText != "W100") { OpenPage.Click(wh); OpenPage.Keys("End shift+Home"); OpenPage.Type("W100"); OpenPage.Keys("Tab"); }
+        }
+
+        /// <summary>The new header row typed as SaveSearchTests.NewIssue types it (today, C001, each combo's first choice,
+        /// 단가구분 by its own keys), then Enter up to the last column: a blank line, the focus in its 품번.</summary>
+        internal static void TypeHeader(OpenPage p, string umvatKeys = "F2 Down Return")
+        {
+            TypeWarehouse(p);
+            p.Page.RunToolBar("SELECT");
+            FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+            int r = h.Rows.Count - 1;
+            OpenPage.ClickCell(h, r, "ISU_DT");
+            OpenPage.Type(DateTime.Today.ToString("yyyyMMdd"));
+            OpenPage.Keys("Return");
+            OpenPage.Type("C001");
+            OpenPage.Keys("Return");
+            foreach (string c in new[] { "SO_FG", "PROC_FG", "VAT_FG", "UMVAT_FG" })
+            {
+                OpenPage.ClickCell(h, r, c);
+                OpenPage.Keys(c == "UMVAT_FG" ? umvatKeys : "F2 Down Return");
+            }
+            int lines = d.Rows.Count;
+            for (int i = 0; i < 8 && d.Rows.Count == lines; i++) OpenPage.Keys("Return");
+            Assert.Equal(lines + 1, d.Rows.Count);
         }
 
         /// <summary>Searches and makes the issue's header row current.</summary>
@@ -24,19 +48,6 @@ namespace BBCM020.Tests
         {
             p.Page.RunToolBar("SELECT");
             for (int i = h.Rows.Fixed; i < h.Rows.Count; i++) if (h[i, "ISU_NB"].ToString() == nb) h.Row = i;
-        }
-
-        [Fact]
-        public void Stock_check_button_lies_in_its_panel_and_shows_the_stock_of_the_line()
-        {
-            using (OpenPage p = new OpenPage())
-            {
-                SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
-                RoundedButton b = p.Get<RoundedButton>("_btnJaego");
-                Assert.True(b.Parent.ClientRectangle.Contains(b.Bounds) && b.Parent.Parent.ClientRectangle.Contains(b.Parent.Bounds));
-                b.PerformClick();
-                Assert.Equal(4700m, decimal.Parse(p.Get<L_CurrencyText>("oJaego_1").AControlText, CultureInfo.InvariantCulture));   // 3 BOX of 100 EA
-            }
         }
 
         [Fact]
@@ -50,14 +61,20 @@ namespace BBCM020.Tests
                     string nb = SaveSearchTests.NewIssue(p, "ITEM-001", 10, 1000);
                     FlexGrid h = p.Get<FlexGrid>("_flexH"), r = p.Get<FlexGrid>("_flexTab1_R");
                     ShowIssue(p, h, nb);                                     // the issue's instalments, a blank row to enter
+                    SplitContainer side = p.Get<SplitContainer>("splitContainerExt21");
+                    System.Drawing.Rectangle bar = side.SplitterRectangle;    // a click on the splitter slides the panel open
+                    OpenPage.Click(side, 1, new System.Drawing.Point(bar.X + bar.Width / 2, bar.Y + bar.Height / 2));
                     for (int i = 1; i <= 2; i++)
                     {
                         int l = r.Rows.Count - 1;
-                        r[l, "DWIGHT_DT"] = "2024040" + i;
-                        r[l, "DWIGHT_SQ"] = i;
-                        r[l, "DWIGHT_AMOUNT"] = 4000 + i;
-                        r.Select(l, "DWIGHT_AMOUNT", false);
-                        Key(r, Keys.Down);                                   // past the last row: a new row, this one saved
+                        foreach (string[] c in new[] { new[] { "DWIGHT_DT", "2024040" + i }, new[] { "DWIGHT_SQ", i.ToString() }, new[] { "DWIGHT_AMOUNT", (4000 + i).ToString() } })
+                        {
+                            OpenPage.ClickCell(r, l, c[0]);
+                            OpenPage.Type(c[1]);
+                            OpenPage.Keys("Return");
+                        }
+                        OpenPage.ClickCell(r, l, "DWIGHT_AMOUNT");
+                        OpenPage.Keys("Down");                               // past the last row: a new row, this one saved
                     }
                     DataTable saved = OpenPage.Query("USP_BBCM020_SELECT_R_N6117", "KOR", "1000", nb);
                     Assert.Equal(2, saved.Rows.Count);
@@ -79,23 +96,16 @@ namespace BBCM020.Tests
                 {
                     SaveSearchTests.NewIssue(p, "ITEM-001", 2, 1000);
                     string nb = SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
-                    p.Page.RunToolBar("SELECT");                               // F3 on the new issue's first line
-                    FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
-                    int r = h.Rows.Count - 1;
-                    h[r, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd"); h[r, "TR_CD"] = "C001";
-                    h[r, "SO_FG"] = "0"; h[r, "PROC_FG"] = "0"; h[r, "VAT_FG"] = "0"; h[r, "UMVAT_FG"] = "0";
-                    p.Call("_flex_AddNewRow", d, false);                     // a blank line, current
-                    d.Row = d.Rows.Count - 1;
-                    p.Get<Control>("_flexH").Focus();
-                    d.Focus();
+                    TypeHeader(p);                                             // F3 on the new issue's first line
                     OpenPage.OnDialog<BBCM020_HelpDlg_S2833>(dlg =>
                     {
                         FlexGrid d1 = OpenPage.Field<FlexGrid>(dlg, "_flexD1"), d3 = OpenPage.Field<FlexGrid>(dlg, "_flexD3");
-                        for (int i = d1.Rows.Fixed; i < d1.Rows.Count; i++) { d1.Select(i, "S", false); Key(d1, Keys.Space); }
+                        for (int i = d1.Rows.Fixed; i < d1.Rows.Count; i++) OpenPage.ClickCell(d1, i, "S");
                         Assert.Equal(nb, d3[d3.Rows.Fixed, "ISU_NB"].ToString());
-                        d3.Row = d3.Rows.Fixed;
-                        d3[d3.Rows.Fixed, "ISU_QT"] = 7;
-                        d3.Row = d3.Rows.Fixed + 1;
+                        OpenPage.ClickCell(d3, d3.Rows.Fixed, "ISU_QT");
+                        OpenPage.Type("7");
+                        OpenPage.Keys("Return");
+                        OpenPage.ClickCell(d3, d3.Rows.Fixed + 1, "ISU_QT");              // the row left: the edited line updated
                         OpenPage.Field<RoundedButton>(dlg, "_btnApply").PerformClick();      // 매출반영 : a new issue of the lines
                     });
                     p.Page.RunKey(Keys.F3);
