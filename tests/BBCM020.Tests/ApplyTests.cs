@@ -139,8 +139,11 @@ namespace BBCM020.Tests
                 {
                     Search(dlg);
                     FlexGrid list = OpenPage.Field<FlexGrid>(dlg, "_flexSO_LIST");
+                    int hit = -1;
                     for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
-                        if (list[i, "REQ_NB"].ToString() == "SR202403000001") list.SetCellCheck(i, "S", CheckEnum.Checked);
+                        if (list[i, "REQ_NB"].ToString() == "SR202403000001") hit = i;
+                    if (hit < 0) { dlg.Close(); return; }                                     // not listed: nothing applied
+                    list.SetCellCheck(hit, "S", CheckEnum.Checked);
                     Click(dlg, "_btnApply");
                 });
                 p.Press("LSO_LSAL_REQ");                                                        // 유상사급적용

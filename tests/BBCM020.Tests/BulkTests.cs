@@ -17,7 +17,7 @@ namespace BBCM020.Tests
         {
             using (OpenPage p = new OpenPage())
             {
-                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
+                RowSaveTests.TypeWarehouse(p);
                 p.Get<TabControlExt>("_tabMain").SelectedIndex = 1;          // 주문출고
                 p.Page.RunToolBar("SELECT");
                 p.Get<L_Text_Button_Text>("oEMP_CD").AControlText = "";    // every employee's orders

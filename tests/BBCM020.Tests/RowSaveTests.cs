@@ -10,7 +10,7 @@ using Xunit;
 
 namespace BBCM020.Tests
 {
-    // 행 단위 저장(분할 입금·S2833 판매이력)과 재고확인
+    // 행 단위 저장(분할 입금·S2833 판매이력)
     public class RowSaveTests
     {
         /// <summary>출고창고 W100 typed, as SaveSearchTests.NewIssue types it.</summary>
@@ -61,6 +61,7 @@ namespace BBCM020.Tests
                     string nb = SaveSearchTests.NewIssue(p, "ITEM-001", 10, 1000);
                     FlexGrid h = p.Get<FlexGrid>("_flexH"), r = p.Get<FlexGrid>("_flexTab1_R");
                     ShowIssue(p, h, nb);                                     // the issue's instalments, a blank row to enter
+                    p.Page.FindForm().Location = new System.Drawing.Point(0, 0);      // the window dragged into view: the panel lies at its right edge
                     SplitContainer side = p.Get<SplitContainer>("splitContainerExt21");
                     System.Drawing.Rectangle bar = side.SplitterRectangle;    // a click on the splitter slides the panel open
                     OpenPage.Click(side, 1, new System.Drawing.Point(bar.X + bar.Width / 2, bar.Y + bar.Height / 2));
