@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using C1.Win.C1FlexGrid;
 using Selneza.Asp.Pages.Business;
 using Selneza.Asp.Windows.BpControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
@@ -62,7 +61,7 @@ namespace BBCM020.Tests
         static int Check(FlexGrid list, string soNb, int soSq)
         {
             for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
-                if (list[i, "SO_NB"].ToString() == soNb && Convert.ToInt32(list[i, "SO_SQ"]) == soSq) { list.SetCellCheck(i, "S", CheckEnum.Checked); return i; }
+                if (list[i, "SO_NB"].ToString() == soNb && Convert.ToInt32(list[i, "SO_SQ"]) == soSq) { OpenPage.ClickCell(list, i, "S"); return i; }
             throw new Exception(soNb + "/" + soSq + " not listed");
         }
 
@@ -143,7 +142,7 @@ namespace BBCM020.Tests
                     for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
                         if (list[i, "REQ_NB"].ToString() == "SR202403000001") hit = i;
                     if (hit < 0) { dlg.Close(); return; }                                     // not listed: nothing applied
-                    list.SetCellCheck(hit, "S", CheckEnum.Checked);
+                    OpenPage.ClickCell(list, hit, "S");
                     Click(dlg, "_btnApply");
                 });
                 p.Press("LSO_LSAL_REQ");                                                        // 유상사급적용

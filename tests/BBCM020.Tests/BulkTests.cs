@@ -161,7 +161,7 @@ namespace BBCM020.Tests
                         OpenPage.Field<Button>(dlg, "_btnDanga").PerformClick();
                         FlexGrid g = OpenPage.Field<FlexGrid>(dlg, "_flex");
                         for (int i = g.Rows.Fixed; i < g.Rows.Count; i++)
-                            if (g[i, "ISU_NB"].ToString() == isuNb) g.SetCellCheck(i, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
+                            if (g[i, "ISU_NB"].ToString() == isuNb) OpenPage.ClickCell(g, i, "S");
                         OpenPage.Field<Button>(dlg, "_btnExec").PerformClick();
                     });
                     p.Press("LDELIVER_REFRESH_DZS32822");

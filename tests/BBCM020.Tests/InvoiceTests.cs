@@ -121,7 +121,7 @@ namespace BBCM020.Tests
                         TypeCell(g, r, "COMMINVDOCU_NM", "SEOUL-2");
                         OpenPage.Field<Button>(fm, "btnSAVE").PerformClick();
                         listed += "|" + Forms();
-                        g.SetCellCheck(r, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
+                        OpenPage.ClickCell(g, r, "S");
                         OpenPage.Field<Button>(fm, "btn_DELETE").PerformClick();
                         listed += "|" + Forms();
                         OpenPage.Field<Button>(fm, "btnCLOSE").PerformClick();
