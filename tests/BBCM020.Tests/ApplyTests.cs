@@ -124,7 +124,7 @@ namespace BBCM020.Tests
         {
             using (OpenPage p = OpenAsSales())
             {
-                RowSaveTests.TypeWarehouse(p);
+                SaveSearchTests.TypeWarehouse(p, "W100");
                 p.Get<Selneza.BCL.Windows.Controls.TabControlExt>("_tabMain").SelectedIndex = 2;     // 유상사급
                 p.Page.RunToolBar("SELECT");
                 FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
@@ -151,7 +151,7 @@ namespace BBCM020.Tests
                 Assert.Equal(d.Rows.Fixed + 1, d.Rows.Count);
                 Assert.Equal("ITEM-004", d[d.Rows.Fixed, "ITEM_CD"].ToString());
                 Assert.Equal(33000m, Convert.ToDecimal(d[d.Rows.Fixed, "ISUG_AM"]));            // 3 × 11,000
-                InvoiceTests.TypeCell(d, d.Rows.Fixed, "LC_CD", "L110");
+                OpenPage.TypeCell(d, d.Rows.Fixed, "LC_CD", "L110");
                 DataTable saved = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", SaveSearchTests.SaveAtPrompt(p, r), null);
                 Assert.Equal("SR202403000001|1", saved.Rows[0]["REQ_NB"] + "|" + saved.Rows[0]["REQ_SQ"]);
             }

@@ -17,7 +17,7 @@ namespace BBCM020.Tests
         {
             using (OpenPage p = new OpenPage())
             {
-                RowSaveTests.TypeWarehouse(p);
+                SaveSearchTests.TypeWarehouse(p, "W100");
                 p.Get<TabControlExt>("_tabMain").SelectedIndex = 1;          // 주문출고
                 p.Page.RunToolBar("SELECT");
                 p.Get<L_Text_Button_Text>("oEMP_CD").AControlText = "";    // every employee's orders
@@ -112,25 +112,6 @@ namespace BBCM020.Tests
             finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
         }
 
-        /// <summary>A new issue typed as NewIssue does, but 단가구분 부가세포함 (the second choice): the price typed includes VAT.</summary>
-        static string NewVatIncludedIssue(OpenPage p, string item, int qty, int price)
-        {
-            RowSaveTests.TypeHeader(p, "F2 Down Down Return");
-            FlexGrid d = p.Get<FlexGrid>("_flexD");
-            OpenPage.Type(item);
-            OpenPage.Keys("Return");
-            int l = d.Rows.Count - 1;
-            foreach (string[] c in new[] { new[] { "SO_QT", qty.ToString() }, new[] { "DSP_UM", price.ToString() } })
-            {
-                OpenPage.ClickCell(d, l, c[0]);
-                OpenPage.Type(c[1]);
-                OpenPage.Keys("Return");
-            }
-            FlexGrid h = p.Get<FlexGrid>("_flexH");
-            Assert.Equal("1", h[h.Rows.Count - 1, "UMVAT_FG"].ToString());
-            return SaveSearchTests.SaveAtPrompt(p, h.Rows.Count - 1);
-        }
-
         [Fact]
         public void Return_and_reissue_saves_a_negated_copy_and_a_discounted_copy_rounded_by_the_option()
         {
@@ -139,7 +120,7 @@ namespace BBCM020.Tests
             {
                 using (OpenPage p = new OpenPage())
                 {
-                    string isuNb = NewVatIncludedIssue(p, "ITEM-001", 20, 13000);
+                    string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 20, 13000, vatIncluded: true);   // 단가구분 부가세포함: the price includes VAT
                     Selneza.Asp.Pages.Common.BPM.IcmHelp.IndividualCostMethod = 1;
                     TabControlExt tab = p.Get<TabControlExt>("_tabMain");
                     tab.SelectedIndex = 1;                   // back on 예외출고 the tab's buttons follow the setting: 출고(소급)적용
@@ -151,7 +132,8 @@ namespace BBCM020.Tests
                         OpenPage.OnDialog<BBCM020_BulkISU_ReturnsOption>(op =>
                         {
                             var r = OpenPage.Field<Selneza.Asp.Pages.Common.RadioRoundedButton>(op, "radioOption_2_0");
-                            rounding = r.Text + "|" + r.Checked;                                    // the default, 0
+                            OpenPage.Click(r);                                                      // the first rounding option
+                            rounding = r.Text + "|" + r.Checked;
                             OpenPage.Field<Button>(op, "_btnOK").PerformClick();
                         });
                         OpenPage.Field<Button>(dlg, "_btnOption").PerformClick();

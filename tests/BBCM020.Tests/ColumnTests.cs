@@ -43,7 +43,7 @@ namespace BBCM020.Tests
                     SaveSearchTests.NewIssue(p, "ITEM-002", 1, 1000);
                     FlexGrid d = p.Get<FlexGrid>("_flexD");
                     p.Messages = "";
-                    ProcedureTests.Type(d, d.Rows.Fixed, "ITEM_CD", "ITEM-001");   // ITEM-001: supplier C002, design, remark, sizes; lordanix: 150 less C001 5 %
+                    OpenPage.TypeCell(d, d.Rows.Fixed, "ITEM_CD", "ITEM-001");   // ITEM-001: supplier C002, design, remark, sizes; lordanix: 150 less C001 5 %
                     Assert.Equal(c[0] + c[2], c[0] + d[d.Rows.Fixed, c[1]] + p.Messages);
                 });
         }

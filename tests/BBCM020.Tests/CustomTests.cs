@@ -16,49 +16,11 @@ namespace BBCM020.Tests
             OpenPage.SetSdbCfg("CUST_CD", code);
         }
 
-        /// <summary>A new issue typed up to its first line: date, customer C001, 과세 and 단가구분, Enter to the header's end; the cursor in 품번.</summary>
+        /// <summary>A new issue typed up to its first line (SaveSearchTests.TypeHeader); the cursor in 품번.</summary>
         static FlexGrid NewLine(OpenPage p)
         {
-            p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
-            p.Page.RunToolBar("SELECT");
-            FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
-            OpenPage.ClickCell(h, h.Rows.Count - 1, "ISU_DT");
-            OpenPage.Type(DateTime.Today.ToString("yyyyMMdd"));
-            OpenPage.Keys("Return");
-            OpenPage.Type("C001");
-            OpenPage.Keys("Return");
-            foreach (string c in new[] { "VAT_FG", "UMVAT_FG" })          // 과세구분, 단가구분: the first choice
-            {
-                OpenPage.ClickCell(h, h.Rows.Count - 1, c);
-                OpenPage.Keys("F2 Down Return");
-            }
-            for (int i = 0; i < 12 && d.Rows.Count == d.Rows.Fixed; i++) OpenPage.Keys("Return");
-            Assert.Equal(d.Rows.Fixed + 1, d.Rows.Count);
-            return d;
-        }
-
-        /// <summary>Right click on the grid's cell; clicks the page's menu item of that name.</summary>
-        static void MenuClick(FlexGrid g, int row, string col, string name)
-        {
-            ContextMenuStrip strip = null;
-            Selneza.Asp.Windows.OneControls.Context.GridContextEventHandler seen = (s, e) => strip = e.GridContext;
-            g.ContextMenuCustomAdd += seen;
-            OpenPage.ClickCell(g, row, col, 3);
-            g.ContextMenuCustomAdd -= seen;
-            ToolStripItem hit = Find(strip.Items, name);
-            Assert.NotNull(hit);
-            strip.Close();                          // the menu goes as its item is clicked
-            hit.PerformClick();
-        }
-
-        static ToolStripItem Find(ToolStripItemCollection items, string name)
-        {
-            foreach (ToolStripItem i in items)
-            {
-                ToolStripItem hit = i.Name == name ? i : i is ToolStripMenuItem ? Find(((ToolStripMenuItem)i).DropDownItems, name) : null;
-                if (hit != null) return hit;
-            }
-            return null;
+            SaveSearchTests.TypeHeader(p);
+            return p.Get<FlexGrid>("_flexD");
         }
 
         [Fact]
@@ -155,7 +117,7 @@ namespace BBCM020.Tests
                         OpenPage.Keys("Return");
                         OpenPage.Field<Selneza.BCL.Windows.Controls.RoundedButton>(dlg, "_btnOk").PerformClick();
                     });
-                    MenuClick(d, l, "ITEM_CD", "N5825_MGMT_CD");
+                    MenuTests.Click(p, d, "N5825_MGMT_CD");
                     OpenPage.ClickCell(d, l, "ITEM_CD");
                     OpenPage.Type("ITEM-002");
                     OpenPage.Keys("Return");

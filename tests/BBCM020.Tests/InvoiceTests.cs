@@ -15,20 +15,6 @@ namespace BBCM020.Tests
         public InvoiceTests() { OpenPage.SetSdbCfg("CUST_CD", "N9323"); }
         public void Dispose() { OpenPage.SetSdbCfg("CUST_CD", ""); }
 
-        internal static void Type(FlexGrid g, int row, string col, string text)
-        {
-            g.StartEditing(row, g.Cols[col].Index, text);
-            g.FinishEditing();
-        }
-
-        /// <summary>A click on the cell, the text typed and Enter, as a user enters a cell.</summary>
-        internal static void TypeCell(FlexGrid g, int row, string col, string text)
-        {
-            OpenPage.ClickCell(g, row, col);
-            OpenPage.Type(text);
-            OpenPage.Keys("Return");
-        }
-
         [Fact]
         public void Invoice_fields_saved_for_an_issue_are_read_back_on_the_next_opening()
         {
@@ -67,15 +53,15 @@ namespace BBCM020.Tests
                 {
                     FlexGrid d = OpenPage.Field<FlexGrid>(dlg, "_flexD");
                     int r = d.Rows.Fixed;
-                    TypeCell(d, r, "ITEM_RMK", "BOLT");            // first carton 1
-                    TypeCell(d, r, "CTN_QT", "3");                 // cartons 1..3
-                    TypeCell(d, r + 1, "ITEM_RMK", "NUT");         // continues at 4
-                    TypeCell(d, r + 1, "CTN_QT", "2");             // cartons 4..5
+                    OpenPage.TypeCell(d, r, "ITEM_RMK", "BOLT");            // first carton 1
+                    OpenPage.TypeCell(d, r, "CTN_QT", "3");                 // cartons 1..3
+                    OpenPage.TypeCell(d, r + 1, "ITEM_RMK", "NUT");         // continues at 4
+                    OpenPage.TypeCell(d, r + 1, "CTN_QT", "2");             // cartons 4..5
                     FlexGrid hd = OpenPage.Field<FlexGrid>(dlg, "_flexH");
-                    TypeCell(hd, hd.Rows.Fixed, "NET_QT", "20");
-                    TypeCell(hd, hd.Rows.Fixed, "GROSS_QT", "10");  // gross below net is refused
+                    OpenPage.TypeCell(hd, hd.Rows.Fixed, "NET_QT", "20");
+                    OpenPage.TypeCell(hd, hd.Rows.Fixed, "GROSS_QT", "10");  // gross below net is refused
                     refused = p.Messages;
-                    TypeCell(hd, hd.Rows.Fixed, "GROSS_QT", "25");
+                    OpenPage.TypeCell(hd, hd.Rows.Fixed, "GROSS_QT", "25");
                     gross = hd[hd.Rows.Fixed, "GROSS_QT"].ToString();
                     OpenPage.Field<Button>(dlg, "btn_SAVE").PerformClick();
                     dlg.Close();
@@ -118,7 +104,7 @@ namespace BBCM020.Tests
                         FlexGrid g = OpenPage.Field<FlexGrid>(fm, "_flex");
                         int r = g.Rows.Count - 1;
                         listed = g[r, "COMMINVDOCU_NM"].ToString();
-                        TypeCell(g, r, "COMMINVDOCU_NM", "SEOUL-2");
+                        OpenPage.TypeCell(g, r, "COMMINVDOCU_NM", "SEOUL-2");
                         OpenPage.Field<Button>(fm, "btnSAVE").PerformClick();
                         listed += "|" + Forms();
                         OpenPage.ClickCell(g, r, "S");

@@ -13,17 +13,9 @@ namespace BBCM020.Tests
         /// and the 단가 when one is given.</summary>
         internal static void TypeLine(FlexGrid d, int l, string item, string qty, string price = null)
         {
-            Cell(d, l, "ITEM_CD", item);
-            Cell(d, l, "SO_QT", qty);
-            if (price != null) Cell(d, l, d.Cols.IndexOf("DSP_UM") >= 0 ? "DSP_UM" : "ISU_UM", price);
-        }
-
-        /// <summary>A click on the cell, the text typed, Enter.</summary>
-        internal static void Cell(FlexGrid g, int row, string col, string text)
-        {
-            OpenPage.ClickCell(g, row, col);
-            OpenPage.Type(text);
-            OpenPage.Keys("Return");
+            OpenPage.TypeCell(d, l, "ITEM_CD", item);
+            OpenPage.TypeCell(d, l, "SO_QT", qty);
+            if (price != null) OpenPage.TypeCell(d, l, d.Cols.IndexOf("DSP_UM") >= 0 ? "DSP_UM" : "ISU_UM", price);
         }
 
         [Fact]
@@ -73,7 +65,7 @@ namespace BBCM020.Tests
             using (OpenPage p = new OpenPage())
             {
                 string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
-                Cell(p.Get<FlexGrid>("_flexD"), p.Get<FlexGrid>("_flexD").Rows.Fixed, "SO_QT", "4");
+                OpenPage.TypeCell(p.Get<FlexGrid>("_flexD"), p.Get<FlexGrid>("_flexD").Rows.Fixed, "SO_QT", "4");
                 SaveSearchTests.SaveAtPrompt(p, p.Get<FlexGrid>("_flexH").Row);
 
                 DataRow saved = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", isuNb, null).Rows[0];

@@ -51,12 +51,7 @@ namespace BBCM020.Tests
         /// the page's) the added-function item whose text starts so is clicked.</summary>
         static void Menu(FlexGrid flex, string text)
         {
-            ContextMenuStrip strip = null;
-            Selneza.Asp.Windows.OneControls.Context.GridContextEventHandler seen = (s, e) => strip = e.GridContext;
-            flex.ContextMenuCustomAdd += seen;
-            OpenPage.ClickCell(flex, flex.Row, flex.Cols.Contains("ITEM_CD") ? "ITEM_CD" : "ISU_DT", 3);
-            flex.ContextMenuCustomAdd -= seen;
-            strip.Close();
+            ContextMenuStrip strip = MenuTests.Open(flex);
             ToolStripMenuItem added = strip.Items.OfType<ToolStripMenuItem>().Last(i => i.DropDownItems.Count > 0);
             ToolStripItem item = added.DropDownItems.OfType<ToolStripItem>().First(i => i.Text.StartsWith(text));
             Assert.True(item.Enabled, text);

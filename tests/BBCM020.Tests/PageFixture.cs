@@ -43,6 +43,8 @@ namespace BBCM020.Tests
             Host.Program.SignIn();
             Page = new Selneza.Asp.Pages.Business.BBCM020();
             m_form = new Host.MainForm(Page);
+            m_form.StartPosition = FormStartPosition.Manual;       // the whole window on the screen (a new window would step down and right)
+            m_form.Location = new System.Drawing.Point(0, 0);
             m_form.Show();
             Application.DoEvents();
         }
@@ -54,14 +56,6 @@ namespace BBCM020.Tests
         public T Get<T>(string field)
         {
             return (T)typeof(Selneza.Asp.Pages.Business.BBCM020).GetField(field, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Page);
-        }
-
-        public object Call(string method, params object[] args)
-        {
-            foreach (MethodInfo m in typeof(Selneza.Asp.Pages.Business.BBCM020).GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public))
-                if (m.Name == method && m.GetParameters().Length == args.Length)
-                    return m.Invoke(m.IsStatic ? null : Page, args);
-            throw new MissingMethodException(method);
         }
 
         /// <summary>Keys and clicks as a user gives them: xdotool commands (e.g. "key Return", "type C001") to the display,
@@ -85,6 +79,14 @@ namespace BBCM020.Tests
                     if (t is TextBoxBase && t.Visible) { c = t; break; }
             System.Drawing.Point p = c.PointToScreen(at ?? new System.Drawing.Point(c.Width / 2, c.Height / 2));
             User("mousemove " + p.X + " " + p.Y + " click " + button);
+        }
+
+        /// <summary>A click on the cell, the text typed and Enter, as a user enters a cell.</summary>
+        public static void TypeCell(C1.Win.C1FlexGrid.C1FlexGrid g, int row, string col, object text)
+        {
+            ClickCell(g, row, col);
+            Type(text.ToString());
+            Keys("Return");
         }
 
         /// <summary>A click on a grid's cell (row, column name).</summary>

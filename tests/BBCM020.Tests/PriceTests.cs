@@ -18,7 +18,7 @@ namespace BBCM020.Tests
                     SaveSearchTests.NewIssue(p, "ITEM-002", 1, 50);
                     FlexGrid d = p.Get<FlexGrid>("_flexD");
                     int l = d.Rows.Count - 1;                                  // the blank line after the saved one
-                    InvoiceTests.TypeCell(d, l, "ITEM_CD", "ITEM-001");
+                    OpenPage.TypeCell(d, l, "ITEM_CD", "ITEM-001");
                     // C001's price of ITEM-001 is 140 (154 with VAT); C001 keeps a NET rate of 10 %
                     Assert.Equal(10m, Convert.ToDecimal(d[l, "DSP_RT_SLM"]));
                     Assert.Equal(126m, Convert.ToDecimal(d[l, "ISU_UM"]));
@@ -46,7 +46,7 @@ namespace BBCM020.Tests
                     {
                         OpenPage.ClickCell(d, d.Rows.Fixed + i, "LD_USER_DEF_DC1");
                         OpenPage.Keys("F2 " + std[i] + " Return");
-                        InvoiceTests.TypeCell(d, d.Rows.Fixed + i, "ITEM_CD", "ITEM-001");
+                        OpenPage.TypeCell(d, d.Rows.Fixed + i, "ITEM_CD", "ITEM-001");
                     }
                     // ITEM-001 costs 130 by standard USD and 120 by JPY (its general price is 150, C001's 140)
                     Assert.Equal(130m, Convert.ToDecimal(d[d.Rows.Fixed, "ISU_UM"]));

@@ -19,17 +19,10 @@ namespace BBCM020.Tests
             finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
         }
 
-        internal static void Type(FlexGrid g, int row, string col, object text)
-        {
-            OpenPage.ClickCell(g, row, col);
-            OpenPage.Type(text.ToString());
-            OpenPage.Keys("Return");
-        }
-
         /// <summary>The current header's 출고일자 typed (today) and its 마감 chosen (the first choice).</summary>
         internal static void DateAndClose(FlexGrid h)
         {
-            Type(h, h.Row, "ISU_DT", DateTime.Today.ToString("yyyyMMdd"));
+            OpenPage.TypeCell(h, h.Row, "ISU_DT", DateTime.Today.ToString("yyyyMMdd"));
             Close(h);
         }
 
@@ -73,7 +66,7 @@ namespace BBCM020.Tests
                 FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
                 h.Row = h.Rows.Count - 1;
                 Assert.Equal(3m, Convert.ToDecimal(Remaining(p, src, true)));
-                Type(d, d.Rows.Fixed, "SO_QT", 1);                      // one of the three issued again
+                OpenPage.TypeCell(d, d.Rows.Fixed, "SO_QT", 1);                      // one of the three issued again
                 DateAndClose(h);
                 SaveByRowChange(h);
                 Assert.Equal(2m, Convert.ToDecimal(Remaining(p, src, false)));
@@ -103,8 +96,8 @@ namespace BBCM020.Tests
             {
                 SaveSearchTests.NewIssue(p, "ITEM-002", 1, 1000);
                 FlexGrid d = p.Get<FlexGrid>("_flexD");
-                Type(d, d.Rows.Fixed, "ITEM_CD", "ITEM-001");               // USD 0.12 a box
-                Type(d, d.Rows.Fixed, "SO_QT", 5);                          // $금액합계 follows the quantity
+                OpenPage.TypeCell(d, d.Rows.Fixed, "ITEM_CD", "ITEM-001");               // USD 0.12 a box
+                OpenPage.TypeCell(d, d.Rows.Fixed, "SO_QT", 5);                          // $금액합계 follows the quantity
                 Assert.Equal("0.120000|0.600000", SavedLine(p, "DS_GLOBAL_UM", "DS_GLOBAL_AM"));
             });
         }

@@ -13,36 +13,6 @@ namespace BBCM020.Tests
     // 행 단위 저장(분할 입금·S2833 판매이력)
     public class RowSaveTests
     {
-        /// <summary>출고창고 W100 typed, as SaveSearchTests.NewIssue types it.</summary>
-        internal static void TypeWarehouse(OpenPage p)
-        {
-            L_Text_Button_Text wh = p.Get<L_Text_Button_Text>("oWH_CD");
-            if (wh.AControlText != "W100") { OpenPage.Click(wh); OpenPage.Keys("End shift+Home"); OpenPage.Type("W100"); OpenPage.Keys("Tab"); }
-        }
-
-        /// <summary>The new header row typed as SaveSearchTests.NewIssue types it (today, C001, each combo's first choice,
-        /// 단가구분 by its own keys), then Enter up to the last column: a blank line, the focus in its 품번.</summary>
-        internal static void TypeHeader(OpenPage p, string umvatKeys = "F2 Down Return")
-        {
-            TypeWarehouse(p);
-            p.Page.RunToolBar("SELECT");
-            FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
-            int r = h.Rows.Count - 1;
-            OpenPage.ClickCell(h, r, "ISU_DT");
-            OpenPage.Type(DateTime.Today.ToString("yyyyMMdd"));
-            OpenPage.Keys("Return");
-            OpenPage.Type("C001");
-            OpenPage.Keys("Return");
-            foreach (string c in new[] { "SO_FG", "PROC_FG", "VAT_FG", "UMVAT_FG" })
-            {
-                OpenPage.ClickCell(h, r, c);
-                OpenPage.Keys(c == "UMVAT_FG" ? umvatKeys : "F2 Down Return");
-            }
-            int lines = d.Rows.Count;
-            for (int i = 0; i < 8 && d.Rows.Count == lines; i++) OpenPage.Keys("Return");
-            Assert.Equal(lines + 1, d.Rows.Count);
-        }
-
         /// <summary>Searches and makes the issue's header row current.</summary>
         static void ShowIssue(OpenPage p, FlexGrid h, string nb)
         {
@@ -61,7 +31,6 @@ namespace BBCM020.Tests
                     string nb = SaveSearchTests.NewIssue(p, "ITEM-001", 10, 1000);
                     FlexGrid h = p.Get<FlexGrid>("_flexH"), r = p.Get<FlexGrid>("_flexTab1_R");
                     ShowIssue(p, h, nb);                                     // the issue's instalments, a blank row to enter
-                    p.Page.FindForm().Location = new System.Drawing.Point(0, 0);      // the window dragged into view: the panel lies at its right edge
                     SplitContainer side = p.Get<SplitContainer>("splitContainerExt21");
                     System.Drawing.Rectangle bar = side.SplitterRectangle;    // a click on the splitter slides the panel open
                     OpenPage.Click(side, 1, new System.Drawing.Point(bar.X + bar.Width / 2, bar.Y + bar.Height / 2));
@@ -97,7 +66,7 @@ namespace BBCM020.Tests
                 {
                     SaveSearchTests.NewIssue(p, "ITEM-001", 2, 1000);
                     string nb = SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
-                    TypeHeader(p);                                             // F3 on the new issue's first line
+                    SaveSearchTests.TypeHeader(p);                                             // F3 on the new issue's first line
                     OpenPage.OnDialog<BBCM020_HelpDlg_S2833>(dlg =>
                     {
                         FlexGrid d1 = OpenPage.Field<FlexGrid>(dlg, "_flexD1"), d3 = OpenPage.Field<FlexGrid>(dlg, "_flexD3");

@@ -16,15 +16,6 @@ namespace BBCM020.Tests
             return list;
         }
 
-        /// <summary>Clicks the 출고창고 box, replaces its code by the one typed, Tab.</summary>
-        static void TypeWh(OpenPage p, string wh)
-        {
-            OpenPage.Click(p.Get<L_Text_Button_Text>("oWH_CD"));
-            OpenPage.Keys("End shift+Home BackSpace");
-            if (wh.Length > 0) OpenPage.Type(wh);
-            OpenPage.Keys("Tab");
-        }
-
         [Fact]
         public void Search_shows_only_the_warehouse_and_period_asked()
         {
@@ -34,7 +25,7 @@ namespace BBCM020.Tests
                 string otherWh = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100, "W200");
                 string earlier = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100, "W100", DateTime.Today.AddMonths(-2).ToString("yyyyMMdd"));
 
-                TypeWh(p, "W100");
+                SaveSearchTests.TypeWarehouse(p, "W100");
                 p.Page.RunToolBar("SELECT");
                 FlexGrid h = p.Get<FlexGrid>("_flexH");
                 List<string> found = Issues(h);
@@ -51,7 +42,7 @@ namespace BBCM020.Tests
         {
             using (OpenPage p = new OpenPage())
             {
-                TypeWh(p, string.Empty);
+                SaveSearchTests.TypeWarehouse(p, string.Empty);
                 p.Page.RunToolBar("SELECT");
                 Assert.Contains("출고창고는 필수입력입니다", p.Messages);
                 Assert.Equal(0, p.Get<FlexGrid>("_flexH").RowCount);

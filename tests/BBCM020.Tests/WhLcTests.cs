@@ -10,13 +10,6 @@ namespace BBCM020.Tests
     // britetra 창고/장소변경 : 체크한 출고의 창고와 내역의 장소를 바꾸고, 출고의 장소는 새 창고의 출고장소가 된다.
     public class WhLcTests
     {
-        static void Type(FlexGrid g, string col, string code)
-        {
-            OpenPage.ClickCell(g, g.Rows.Fixed, col);
-            OpenPage.Type(code);                                            // typed code → code help
-            OpenPage.Keys("Return");
-        }
-
         [Fact]
         public void Checked_issue_moves_to_the_new_warehouse_and_location()
         {
@@ -30,8 +23,9 @@ namespace BBCM020.Tests
                 {
                     FlexGrid dh = OpenPage.Field<FlexGrid>(dlg, "_flexH");
                     listed = (dh.Rows.Count - dh.Rows.Fixed) + ":" + dh[dh.Rows.Fixed, "ISU_NB"];
-                    Type(dh, "NEW_WH_NM", "W200");
-                    Type(OpenPage.Field<FlexGrid>(dlg, "_flexD"), "NEW_LC_NM", "L220");
+                    OpenPage.TypeCell(dh, dh.Rows.Fixed, "NEW_WH_NM", "W200");                  // typed code → code help
+                    FlexGrid dd = OpenPage.Field<FlexGrid>(dlg, "_flexD");
+                    OpenPage.TypeCell(dd, dd.Rows.Fixed, "NEW_LC_NM", "L220");
                     OpenPage.Field<RoundedButton>(dlg, "_btnApply").PerformClick();
                     OpenPage.Field<RoundedButton>(dlg, "_btnCancel").PerformClick();
                 });
