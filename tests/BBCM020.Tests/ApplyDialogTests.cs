@@ -19,7 +19,7 @@ namespace BBCM020.Tests
         /// button, searched from March 2024, the first two lines (or those of order soNb) ticked and applied. The page's detail grid.</summary>
         internal static FlexGrid Apply<T>(OpenPage p, string button, int tab, string wh, string dateField, string list, string soNb = null) where T : Form
         {
-            p.Get<L_Text_Button_Text>("oWH_CD").AControlText = wh;
+            SaveSearchTests.TypeWarehouse(p, wh);
             p.Get<TabControlExt>("_tabMain").SelectedIndex = tab;
             p.Page.RunToolBar("SELECT");
             p.Get<L_Text_Button_Text>("oEMP_CD").AControlText = p.Get<L_Text_Button_Text>("oDEPT_CD").AControlText = "";    // every department's documents
@@ -32,7 +32,7 @@ namespace BBCM020.Tests
                 Click(dlg, "_btnRetireve");
                 FlexGrid l = OpenPage.Field<FlexGrid>(dlg, list);
                 for (int i = l.Rows.Fixed, n = 0; n < 2 && i < l.Rows.Count; i++)
-                    if (soNb == null || l[i, "SO_NB"].ToString() == soNb) { l.SetCellCheck(i, "S", CheckEnum.Checked); n++; }
+                    if (soNb == null || l[i, "SO_NB"].ToString() == soNb) { OpenPage.ClickCell(l, i, "S"); n++; }
                 Click(dlg, "_btnApply");
                 if (dlg.Visible) dlg.Close();
             });

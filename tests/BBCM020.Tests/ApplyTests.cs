@@ -24,16 +24,25 @@ namespace BBCM020.Tests
             finally { Environment.SetEnvironmentVariable("BBCM020_UserId", null); }
         }
 
+        /// <summary>The line made current by a click and its 장소 typed in the order tab's detail box.</summary>
+        static void TypeLocation(OpenPage p, FlexGrid d, int line, string lc)
+        {
+            OpenPage.ClickCell(d, line, "ITEM_NM");
+            OpenPage.Click(p.Get<Control>("oLC_CD_Tab2"));
+            OpenPage.Keys("End shift+Home BackSpace");
+            OpenPage.Type(lc);
+            OpenPage.Keys("Return");
+        }
+
         /// <summary>Tab 1 searched, its new header row current with an issue date; the page's apply parameters.</summary>
         internal static object[] NewHeaderOnOrderTab(OpenPage p)
         {
-            p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
+            SaveSearchTests.TypeWarehouse(p, "W100");
             p.Get<Selneza.BCL.Windows.Controls.TabControlExt>("_tabMain").SelectedIndex = 1;
             p.Page.RunToolBar("SELECT");
             FlexGrid h = p.Get<FlexGrid>("_flexH");
             h.Row = h.Rows.Count - 1;
-            h[h.Row, "ISU_DT"] = DateTime.Today.ToString("yyyyMMdd");
-            h[h.Row, "PROC_FG"] = "0";
+            ProcedureTests.DateAndClose(h);
             DataRow r = h.GetDataRow(h.Row);
             return new object[] { r["TR_CD"].ToString(), r["ATTR_NM"].ToString(), "0", r["VAT_FG"].ToString(), r["UMVAT_FG"].ToString(), r["PLN_CD"].ToString(), r["PLN_NM"].ToString() };
         }
@@ -86,7 +95,7 @@ namespace BBCM020.Tests
                 ApplyOrderLines(p, 1);
                 Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
 
-                for (int i = d.Rows.Fixed; i < d.Rows.Count; i++) d[i, "LC_CD"] = "L110";
+                for (int i = d.Rows.Fixed; i < d.Rows.Count; i++) TypeLocation(p, d, i, "L110");
                 DataTable saved = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", SaveSearchTests.SaveAtPrompt(p, h.Row), null);
                 Assert.Equal(2, saved.Rows.Count);
                 Assert.Equal("SO202403000001", saved.Rows[0]["SO_NB"].ToString());
@@ -172,7 +181,7 @@ namespace BBCM020.Tests
                     Assert.Equal("택배", h[h.Row, p.Page.CL("CMA_REMARK_DC4_NM")].ToString());   // 배송방법
                     Assert.Equal("코팅 후 출고", d[d.Rows.Fixed, "CMA_USER_RMK2"].ToString());    // 기타
 
-                    d[d.Rows.Fixed, "LC_CD"] = "L110";
+                    TypeLocation(p, d, d.Rows.Fixed, "L110");
                     SaveSearchTests.SaveAtPrompt(p, h.Row);
                     Assert.Equal("월말 현금결제", h[h.Row, "CMA_REMARK_DC2"].ToString());
                 }
@@ -193,10 +202,9 @@ namespace BBCM020.Tests
                     FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
                     Assert.Equal("02-555-0101", h[h.Row, "COM_TEL1"].ToString());             // the order's
 
-                    h[h.Row, "COM_SHIP_CD"] = "S02";                                           // 납품처
-                    h[h.Row, p.Page.CL("COM_SHIP_NM")] = "한빛유통 인천물류센터";
-                    h[h.Row, "COM_TEL1"] = "032-123-4567";                                     // 전화번호1
-                    d[d.Rows.Fixed, "LC_CD"] = "L110";
+                    OpenPage.TypeCell(h, h.Row, p.Page.CL("COM_SHIP_NM"), "S02");               // 납품처: the code typed, its name looked up
+                    OpenPage.TypeCell(h, h.Row, "COM_TEL1", "032-123-4567");                      // 전화번호1
+                    TypeLocation(p, d, d.Rows.Fixed, "L110");
                     SaveSearchTests.SaveAtPrompt(p, h.Row);
                     Assert.Equal("S02", h[h.Row, "COM_SHIP_CD"].ToString());
                     Assert.Equal("한빛유통 인천물류센터", h[h.Row, p.Page.CL("COM_SHIP_NM")].ToString());

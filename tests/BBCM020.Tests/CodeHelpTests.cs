@@ -12,7 +12,7 @@ namespace BBCM020.Tests
         {
             using (OpenPage p = new OpenPage())
             {
-                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W100";
+                SaveSearchTests.TypeWarehouse(p, "W100");
                 p.Page.RunToolBar("SELECT");
                 FlexGrid h = p.Get<FlexGrid>("_flexH");
                 int r = h.Rows.Count - 1;

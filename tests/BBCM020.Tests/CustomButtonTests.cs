@@ -16,7 +16,7 @@ namespace BBCM020.Tests
                 Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
                 Assert.Equal("SO202403000001|2", d[d.Rows.Fixed + 1, "FR_PO_NB"] + "|" + d[d.Rows.Fixed + 1, "FR_PO_SQ"]);
                 ProcedureTests.SaveByRowChange(h);
-                h.SetCellCheck(h.Row, "S", CheckEnum.Checked);
+                OpenPage.ClickCell(h, h.Row, "S");
                 p.Messages = "";
                 p.Press("_btnCustomize");                                   // 입고전송
                 Assert.Contains("[1]건의 출고 항목이 입고 전송", p.Messages);

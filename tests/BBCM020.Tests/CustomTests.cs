@@ -42,7 +42,7 @@ namespace BBCM020.Tests
                         for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
                         {
                             Assert.StartsWith("ITEM-00", list[i, "ITEM_CD"].ToString());
-                            list.SetCellCheck(i, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
+                            OpenPage.ClickCell(list, i, "S");
                         }
                         OpenPage.Field<Button>(dlg, "btnOK").PerformClick();
                     });
@@ -81,9 +81,9 @@ namespace BBCM020.Tests
 
                     FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
                     int r = h.Row;
-                    h.Row = r == h.Rows.Fixed ? r + 1 : h.Rows.Fixed;           // leaving the issue saves the notes
+                    OpenPage.ClickCell(h, r == h.Rows.Fixed ? r + 1 : h.Rows.Fixed, "ISU_NB");   // leaving the issue saves the notes
                     p.Page.RunToolBar("SELECT");
-                    h.Row = h.Rows.Fixed;
+                    OpenPage.ClickCell(h, h.Rows.Fixed, "ISU_NB");
                     Assert.Equal("A1|B2|C3", d[d.Rows.Fixed, "USER_DC1"] + "|" + d[d.Rows.Fixed, "USER_DC2"] + "|" + d[d.Rows.Fixed, "USER_DC3"]);
                     OpenPage.OnDialog<BBCM020_DATA_N7439>(dlg =>
                     {

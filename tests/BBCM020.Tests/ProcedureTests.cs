@@ -36,8 +36,8 @@ namespace BBCM020.Tests
         internal static void SaveByRowChange(FlexGrid h)
         {
             int r = h.Row;
-            h.Row = r == h.Rows.Fixed ? r + 1 : h.Rows.Fixed;
-            h.Row = r;
+            OpenPage.ClickCell(h, r == h.Rows.Fixed ? r + 1 : h.Rows.Fixed, "ISU_NB");
+            OpenPage.ClickCell(h, r, "ISU_NB");
         }
 
         /// <summary>The issue-apply dialog (F6 출고적용) searched; its list's remaining stock-unit quantity of the line, or null.</summary>
@@ -49,7 +49,7 @@ namespace BBCM020.Tests
                 OpenPage.Field<Button>(dlg, "_btnRetireve").PerformClick();
                 FlexGrid list = OpenPage.Field<FlexGrid>(dlg, "_flexISU_LIST");
                 for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
-                    if (list[i, "ISU_NB_ORG"].ToString() == isuNb) { qt = list[i, "ISU_QT_DSP"]; list.SetCellCheck(i, "S", CheckEnum.Checked); }
+                    if (list[i, "ISU_NB_ORG"].ToString() == isuNb) { qt = list[i, "ISU_QT_DSP"]; OpenPage.ClickCell(list, i, "S"); }
                 OpenPage.Field<Button>(dlg, apply ? "_btnApply" : "_btnCancel").PerformClick();
             });
             p.Press("LDELIVER");
@@ -83,7 +83,7 @@ namespace BBCM020.Tests
                 OpenPage.Field<Button>(dlg, "_btnRetireve").PerformClick();
                 FlexGrid list = OpenPage.Field<FlexGrid>(dlg, "_flexSO_LIST");
                 for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
-                    if (list[i, "SO_NB"].ToString() == "SO202403000001") list.SetCellCheck(i, "S", CheckEnum.Checked);
+                    if (list[i, "SO_NB"].ToString() == "SO202403000001") OpenPage.ClickCell(list, i, "S");
                 OpenPage.Field<Button>(dlg, "_btnApply").PerformClick();
             });
             p.Press("LSO_LSAL_REQ");
@@ -108,7 +108,7 @@ namespace BBCM020.Tests
             FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
             SaveByRowChange(h);
             p.Page.RunToolBar("SELECT");
-            h.Row = h.Rows.Fixed;
+            OpenPage.ClickCell(h, h.Rows.Fixed, "ISU_NB");
             return string.Join("|", Array.ConvertAll(cols, c => d[d.Rows.Fixed, c].ToString()));
         }
 
@@ -123,7 +123,7 @@ namespace BBCM020.Tests
                 Close(h);
                 SaveByRowChange(h);
                 int r = h.Row;
-                h.SetCellCheck(r, "S", CheckEnum.Checked);
+                OpenPage.ClickCell(h, r, "S");
                 p.Press("_btnCustomize");                                   // 실출고
                 Assert.Equal("1", h[r, "CMA_ISU_FG"].ToString());
                 p.Get<L_Combo>("oCMA_ISU_FG").SelectedIndex = 1;                // 출고여부 1.출고

@@ -17,7 +17,7 @@ namespace BBCM020.Tests
         static void ShowIssue(OpenPage p, FlexGrid h, string nb)
         {
             p.Page.RunToolBar("SELECT");
-            for (int i = h.Rows.Fixed; i < h.Rows.Count; i++) if (h[i, "ISU_NB"].ToString() == nb) h.Row = i;
+            for (int i = h.Rows.Fixed; i < h.Rows.Count; i++) if (h[i, "ISU_NB"].ToString() == nb) OpenPage.ClickCell(h, i, "ISU_NB");
         }
 
         [Fact]

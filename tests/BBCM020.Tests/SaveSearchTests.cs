@@ -72,7 +72,7 @@ namespace BBCM020.Tests
             string isuNb = saved["ISU_NB"].ToString();
             Assert.StartsWith("IS", isuNb);
             for (int i = h.Rows.Fixed; i < h.Rows.Count; i++)
-                if (h[i, "ISU_NB"].ToString() == isuNb) h.Row = i;
+                if (h[i, "ISU_NB"].ToString() == isuNb) OpenPage.ClickCell(h, i, "ISU_NB");
             return isuNb;
         }
     }

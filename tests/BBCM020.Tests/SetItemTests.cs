@@ -56,9 +56,8 @@ namespace BBCM020.Tests
                     OpenPage.OnDialog<BBCM020_DlgSetItemMove>(dlg =>
                     {
                         FlexGrid g = OpenPage.Field<FlexGrid>(dlg, "_flexH");
-                        g.StartEditing(g.Rows.Fixed, g.Cols["RCV_QT"].Index, "2");
-                        g.FinishEditing();
-                        g.SetCellCheck(g.Rows.Fixed, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
+                        OpenPage.TypeCell(g, g.Rows.Fixed, "RCV_QT", "2");
+                        OpenPage.ClickCell(g, g.Rows.Fixed, "S");
                         OpenPage.Field<RoundedButton>(dlg, "btnConfirm").PerformClick();
                     });
                     MenuTests.Click(p, h, "SET_ITEM_MOVE");

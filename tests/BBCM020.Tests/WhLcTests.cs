@@ -17,7 +17,7 @@ namespace BBCM020.Tests
             {
                 string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 2, 1000);
                 FlexGrid h = p.Get<FlexGrid>("_flexH");
-                h.SetCellCheck(h.Row, "S", C1.Win.C1FlexGrid.CheckEnum.Checked);
+                OpenPage.ClickCell(h, h.Row, "S");
                 string listed = null;
                 OpenPage.OnDialog<BBCM020_WH_LC_CHANGE>(dlg =>
                 {
@@ -34,7 +34,7 @@ namespace BBCM020.Tests
                 Assert.Equal("1:" + isuNb, listed);
                 DataTable lines = OpenPage.Query("USP_BBCM020_ISU_LIST_SELECT_D_N2702", "KOR", "1000", isuNb);
                 Assert.Equal("W200|L220", lines.Rows[0]["WH_CD"] + "|" + lines.Rows[0]["LC_CD"]);
-                p.Get<L_Text_Button_Text>("oWH_CD").AControlText = "W200";
+                SaveSearchTests.TypeWarehouse(p, "W200");
                 p.Page.RunToolBar("SELECT");
                 Assert.Equal("W200|L210", h[h.Rows.Fixed, "WH_CD"] + "|" + h[h.Rows.Fixed, "LC_CD"]);   // the new warehouse's issue location
             });
