@@ -28,10 +28,7 @@ namespace BBCM020.Tests
         static void TypeLocation(OpenPage p, FlexGrid d, int line, string lc)
         {
             OpenPage.ClickCell(d, line, "ITEM_NM");
-            OpenPage.Click(p.Get<Control>("oLC_CD_Tab2"));
-            OpenPage.Keys("End shift+Home BackSpace");
-            OpenPage.Type(lc);
-            OpenPage.Keys("Return");
+            OpenPage.TypeBox(p.Get<Control>("oLC_CD_Tab2"), lc, "Return");
         }
 
         /// <summary>Tab 1 searched, its new header row current with an issue date; the page's apply parameters.</summary>

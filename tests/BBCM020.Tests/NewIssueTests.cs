@@ -48,10 +48,7 @@ namespace BBCM020.Tests
                 FlexGrid d = p.Get<FlexGrid>("_flexD");
                 int l = d.Rows.Count - 1;
                 TypeLine(d, l, "ITEM-002", "1", "10");
-                OpenPage.Click(p.Get<Control>("oLC_CD_Tab1"));              // the location that came is cleared in the detail box
-                OpenPage.Keys("End shift+Home");
-                OpenPage.Keys("BackSpace");
-                OpenPage.Keys("Return");
+                OpenPage.TypeBox(p.Get<Control>("oLC_CD_Tab1"), "", "Return");   // the location that came is cleared in the detail box
                 Assert.Equal(string.Empty, d[l, "LC_CD"].ToString());
                 p.Page.RunToolBar("SELECT");
                 Assert.Contains("장소", p.Messages);

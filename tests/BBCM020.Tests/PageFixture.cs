@@ -81,6 +81,15 @@ namespace BBCM020.Tests
             User("mousemove " + p.X + " " + p.Y + " click " + button);
         }
 
+        /// <summary>A click in the box, its text replaced by the one typed (none: cleared), then the key that leaves it.</summary>
+        public static void TypeBox(Control box, string text, string leave = "Tab")
+        {
+            Click(box);
+            Keys("End shift+Home BackSpace");
+            if (text.Length > 0) Type(text);
+            Keys(leave);
+        }
+
         /// <summary>A click on the cell, the text typed and Enter, as a user enters a cell.</summary>
         public static void TypeCell(C1.Win.C1FlexGrid.C1FlexGrid g, int row, string col, object text)
         {

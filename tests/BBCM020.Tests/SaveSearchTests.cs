@@ -53,11 +53,7 @@ namespace BBCM020.Tests
         internal static void TypeWarehouse(OpenPage p, string wh)
         {
             L_Text_Button_Text box = p.Get<L_Text_Button_Text>("oWH_CD");
-            if (box.AControlText == wh) return;
-            OpenPage.Click(box);
-            OpenPage.Keys("End shift+Home BackSpace");
-            if (wh.Length > 0) OpenPage.Type(wh);
-            OpenPage.Keys("Tab");
+            if (box.AControlText != wh) OpenPage.TypeBox(box, wh);
         }
 
         /// <summary>조회 asks to save the unsaved issue: Yes saves it; the issue is then found and made current again.</summary>
