@@ -53,7 +53,7 @@ namespace BBCM020.Tests
         }
 
         /// <summary>주문적용 (title-bar button): the given lines of order SO202403000001 ticked and applied.</summary>
-        static void ApplyOrderLines(OpenPage p, params int[] sqs)
+        internal static void ApplyOrderLines(OpenPage p, params int[] sqs)
         {
             OpenPage.OnDialog<BBCM020_GetSO_Data>(dlg =>
             {
@@ -164,52 +164,24 @@ namespace BBCM020.Tests
         }
 
         [Fact]
-        public void Seldalio_order_apply_brings_the_orders_remarks_which_the_saved_issue_shows_again()
-        {
-            OpenPage.SetSdbCfg("CUST_CD", "N8140");     // seldalio
-            try
-            {
-                using (OpenPage p = OpenAsSales())
-                {
-                    NewHeaderOnOrderTab(p);
-                    ApplyOrderLines(p, 1);
-                    FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
-                    Assert.Equal("월말 현금결제", h[h.Row, "CMA_REMARK_DC2"].ToString());        // 결재조건
-                    Assert.Equal("택배", h[h.Row, p.Page.CL("CMA_REMARK_DC4_NM")].ToString());   // 배송방법
-                    Assert.Equal("코팅 후 출고", d[d.Rows.Fixed, "CMA_USER_RMK2"].ToString());    // 기타
-
-                    TypeLocation(p, d, d.Rows.Fixed, "L110");
-                    SaveSearchTests.SaveAtPrompt(p, h.Row);
-                    Assert.Equal("월말 현금결제", h[h.Row, "CMA_REMARK_DC2"].ToString());
-                }
-            }
-            finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
-        }
-
-        [Fact]
         public void Alvazo_ship_to_and_phone_entered_on_the_order_tab_are_found_again_after_search()
         {
-            OpenPage.SetSdbCfg("CUST_CD", "N8892");     // alvazo
-            try
+            ProcedureTests.OnVariant("N8892", p =>     // alvazo
             {
-                using (OpenPage p = OpenAsSales())
-                {
-                    NewHeaderOnOrderTab(p);
-                    ApplyOrderLines(p, 1);
-                    FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
-                    Assert.Equal("02-555-0101", h[h.Row, "COM_TEL1"].ToString());             // the order's
+                NewHeaderOnOrderTab(p);
+                ApplyOrderLines(p, 1);
+                FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
+                Assert.Equal("02-555-0101", h[h.Row, "COM_TEL1"].ToString());             // the order's
 
-                    OpenPage.TypeCell(h, h.Row, p.Page.CL("COM_SHIP_NM"), "S02");               // 납품처: the code typed, its name looked up
-                    OpenPage.TypeCell(h, h.Row, "COM_TEL1", "032-123-4567");                      // 전화번호1
-                    TypeLocation(p, d, d.Rows.Fixed, "L110");
-                    SaveSearchTests.SaveAtPrompt(p, h.Row);
-                    Assert.Equal("S02", h[h.Row, "COM_SHIP_CD"].ToString());
-                    Assert.Equal("한빛유통 인천물류센터", h[h.Row, p.Page.CL("COM_SHIP_NM")].ToString());
-                    Assert.Equal("032-123-4567", h[h.Row, "COM_TEL1"].ToString());
-                    Assert.Equal("김소비", h[h.Row, "COM_CUSTOMER"].ToString());
-                }
-            }
-            finally { OpenPage.SetSdbCfg("CUST_CD", ""); }
+                OpenPage.TypeCell(h, h.Row, p.Page.CL("COM_SHIP_NM"), "S02");               // 납품처: the code typed, its name looked up
+                OpenPage.TypeCell(h, h.Row, "COM_TEL1", "032-123-4567");                      // 전화번호1
+                TypeLocation(p, d, d.Rows.Fixed, "L110");
+                SaveSearchTests.SaveAtPrompt(p, h.Row);
+                Assert.Equal("S02", h[h.Row, "COM_SHIP_CD"].ToString());
+                Assert.Equal("한빛유통 인천물류센터", h[h.Row, p.Page.CL("COM_SHIP_NM")].ToString());
+                Assert.Equal("032-123-4567", h[h.Row, "COM_TEL1"].ToString());
+                Assert.Equal("김소비", h[h.Row, "COM_CUSTOMER"].ToString());
+            }, true);
         }
     }
 }

@@ -77,16 +77,7 @@ namespace BBCM020.Tests
         internal static void ApplyOrder(OpenPage p)
         {
             ApplyTests.NewHeaderOnOrderTab(p);
-            OpenPage.OnDialog<BBCM020_GetSO_Data>(dlg =>
-            {
-                OpenPage.Field<L_Date_DateJp>(dlg, "oSO_DT").AControl.Text = "20240301";
-                OpenPage.Field<Button>(dlg, "_btnRetireve").PerformClick();
-                FlexGrid list = OpenPage.Field<FlexGrid>(dlg, "_flexSO_LIST");
-                for (int i = list.Rows.Fixed; i < list.Rows.Count; i++)
-                    if (list[i, "SO_NB"].ToString() == "SO202403000001") OpenPage.ClickCell(list, i, "S");
-                OpenPage.Field<Button>(dlg, "_btnApply").PerformClick();
-            });
-            p.Press("LSO_LSAL_REQ");
+            ApplyTests.ApplyOrderLines(p, 1, 2);
         }
 
         [Fact]
@@ -113,13 +104,16 @@ namespace BBCM020.Tests
         }
 
         [Fact]
-        public void Seldalio_order_apply_runs_and_real_issue_shows_on_the_row_and_after_a_search()
+        public void Seldalio_order_apply_brings_the_orders_remarks_and_real_issue_shows_on_the_row_and_after_a_search()
         {
             OnVariant("N8140", p =>
             {
                 ApplyOrder(p);                                              // reads the header's and the order's CMA_* fields
                 FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
                 Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
+                Assert.Equal("월말 현금결제", h[h.Row, "CMA_REMARK_DC2"].ToString());        // 결재조건
+                Assert.Equal("택배", h[h.Row, p.Page.CL("CMA_REMARK_DC4_NM")].ToString());   // 배송방법
+                Assert.Equal("코팅 후 출고", d[d.Rows.Fixed, "CMA_USER_RMK2"].ToString());    // 기타
                 Close(h);
                 SaveByRowChange(h);
                 int r = h.Row;
@@ -128,7 +122,7 @@ namespace BBCM020.Tests
                 Assert.Equal("1", h[r, "CMA_ISU_FG"].ToString());
                 p.Get<L_Combo>("oCMA_ISU_FG").SelectedIndex = 1;                // 출고여부 1.출고
                 p.Page.RunToolBar("SELECT");
-                Assert.Equal("1", h[h.Rows.Fixed, "CMA_ISU_FG"].ToString());
+                Assert.Equal("1|월말 현금결제", h[h.Rows.Fixed, "CMA_ISU_FG"] + "|" + h[h.Rows.Fixed, "CMA_REMARK_DC2"]);
             }, true);
         }
     }
