@@ -485,6 +485,7 @@ namespace Selneza.Asp.Pages.Business
 					dr["ISU_UM"]	= IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal(BPM_Empty.EmptyToZero(dr["DSP_UM_SLM"]) * (1-(BPM_Empty.EmptyToZero(dr["DSP_RT_SLM"])/100)), 6, 0);
 					dr["VAT_UM"]	= IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal(BPM_Empty.EmptyToZero(dr["DSP_UM_SLM"])*(1+BPM_Functions.Get_COMMON_BPM_GET_SALE_VAT_RT(drH["VAT_FG"].ToString())) *(1-(BPM_Empty.EmptyToZero(dr["DSP_RT_SLM"])/100)), 6, 0);
 					dr["DSP_UM"]	= IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal(BPM_Empty.EmptyToZero(dr["DSP_UM_SLM"])*(1-(BPM_Empty.EmptyToZero(dr["DSP_RT_SLM"])/100)), 6, 0);
+					GetCalc(_flexD).Calc(dr); // the line's amounts follow the NET price
 				}
 				else if(customize == CUSTOMIZE.에이스 && !_flexD.Equals(_flexTab3_D)) // 거래처별 매출단가 등록
 				{

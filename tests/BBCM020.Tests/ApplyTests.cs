@@ -173,6 +173,8 @@ namespace BBCM020.Tests
                 FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
                 Assert.Equal("02-555-0101", h[h.Row, "COM_TEL1"].ToString());             // the order's
 
+                OpenPage.TypeCell(h, h.Row, p.Page.CL("COM_SHIP_NM"), "S01");               // the code of the place it shows: the name stays
+                Assert.Equal("한빛유통 본점", h[h.Row, p.Page.CL("COM_SHIP_NM")].ToString());
                 OpenPage.TypeCell(h, h.Row, p.Page.CL("COM_SHIP_NM"), "S02");               // 납품처: the code typed, its name looked up
                 OpenPage.TypeCell(h, h.Row, "COM_TEL1", "032-123-4567");                      // 전화번호1
                 TypeLocation(p, d, d.Rows.Fixed, "L110");

@@ -18,12 +18,16 @@ namespace BBCM020.Tests
                     SaveSearchTests.NewIssue(p, "ITEM-002", 1, 50);
                     FlexGrid d = p.Get<FlexGrid>("_flexD");
                     int l = d.Rows.Count - 1;                                  // the blank line after the saved one
-                    OpenPage.TypeCell(d, l, "ITEM_CD", "ITEM-001");
+                    OpenPage.TypeCell(d, l, "ITEM_CD", "ITEM-002");
+                    OpenPage.TypeCell(d, l, "SO_QT", 2);
+                    OpenPage.TypeCell(d, l, "ITEM_CD", "ITEM-001");                // the item changed on a line that has a quantity
                     // C001's price of ITEM-001 is 140 (154 with VAT); C001 keeps a NET rate of 10 %
                     Assert.Equal(10m, Convert.ToDecimal(d[l, "DSP_RT_SLM"]));
                     Assert.Equal(126m, Convert.ToDecimal(d[l, "ISU_UM"]));
                     Assert.Equal(138.6m, Convert.ToDecimal(d[l, "VAT_UM"]));
                     Assert.Equal(126m, Convert.ToDecimal(d[l, "DSP_UM"]));
+                    Assert.Equal(252m, Convert.ToDecimal(d[l, "ISUG_AM"]));      // 2 × 126, not the list price's 280
+                    Assert.Equal(Convert.ToDecimal(d[l, "ISUG_AM"]) + Convert.ToDecimal(d[l, "ISUV_AM"]), Convert.ToDecimal(d[l, "ISUH_AM"]));
                 }
             }
             finally { CustomTests.CustCode(string.Empty); }

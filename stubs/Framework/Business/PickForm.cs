@@ -68,7 +68,6 @@ namespace Selneza.Asp.Pages.Common.BPM
             m_grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             m_grid.MultiSelect = multi;
             m_grid.ReadOnly = qtyCol == null;
-            m_grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
             m_grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && m_qtyCol == null) Accept(); };
             m_grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && m_qtyCol == null) { Accept(); e.Handled = true; } };
             m_grid.DataBindingComplete += delegate { Layout2(); };
@@ -116,6 +115,7 @@ namespace Selneza.Asp.Pages.Common.BPM
                 c.ReadOnly = c.DataPropertyName != m_qtyCol && c != m_check;
                 if (c.DataPropertyName == m_qtyCol) c.DefaultCellStyle.BackColor = Color.LightYellow;
             }
+            if (m_table != null) Selneza.Asp.Windows.BpControls.CodeHelpDialog.FitColumns(m_grid, m_table);
         }
 
         private void Accept()

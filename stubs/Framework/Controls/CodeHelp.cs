@@ -228,10 +228,17 @@ namespace Selneza.Asp.Windows.BpControls
                     _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = dc.ColumnName, Name = dc.ColumnName,
                         HeaderText = dc.Ordinal == code ? "코드" : dc.Ordinal == name ? "명칭" : dc.ColumnName });
             _grid.DataSource = rows;
-            foreach (DataGridViewColumn c in _grid.Columns)      // each column as wide as its texts (Mono's own sizing reads the header alone)
+            FitColumns(_grid, rows);
+        }
+
+        /// <summary>Each bound column as wide as its texts (Mono's own sizing reads the header alone).</summary>
+        internal static void FitColumns(DataGridView grid, DataTable rows)
+        {
+            foreach (DataGridViewColumn c in grid.Columns)
             {
-                int w = TextRenderer.MeasureText(c.HeaderText, _grid.Font).Width;
-                foreach (DataRow r in rows.Rows) w = Math.Max(w, TextRenderer.MeasureText(Convert.ToString(r[c.DataPropertyName]), _grid.Font).Width);
+                if (!rows.Columns.Contains(c.DataPropertyName)) continue;
+                int w = TextRenderer.MeasureText(c.HeaderText, grid.Font).Width;
+                foreach (DataRow r in rows.Rows) w = Math.Max(w, TextRenderer.MeasureText(Convert.ToString(r[c.DataPropertyName]), grid.Font).Width);
                 c.Width = w + 10;
             }
         }

@@ -78,7 +78,6 @@ namespace Selneza.Asp.Windows.BpControls
             foreach (Control c in Parts)
             {
                 if (c == null) continue; // a derived part not made yet
-                if (!c.Visible && c is Button) continue;
                 if (c is Button) x -= 2;
                 c.Location = new Point(x, 0);
                 x += c.Width + 3;

@@ -303,6 +303,9 @@ namespace C1.Win.C1FlexGrid
             return GetCellValue(row, column.Name);
         }
 
+        /// <summary>Raised on each write of a data cell (row, column name), also of the value it holds.</summary>
+        internal event Action<int, string> CellWritten;
+
         /// <summary>Writes a cell. Returns true when the stored value changed.</summary>
         public virtual bool SetCellValue(int row, object col, object value, bool byUser)
         {
@@ -320,6 +323,7 @@ namespace C1.Win.C1FlexGrid
             string name = col as string;
             if (name == null) { RowCol rc = ColAt(ColIndex(col)); if (rc == null || string.IsNullOrEmpty(rc.Name)) return false; name = rc.Name; }
             if (name.Length == 0) return false;
+            if (CellWritten != null) CellWritten(row, name);
             if (!dr.Table.Columns.Contains(name))
             {
                 RowCol rc = _cols[name];

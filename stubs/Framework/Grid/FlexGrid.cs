@@ -714,7 +714,7 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
         internal override void OnEditorDropDown() { if (CustomDropDown != null) CustomDropDown(this, EventArgs.Empty); }
 
         /// <summary>A typed value in a code-help column first goes to CodeHelp (Source CellDoubleClick, EditValue = the text):
-        /// Cancel keeps the old value; a value the handler wrote stays; otherwise the typed text is stored.</summary>
+        /// Cancel keeps the old value; a value the handler wrote stays (also the one the cell had); otherwise the typed text is stored.</summary>
         internal override void CommitEdit(int row, int col, string text)
         {
             RowCol c = ColAt(col);
@@ -732,9 +732,14 @@ namespace Selneza.Asp.Windows.OneControls.FlexGrids
                 }
                 if (CodeHelp != null)
                 {
-                    CodeHelpEventArgs e = RaiseCodeHelp(row, col, text, CodeHelpEnum.CellDoubleClick);
+                    bool written = false;
+                    Action<int, string> watch = (r, n) => written |= r == row && string.Equals(n, c.Name, StringComparison.OrdinalIgnoreCase);
+                    CellWritten += watch;
+                    CodeHelpEventArgs e;
+                    try { e = RaiseCodeHelp(row, col, text, CodeHelpEnum.CellDoubleClick); }
+                    finally { CellWritten -= watch; }
                     if (e.Cancel || DataRowAt(row) == null) { Invalidate(); return; }
-                    if (ValueEquals(GetCellValue(row, col), old)) SetCellValue(row, col, nv, true);
+                    if (!written && ValueEquals(GetCellValue(row, col), old)) SetCellValue(row, col, nv, true);
                     OnAfterEdit(new RowColEventArgs(row, col));
                     return;
                 }
