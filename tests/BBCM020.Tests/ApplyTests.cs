@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Selneza.Asp.Pages.Business;
 using Selneza.Asp.Windows.BpControls;
@@ -92,9 +93,12 @@ namespace BBCM020.Tests
                 ApplyOrderLines(p, 1);
                 Assert.Equal(d.Rows.Fixed + 2, d.Rows.Count);
 
-                for (int i = d.Rows.Fixed; i < d.Rows.Count; i++) TypeLocation(p, d, i, "L110");
+                TypeLocation(p, d, d.Rows.Fixed, "L110");
+                OpenPage.ClickCell(d, d.Rows.Fixed + 1, "ITEM_NM");                 // the second line's 장소 picked through the help button
+                OpenPage.PickInNextHelp("L120");
+                OpenPage.Click(p.Get<Control>("oLC_CD_Tab2").Controls.OfType<Button>().Single());
                 DataTable saved = OpenPage.Query("USP_BBCM020_SELECT_D", "KOR", "1000", SaveSearchTests.SaveAtPrompt(p, h.Row), null);
-                Assert.Equal(2, saved.Rows.Count);
+                Assert.Equal("L110|L120", saved.Rows[0]["LC_CD"] + "|" + saved.Rows[1]["LC_CD"]);
                 Assert.Equal("SO202403000001", saved.Rows[0]["SO_NB"].ToString());
                 Assert.Equal("2", saved.Rows[1]["SO_SQ"].ToString());
             }

@@ -51,14 +51,13 @@ namespace BBCM020.Tests
         }
 
         /// <summary>Presses OK on the next modal window (the help opened by a menu item).</summary>
-        internal static void OkOnNextDialog()
+        internal static void OkOnNextDialog() { OpenPage.OnModal(PressOk); }
+
+        internal static void PressOk(Form f)
         {
-            OpenPage.OnModal(f =>
-            {
-                foreach (Control c in f.Controls)
-                    foreach (Control b in c.Controls)
-                        if (b is Button && b.Text == "확인") { ((Button)b).PerformClick(); return; }
-            });
+            foreach (Control c in f.Controls)
+                foreach (Control b in c.Controls)
+                    if (b is Button && b.Text == "확인") { ((Button)b).PerformClick(); return; }
         }
 
         // the line columns the page excludes from the copy or forces (BBCM020.10.cs, LDELIVER_COPY)

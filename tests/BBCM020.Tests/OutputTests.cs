@@ -158,12 +158,7 @@ namespace BBCM020.Tests
                     foreach (string locked in new[] { "PJ-2024-01", "" })
                     {
                         d.GetDataRow(l)["BEFORE_PJT_CD"] = locked;
-                        OpenPage.OnModal(f =>
-                        {
-                            DataGridView g = f.Controls.OfType<DataGridView>().Single();
-                            g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CODE"].Value.ToString() == "PJ-2024-02").Cells["CODE"];
-                            f.Controls.OfType<Panel>().SelectMany(c => c.Controls.OfType<Button>()).First(c => c.Text == "확인").PerformClick();
-                        });
+                        OpenPage.PickInNextHelp("PJ-2024-02");
                         Menu(d, "프로젝트 일괄적용");
                         Assert.Equal(locked.Length > 0 ? "PJ-2024-01" : "PJ-2024-02", d[l, "PJT_CD"].ToString());
                     }
@@ -192,12 +187,7 @@ namespace BBCM020.Tests
             {
                 string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 1, 100);
                 FlexGrid h = p.Get<FlexGrid>("_flexH"), d = p.Get<FlexGrid>("_flexD");
-                OpenPage.OnModal(f =>
-                {
-                    DataGridView g = f.Controls.OfType<DataGridView>().Single();
-                    g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CODE"].Value.ToString() == "M02").Cells["CODE"];
-                    f.Controls.OfType<Panel>().SelectMany(c => c.Controls.OfType<Button>()).First(c => c.Text == "확인").PerformClick();
-                });
+                OpenPage.PickInNextHelp("M02");
                 Menu(d, "관리구분 일괄적용");
                 Assert.Equal("M02", d[d.Rows.Fixed, "MGMT_CD"].ToString());
                 SaveSearchTests.SaveAtPrompt(p, h.Row);

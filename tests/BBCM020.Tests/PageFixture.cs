@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Selneza.Asp.Windows.Base;
@@ -170,6 +171,23 @@ namespace BBCM020.Tests
                     if (f.Modal && f.Visible) { Application.Idle -= idle; act(f); return; }
             };
             Application.Idle += idle;
+        }
+
+        /// <summary>On the next code help the page opens, the row of the code is picked and 확인 pressed (a timer: a help
+        /// opened by a click runs its loop inside the click's events, where no idle is raised).</summary>
+        public static void PickInNextHelp(string code)
+        {
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.Modal && o.Visible);
+                if (f == null) return;
+                t.Stop(); t.Dispose();
+                DataGridView g = f.Controls.OfType<DataGridView>().Single();
+                foreach (DataGridViewRow r in g.Rows) if (r.Cells["CODE"].Value.ToString() == code) g.CurrentCell = r.Cells["CODE"];
+                MenuTests.PressOk(f);
+            };
+            t.Start();
         }
 
         /// <summary>A field or control of a dialog.</summary>

@@ -11,6 +11,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using Selneza.Asp.Pages.Common;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
+using Selneza.Asp.Windows.OneControls.OneGrids;
 using Selneza.BCL.Windows.Controls;
 using TextBoxBase = Selneza.BCL.Windows.Controls.TextBoxBase;
 
@@ -246,6 +247,8 @@ namespace Selneza.Asp.Windows.BpControls
             }
             catch (Exception ex) { Selneza.Asp.Windows.Base.IGlobal.IMFrame.ShowError(ex); }
             finally { _inHelp = false; }
+            // a code the help set goes to the grid line the box is bound to, as a typed one does when the box is left
+            for (Control p = Parent; fromButton && p != null; p = p.Parent) if (p is OneGrid) { ((OneGrid)p).WriteBack(this); break; }
         }
 
         internal virtual bool HasNamePart { get { return false; } }
