@@ -161,33 +161,28 @@ namespace BBCM020.Tests
             t.Start();
         }
 
-        /// <summary>Runs act on the next modal window the page opens.</summary>
+        /// <summary>Runs act on the next modal window the page opens (on a timer: a window opened by a click runs its loop
+        /// inside the click's events, where no idle is raised).</summary>
         public static void OnModal(Action<Form> act)
-        {
-            EventHandler idle = null;
-            idle = delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.Modal && f.Visible) { Application.Idle -= idle; act(f); return; }
-            };
-            Application.Idle += idle;
-        }
-
-        /// <summary>On the next code help the page opens, the row of the code is picked and 확인 pressed (a timer: a help
-        /// opened by a click runs its loop inside the click's events, where no idle is raised).</summary>
-        public static void PickInNextHelp(string code)
         {
             Timer t = new Timer { Interval = 100 };
             t.Tick += delegate
             {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.Modal && o.Visible);
-                if (f == null) return;
-                t.Stop(); t.Dispose();
+                foreach (Form f in Application.OpenForms)
+                    if (f.Modal && f.Visible) { t.Stop(); t.Dispose(); act(f); return; }
+            };
+            t.Start();
+        }
+
+        /// <summary>On the next code help the page opens, the row of the code is picked and 확인 pressed.</summary>
+        public static void PickInNextHelp(string code)
+        {
+            OnModal(f =>
+            {
                 DataGridView g = f.Controls.OfType<DataGridView>().Single();
                 foreach (DataGridViewRow r in g.Rows) if (r.Cells["CODE"].Value.ToString() == code) g.CurrentCell = r.Cells["CODE"];
                 MenuTests.PressOk(f);
-            };
-            t.Start();
+            });
         }
 
         /// <summary>A field or control of a dialog.</summary>
