@@ -616,8 +616,8 @@ namespace Selneza.Asp.Pages.Business
                 decimal dUNITCHNG = EmptyIsZero(dtRow["UNITCHNG_NB"]);
                 if (dUNITCHNG == 0.000M) dUNITCHNG = 1;
                 // Converts with rounding rule "03" (price) rather than "02" (quantity). Example:
-                // CUST_UM 1200 with UNITCHNG_NB 12 gives DSP_UM 100.
-                dDSP_UM = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", EmptyIsZero(dtRow["CUST_UM"]) / dUNITCHNG);
+                // CUST_UM 100 with UNITCHNG_NB 12 gives DSP_UM 1200.
+                dDSP_UM = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", EmptyIsZero(dtRow["CUST_UM"]) * dUNITCHNG);
 
                 if (DecParse(dtRow["DSP_UM"]) != dDSP_UM)
                 {
@@ -645,9 +645,8 @@ namespace Selneza.Asp.Pages.Business
 
                 decimal dUNITCHNG = EmptyIsZero(dtRow["UNITCHNG_NB"]);
                 if (dUNITCHNG == 0.000M) dUNITCHNG = 1;
-                // Same formula as MatchDSP_UM with the columns swapped; both divide by the factor,
-                // so running one after the other does not restore the starting price unless the
-                // factor is 1.
+                // Inverse of MatchDSP_UM: DSP_UM 1200 with UNITCHNG_NB 12 gives CUST_UM 100,
+                // apart from price rounding.
                 dCUST_UM = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", EmptyIsZero(dtRow["DSP_UM"]) / dUNITCHNG);
 
                 if (DecParse(dtRow["CUST_UM"]) != dCUST_UM)

@@ -34,6 +34,20 @@ namespace BBCM020.Tests
         }
 
         [Fact]
+        public void Ace_price_per_stock_unit_and_per_management_unit_follow_each_other_by_the_unit_factor()
+        {
+            ProcedureTests.OnVariant("N5857", p =>
+            {
+                SaveSearchTests.NewIssue(p, "ITEM-004", 1, 12000);              // ITEM-004: 1 DZ = 12 PR
+                FlexGrid d = p.Get<FlexGrid>("_flexD");
+                int l = d.Rows.Fixed;
+                Assert.Equal(1000m, Convert.ToDecimal(d[l, "CUST_UM"]));        // 12,000 a dozen is 1,000 a pair
+                OpenPage.TypeCell(d, l, "CUST_UM", 900);                       // asked to recompute the dozen's price: Yes
+                Assert.Equal(10800m, Convert.ToDecimal(d[l, "DSP_UM"]));
+            });
+        }
+
+        [Fact]
         public void Mivelor_lines_of_one_item_take_the_price_of_their_own_standard()
         {
             CustomTests.CustCode("N9295");
