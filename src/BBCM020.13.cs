@@ -105,9 +105,9 @@ namespace Selneza.Asp.Pages.Business
                             if (oHelp.SelectedDataRows != null && oHelp.SelectedDataRows.Length > 0)
                                 itemRow = oHelp.SelectedDataRows[0];
                         }
-                        // rate_rt is passed as 0 here, so every row that reaches this path gets
-                        // ISU_UM and VAT_UM of 0.
-                        CalculateCustomizingN5825(dtRow, itemRow, 0);
+                        // The row's own stored rate is passed, so its prices are rebuilt from the
+                        // item master price at that rate.
+                        CalculateCustomizingN5825(dtRow, itemRow, DecParse(dtRow["RATE_RT"]));
                     }
                     else
                     {
