@@ -35,6 +35,7 @@ namespace Selneza.Asp.Pages.Business
         #region Data
         private bool BulkInsertUpdateData(int headerRow, int rowLOT_NB)
         {
+            bool ownsGuard = false;
             try
             {
                 IsSaveType bSave = IsSaveData(headerRow, true, rowLOT_NB);
@@ -143,6 +144,7 @@ namespace Selneza.Asp.Pages.Business
                     return true;
 
                 _nCurrentSaveHeaderRow = headerRow;
+                ownsGuard = true;
                 bool r = BulkInsertUpdateDataInner(headerRow, rowLOT_NB);
                 // The sentinel -100 marks "no save in progress". The finally block resets it
                 // again, so an exception thrown from the inner save cannot leave the guard set.
@@ -160,13 +162,15 @@ namespace Selneza.Asp.Pages.Business
             }            
             catch (Exception ex)
             {
-                _nCurrentSaveHeaderRow = -100;
+                if (ownsGuard)
+                    _nCurrentSaveHeaderRow = -100;
                 IGlobal.IMFrame.ShowError(ex);
                 return false;
             }
             finally
             {
-                _nCurrentSaveHeaderRow = -100;
+                if (ownsGuard)
+                    _nCurrentSaveHeaderRow = -100;
             }
         }
 		
