@@ -362,11 +362,11 @@ namespace Selneza.Asp.Pages.Business
                                 {
                                     // For this customize setting, the move number and sequence
                                     // kept in the user-defined columns must also match. If they
-                                    // differ, the check stops.
+                                    // differ, the check moves on to the next line.
                                     if (!newRow["LD_USER_DEF_DC1"].ToString().Equals(rowData["MOVE_NB"].ToString()) || !newRow["LD_USER_DEF_NUM1"].ToString().Equals(rowData["MOVE_SQ"].ToString()))
                                     {
                                         IsChkEqualSo = false;
-                                        break;
+                                        continue;
                                     }
                                 }
                             }
@@ -704,7 +704,7 @@ namespace Selneza.Asp.Pages.Business
                                     // so a fraction is rounded to a whole count of lines. Example:
                                     // 3.4 becomes 3, so the first line gets quantity 1 and two
                                     // copies are added.
-                                    int nSoQt = int.Parse(string.Format("{0:#,###}", rowData["SO_QT"]), NumberStyles.Integer | NumberStyles.AllowThousands);
+                                    int nSoQt = int.Parse(string.Format("{0:#,##0}", rowData["SO_QT"]), NumberStyles.Integer | NumberStyles.AllowThousands);
 
                                     // The first line gets quantity 1. The loop then adds nSoQt - 1
                                     // copies, each also with quantity 1.
