@@ -639,7 +639,8 @@ namespace Selneza.Asp.Pages.Business
                     num1 = -1;
                     num2 = num2 * (-1);
                 }
-                while (true)
+                numArray[2] = num2;
+                while (num3 > 0)
                 {
                     // Repeated subtraction: the pass that first goes below zero is not counted as
                     // a pack. What is left over is the factor plus that negative overshoot. For 25
