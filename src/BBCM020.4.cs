@@ -425,19 +425,18 @@ namespace Selneza.Asp.Pages.Business
 
 				if(customize==CUSTOMIZE.alvazo && _flex.Equals(_flexTab2_H))
 				{
-					_flex.Cols[CL("REMARK_DC")].Caption = LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language,"BBCM020",1616,"송장번호");
+					_flex.Cols["REMARK_DC"].Caption = LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language,"BBCM020",1616,"송장번호");
 					// These moves form a chain: each column is placed right after the one moved on
 					// the line before, so the order of these lines is the final column order,
 					// starting after COM_ADDR, which only exists for this client on tab 2.
 					_flex.Cols[CL("PLN_NM")].Move(_flex.Cols["COM_ADDR"].Index+1);
-					_flex.Cols[CL("REMARK_DC")].Move(_flex.Cols[CL("PLN_NM")].Index+1);
-					_flex.Cols["PROC_FG"].Move(_flex.Cols[CL("REMARK_DC")].Index+1);
+					_flex.Cols["REMARK_DC"].Move(_flex.Cols[CL("PLN_NM")].Index+1);
+					_flex.Cols["PROC_FG"].Move(_flex.Cols["REMARK_DC"].Index+1);
 					_flex.Cols["VAT_FG"].Move(_flex.Cols["PROC_FG"].Index+1);
 					_flex.Cols["UMVAT_FG"].Move(_flex.Cols["VAT_FG"].Index+1);
 					_flex.Cols[CL("AREA_NM")].Move(_flex.Cols["UMVAT_FG"].Index+1);
-					// SHIP_FG_NM is looked up by its CL name, while the anchor here is the plain
-					// "AREA_NM" key.
-					_flex.Cols[CL("SHIP_FG_NM")].Move(_flex.Cols["AREA_NM"].Index+1);
+					// SHIP_FG_NM is looked up by its CL name, and so is the AREA_NM anchor here.
+					_flex.Cols[CL("SHIP_FG_NM")].Move(_flex.Cols[CL("AREA_NM")].Index+1);
 					_flex.Cols["PRT_NB"].Move(_flex.Cols[CL("SHIP_FG_NM")].Index+1);
 				}
 			}
