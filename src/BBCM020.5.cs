@@ -1033,7 +1033,8 @@ namespace Selneza.Asp.Pages.Business
                         _flex.Cols.Remove ( "ISUG_AM" );
                         _flex.Cols.Remove ( "ISUV_AM" );
                         _flex.Cols.Remove ( "ISUH_AM" );
-                        _flex.Cols.Remove ( CL("UM_NM"));
+                        if ( _flex.Cols.Contains ( CL("UM_NM") ) )
+                            _flex.Cols.Remove ( CL("UM_NM"));
                     }
                     _flex [ 0, CL("ITEM_NM") ] = "PKG TYPE";
                 }
