@@ -121,7 +121,7 @@ namespace Selneza.Asp.Pages.Business
                         // it.
                         for (int row = this._flexH.Rows.Fixed; row <= this._flexH.RowCount; row++)
                         {
-                            if ((customize == CUSTOMIZE.애니맷본사 && this._flexH[row, "LSTOCK_SEND_YN"].ToString().Equals("1")) || (customize == CUSTOMIZE.evtatia && this._flexH[row, "EDIT_FG"].ToString().Equals("1")))
+                            if ((customize == CUSTOMIZE.애니맷본사 && this._flexH[row, "LSTOCK_SEND_YN"].ToString().Equals("1")) || (customize == CUSTOMIZE.quanovik && this._flexH[row, "AUTO_FG"].ToString().Equals("1")) || (customize == CUSTOMIZE.evtatia && this._flexH[row, "EDIT_FG"].ToString().Equals("1")))
                             {
                                 bExist = true;
                                 this._flexH.SetCellCheck(row, "S", CheckEnum.Unchecked);

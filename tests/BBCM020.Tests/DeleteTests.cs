@@ -38,6 +38,23 @@ namespace BBCM020.Tests
         }
 
         [Fact]
+        public void Quanovik_issue_made_by_a_shipping_request_stays_when_it_is_checked_and_deleted()
+        {
+            ProcedureTests.OnVariant("S0056", p =>
+            {
+                string isuNb = SaveSearchTests.NewIssue(p, "ITEM-002", 1, 500);
+                OpenPage.Execute("UPDATE LS_ISU_H SET AUTO_FG = '1' WHERE ISU_NB = @p0", isuNb);
+                p.Page.RunToolBar("SELECT");
+                FlexGrid h = p.Get<FlexGrid>("_flexH");
+                OpenPage.ClickCell(h, Find(h, isuNb), "S");
+                p.Page.RunToolBar("DELETE");
+                p.Page.RunToolBar("SELECT");
+                Assert.True(Find(h, isuNb) >= h.Rows.Fixed);
+                Assert.Contains("출하요청에서 처리된 건은 삭제할 수 없습니다", p.Messages);
+            });
+        }
+
+        [Fact]
         public void Nothing_checked_only_tells_the_user()
         {
             using (OpenPage p = new OpenPage())
