@@ -437,7 +437,7 @@ namespace Selneza.Asp.Pages.Business
 
                     for (int i = _flexTab_R.Rows.Fixed; i < _flexTab_R.Rows.Count; i++)
                     {
-                        deDWIGHT_AMOUNTAMSUM += DecParse(_flexTab_R[i, "DWIGHT_AMOUNT"]);
+                        deDWIGHT_AMOUNTAMSUM += DecParse(i == e.Row ? _flexTab_R.Editor.Text : _flexTab_R[i, "DWIGHT_AMOUNT"]);
                     }
 
                     if (deisuhamsum < deDWIGHT_AMOUNTAMSUM)
@@ -449,7 +449,7 @@ namespace Selneza.Asp.Pages.Business
                 }
                 else if (_colName.Equals("DWIGHT_DT"))
                 {
-                    if(!string.IsNullOrEmpty(_flexTab_R[e.Row, "DWIGHT_DT"].ToString()))
+                    if(!string.IsNullOrEmpty(_flexTab_R.Editor.Text))
                     {
                         // The installment number follows the row above it. If the previous row
                         // holds 2, this row gets 3. The first row of an empty grid gets 1.
@@ -567,10 +567,9 @@ namespace Selneza.Asp.Pages.Business
 
                 if (Decimal.Equals(DecParse("1"), DecParse(_flexH["UMVAT_FG"])))    // 부가세 포함여부 체크
                 {
-                    // On the VAT-included path, the supply price is derived from the row's
-                    // VAT-included price as it stands before the next line replaces it with the
-                    // discounted price.
-                    row["ISU_UM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", DecParse(row["VAT_UM"]) / (decimal.One + vat)); // 공급가
+                    // On the VAT-included path, the supply price is derived from the discounted
+                    // VAT-included price that the next line stores.
+                    row["ISU_UM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", dspPrice / (decimal.One + vat)); // 공급가
                     row["VAT_UM"] = dspPrice;
                 }
                 else
