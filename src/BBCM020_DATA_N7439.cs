@@ -31,9 +31,9 @@ namespace Selneza.Asp.Pages.Business
 		DBAction _DB_Action = new DBAction();
 		DataRow _Row = null;
 		/// <summary>
-		/// Static, so every instance shares one value; each constructor call overwrites it.
+		/// Per instance, so each dialog keeps the sequence passed to its own constructor.
 		/// </summary>
-		static decimal _INV_SQ = 0;
+		decimal _INV_SQ = 0;
 
 		private Selneza.BCL.Windows.Controls.RoundedButton _btnOK;
 		private Selneza.BCL.Windows.Controls.RoundedButton _btnCancel;
