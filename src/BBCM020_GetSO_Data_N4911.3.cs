@@ -182,13 +182,14 @@ namespace Selneza.Asp.Pages.Business
             {
                 // A period kind and both ends of the order period are required before anything is
                 // cleared or searched.
-                if (this.oSO_DT_FG.SelectedIndex < 0)
+                bool bSoCond = this.tabControlExt2.SelectedTab.Equals(this.tabPageSO);
+                if (bSoCond ? this.oSO_DT_FG.SelectedIndex < 0 : this.oPO_DT_FG.SelectedIndex < 0)
                 {
                     IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1367, "기간구분을 입력해 주십시오."), MessageBoxButtons.OK, Selneza.Asp.Windows.Forms.Msg.IconType.Stop);
                     return;
                 }
 
-                if (oSO_DT.AControl.Text.ToString() == "" || oSO_DT.BControl.Text.ToString() == "")
+                if (bSoCond ? (oSO_DT.AControl.Text.ToString() == "" || oSO_DT.BControl.Text.ToString() == "") : (oPO_DT.AControl.Text.ToString() == "" || oPO_DT.BControl.Text.ToString() == ""))
                 {
                     IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1368, "주문기간은 필수입력입니다."), MessageBoxButtons.OK, Selneza.Asp.Windows.Forms.Msg.IconType.Stop);
                     return;
