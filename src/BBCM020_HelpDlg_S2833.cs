@@ -325,7 +325,7 @@ namespace Selneza.Asp.Pages.Business
                         parentForm.oETC_FG.SelectedValue,                                           // 기타구분
                         parentForm.oETC_LIKE.AControlText,                                          // 기타_LIKE
                         parentForm.SelectedTrCode,                                                  // 매출, 구매, 발주, 주문, 참조
-                        this._flexH[this._flexH.Row, "ITEM_CD"].ToString(),
+                        string.Empty,
                         "1"
                    };
 
@@ -611,13 +611,14 @@ namespace Selneza.Asp.Pages.Business
                     }
 
                     // CUSTOM output is taken to be the rows ticked in _flexD1, so those rows are
-                    // appended. If a row was already ticked singly, it is imported a second time.
+                    // appended. A row already in the result list is not imported again.
                     DataTable dt = _flexD1.GetDataTable(DT_OUTPUT.CUSTOM).Copy();
 
                     if(dt != null && dt.Rows.Count > 0)
                     {
                         foreach(DataRow dr in dt.Rows)
-                        result_dt.ImportRow(dr);
+                            if (!result_dt.Rows.Cast<DataRow>().Any(r => r.ItemArray.SequenceEqual(dr.ItemArray)))
+                                result_dt.ImportRow(dr);
                     }
 
                     // Unlike the single-row path, this rebinds even when nothing was imported.
