@@ -39,6 +39,7 @@ namespace Selneza.Asp.Pages.Business
         /// </summary>
         String m_Uct_Id = String.Empty;
         String m_Isu_Nb = String.Empty;
+        bool m_bCloseChecked = false;
 
         #endregion
 
@@ -100,9 +101,16 @@ namespace Selneza.Asp.Pages.Business
         /// </summary>
         protected override void OnClosed(EventArgs e)
         {
+            base.OnClosed(e);
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
             // Closing through the window's X button goes through the same save prompt as the close
             // button.
-            btn_COMMON_Click(this.btn_CLOSE, e);
+            if (!m_bCloseChecked && !SaveMsgAction())
+                e.Cancel = true;
+            base.OnFormClosing(e);
         }
         #endregion
 
@@ -290,7 +298,7 @@ namespace Selneza.Asp.Pages.Business
                     // A gross weight of 0 is accepted, which means "not entered yet". Any other
                     // gross weight must be at least the net weight, otherwise the edit is
                     // cancelled.
-                    if (DecParse(_flexH[e.Row, "GROSS_QT"]) != 0 && DecParse(_flexH[e.Row, "GROSS_QT"]) < DecParse(_flexH[e.Row, "NET_QT"]))
+                    if (DecParse(_flexH.Editor.Text) != 0 && DecParse(_flexH.Editor.Text) < DecParse(_flexH[e.Row, "NET_QT"]))
                     {
                         IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1668, "[GROSS-WEIGHT]는 [NET-WEIGHT]보다 크거나 같아야합니다."), MessageBoxButtons.OK, Msg.IconType.Warning);
                         e.Cancel = true;
@@ -318,7 +326,7 @@ namespace Selneza.Asp.Pages.Business
                 if (ColName.Equals("FRCTN_NB"))
                 {
                     // An empty first carton number is refused, and the cell keeps its old value.
-                    if (String.IsNullOrEmpty(_flexD.GetData(e.Row, "FRCTN_NB").ToString()))
+                    if (String.IsNullOrEmpty(_flexD.Editor.Text))
                     {
                         e.Cancel = true;
                     }
@@ -326,7 +334,7 @@ namespace Selneza.Asp.Pages.Business
                     {
                         // First carton numbers must not go down from one row to the next. A value
                         // below the previous row's first carton cancels the edit.
-                        if (e.Row > _flexD.Rows.Fixed && DecParse(_flexD[e.Row, "FRCTN_NB"]) < DecParse(_flexD[e.Row - 1, "FRCTN_NB"]))
+                        if (e.Row > _flexD.Rows.Fixed && DecParse(_flexD.Editor.Text) < DecParse(_flexD[e.Row - 1, "FRCTN_NB"]))
                         {
                             e.Cancel = true;
                         }
@@ -501,7 +509,8 @@ namespace Selneza.Asp.Pages.Business
 
                                 // Each checked line is deleted in the database by its SQ, and only
                                 // then removed from the grid.
-                                IGlobal.IMFrame.Invoke("USP_BBCM020_PACKING_DELETE_D_N9323", objD);
+                                if (DecParse(_flexD[i, "SQ"]) != 0)
+                                    IGlobal.IMFrame.Invoke("USP_BBCM020_PACKING_DELETE_D_N9323", objD);
                                 _flexD.Rows.Remove(i);
                             }
 
@@ -517,6 +526,7 @@ namespace Selneza.Asp.Pages.Business
                     if (!SaveMsgAction())
                         return;
 
+                    m_bCloseChecked = true;
                     this.DialogResult = DialogResult.Cancel;
                     this.Close();
 
@@ -580,7 +590,8 @@ namespace Selneza.Asp.Pages.Business
                 {
                    if (_flexD.GetCheckState(i) != CHECK_STATE.CHECK_STATE_UNCHECK)
                     {
-                        bSave = UpdateD(i);
+                        if (!UpdateD(i))
+                            bSave = false;
                     }
                 }
 

@@ -47,7 +47,7 @@ namespace BBCM020.Tests
         {
             using (OpenPage p = new OpenPage())
             {
-                SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
+                string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 3, 1000);
                 string refused = null, gross = null;
                 OpenPage.OnDialog<BBCM020_PKLS_Insert_N9323>(dlg =>
                 {
@@ -70,16 +70,23 @@ namespace BBCM020.Tests
                 Assert.Contains("[GROSS-WEIGHT]", refused);
                 Assert.Equal(25m, Convert.ToDecimal(gross));
 
-                string cartons = "";
+                string cartons = "", kept = "";
                 OpenPage.OnDialog<BBCM020_PKLS_Insert_N9323>(dlg =>
                 {
                     FlexGrid d = OpenPage.Field<FlexGrid>(dlg, "_flexD");
                     for (int i = d.Rows.Fixed; i < d.Rows.Count; i++)
                         cartons += d[i, "ITEM_RMK"] + ":" + d[i, "FRCTN_NB"] + "-" + d[i, "TOCTN_NB"] + ";";
+                    int n = d.Rows.Count - 1;
+                    OpenPage.TypeCell(d, n, "ITEM_RMK", "WASHER");             // a line not saved yet, ticked and deleted
+                    OpenPage.ClickCell(d, n, "S");
+                    OpenPage.Field<Button>(dlg, "btn_DELETE").PerformClick();
+                    foreach (System.Data.DataRow r in OpenPage.Query("USP_BBCM020_PACKING_SELECT_D_N9323", "KOR", "1000", "ZL_BRANEDOR_PACKING", isuNb).Rows)
+                        kept += r["ITEM_RMK"] + ";";
                     dlg.Close();
                 });
                 p.Page.RunCustomButton(p.Get<ButtonVS>("_btnPLInsert"));
                 Assert.Equal("BOLT:1-3;NUT:4-5;:-;", cartons);
+                Assert.Equal("BOLT;NUT;", kept);
             }
         }
 
