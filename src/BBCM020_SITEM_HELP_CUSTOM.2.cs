@@ -545,6 +545,18 @@ namespace Selneza.Asp.Pages.Business
 					// A copy is returned so that RowFilter and ToTable on the result never change
 					// m_dtData, which the next search reuses.
 					dtBpBO001 = m_dtData.Copy();
+					if (bUseFilter)
+					{
+						m_sFilter[0] = strFilterText;
+						dtBpBO001.DefaultView.RowFilter = strFilterText;
+						dtBpBO001 = dtBpBO001.DefaultView.ToTable();
+					}
+					if (m_strEtcWhereLocal.Length > 1)
+					{
+						m_sFilter[1] = m_strEtcWhereLocal;
+						dtBpBO001.DefaultView.RowFilter = m_strEtcWhereLocal;
+						dtBpBO001 = dtBpBO001.DefaultView.ToTable();
+					}
 				}
 				else
 				{
