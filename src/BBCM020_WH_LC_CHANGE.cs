@@ -410,14 +410,17 @@ namespace Selneza.Asp.Pages.Business
         #endregion
         #region 이벤트
         /// <summary>
-        /// Entering the condition area saves pending edits and empties both grids. Rows shown can
-        /// then never belong to conditions the user is about to change.
+        /// Entering the condition area saves pending edits and, once they are saved, empties both
+        /// grids. Rows shown can then never belong to conditions the user is about to change.
         /// </summary>
         private void oneCond_Enter(object sender, System.EventArgs e)
         {
             try
             {
-                bool bCancel = BulkUpdate(_flexH.Row, false);
+                bool bCancel = BulkUpdate(_flexH.Row, true);
+
+                if (!bCancel)
+                    return;
 
                 _flexH.ClearRow();
                 _flexD.ClearRow();
@@ -784,11 +787,14 @@ namespace Selneza.Asp.Pages.Business
                             _flexD[i, "MODIFY_DT"] = objRevPara[0];
                             _flexD[i, "MODIFY_ID"] = IGlobal.InfoUser.UserCode;
                             _flexD[i, "MODIFY_IP"] = Functions.GetLocalComputerIP();
-                            // Each saved line takes its new location as current. Its new warehouse
-                            // and location are cleared and it is unchecked, so the next save skips
-                            // it.
-                            _flexD[i, "LC_CD"] = _flexD[i, "NEW_LC_CD"];
-                            _flexD[i, CL("LC_NM")] = _flexD[i, CL("NEW_LC_NM")];
+                            // Each saved line given a new location takes it as current. Its new
+                            // warehouse and location are cleared and it is unchecked, so the next
+                            // save skips it.
+                            if (_flexD[i, "NEW_LC_CD"].ToString() != "")
+                            {
+                                _flexD[i, "LC_CD"] = _flexD[i, "NEW_LC_CD"];
+                                _flexD[i, CL("LC_NM")] = _flexD[i, CL("NEW_LC_NM")];
+                            }
                             _flexD[i, "NEW_WH_CD"] = "";
                             _flexD[i, CL("NEW_WH_NM")] = "";
                             _flexD[i, "NEW_LC_CD"] = "";
@@ -860,7 +866,7 @@ namespace Selneza.Asp.Pages.Business
                 objPara[inIndex++] = GetSafeValue(row, "CO_CD");
                 objPara[inIndex++] = GetSafeValue(row, "ISU_NB");
                 objPara[inIndex++] = GetSafeValue(row, "ISU_SQ");
-                objPara[inIndex++] = GetSafeValue(row, "NEW_LC_CD");
+                objPara[inIndex++] = GetSafeValue(row, "NEW_LC_CD") ?? GetSafeValue(row, "LC_CD");
                 objPara[inIndex++] = IGlobal.InfoUser.UserCode.ToString();
                 objPara[inIndex++] = Functions.GetLocalComputerIP();
                 objPara[inIndex++] = null;
