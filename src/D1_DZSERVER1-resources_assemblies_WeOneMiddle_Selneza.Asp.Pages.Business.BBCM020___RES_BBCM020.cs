@@ -276,7 +276,7 @@ namespace Selneza.Asp.Pages.Business
                 {
                     // The parsed number is turned back into a string before slicing, so the slices
                     // below work on p's digits and not on the raw code.
-                    string itemCd = p.ToString();
+                    string itemCd = p.ToString("D9");
 
                     row.BeginEdit();
                     decimal v;
