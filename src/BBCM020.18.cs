@@ -555,20 +555,20 @@ namespace Selneza.Asp.Pages.Business
             sFromColumn = sFromColumn.ToUpper();
             if (m_sCustCode.Equals("N5857"))
             {
-                bool flag = false;
+                bool bMatch = false;
                 DataRow dataRow = flex.GetDataRow(nRow);
-                bool flag2 = false;
+                bool bReloadPrice = false;
                 switch (sFromColumn)
                 {
                     case "SO_QT":
                         // With no stock quantity yet, recalculation runs without asking. Otherwise
                         // the user must confirm.
                         if (DecParse(dataRow["ISU_QT"]) == 0M)
-                            flag = true;
+                            bMatch = true;
                         else if (IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1197, "재고단위수량을 다시 계산 하시겠습니까?"), MessageBoxButtons.YesNo) == DialogResult.Yes)
-                            flag = true;
+                            bMatch = true;
 
-                        if (flag)
+                        if (bMatch)
                         {
                             MatchISU_QT(nRow);
                             // MatchISU_QT runs twice. The line is saved only when the second call
@@ -584,46 +584,46 @@ namespace Selneza.Asp.Pages.Business
                         // Price pairs skip the question when the target price is 0 or when
                         // bShowMsg is false.
                         if (DecParse(dataRow["CUST_UM"]) == 0M)
-                            flag = true;
+                            bMatch = true;
                         else if (!bShowMsg)
-                            flag = true;
+                            bMatch = true;
                         else if (IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1198, "재고단위단가를 다시 계산 하시겠습니까?"), MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
-                            flag = true;
-                            flag2 = true;
+                            bMatch = true;
+                            bReloadPrice = true;
                         }
 
-                        if (flag)
+                        if (bMatch)
                             MatchCUST_UM(nRow);
 
                         // Amounts are always recalculated from the price after a price edit,
                         // whether or not the price was rematched.
-                        flag2 = true;
+                        bReloadPrice = true;
                         break;
                     case "ISU_QT":
                         if (DecParse(dataRow["SO_QT"]) == 0M)
-                            flag = true;
+                            bMatch = true;
                         else if (IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1199, "관리단위수량을 다시 계산 하시겠습니까?"), MessageBoxButtons.YesNo) == DialogResult.Yes)
-                            flag = true;
+                            bMatch = true;
 
-                        if (flag)
+                        if (bMatch)
                             MatchSO_QT(nRow);
 
                         break;
                     case "CUST_UM":
                         if (DecParse(dataRow["DSP_UM"]) == 0M)
-                            flag = true;
+                            bMatch = true;
                         else if (!bShowMsg)
-                            flag = true;
+                            bMatch = true;
                         else if (IGlobal.IMFrame.ShowMsg(LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1200, "관리단위단가을 다시 계산 하시겠습니까?"), MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
-                            flag = true;
+                            bMatch = true;
                         }
 
-                        if (flag)
+                        if (bMatch)
                             MatchDSP_UM(nRow);
 
-                        flag2 = true;
+                        bReloadPrice = true;
                         break;
                     case "ISUG_AM":
                         // Total = supply + VAT. The VAT is then set back to total − supply, which
@@ -645,7 +645,7 @@ namespace Selneza.Asp.Pages.Business
                         return true;
                 }
 
-                CalculateCustomizingN5857_AM(flex, nRow, sFromColumn, flag2);
+                CalculateCustomizingN5857_AM(flex, nRow, sFromColumn, bReloadPrice);
                 return true;
             }
 

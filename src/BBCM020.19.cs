@@ -30,13 +30,13 @@ namespace Selneza.Asp.Pages.Business
             {
                 // One plus the header VAT rate. For example, a rate of 0.1 gives 1.1.
                 decimal vatRate = this._calcTab1.GetVatRate(this._flexH["VAT_FG"]) + 1M;
-                string str = this._flexH["UMVAT_FG"].ToString();
+                string sUMVAT_FG = this._flexH["UMVAT_FG"].ToString();
                 DataRow dataRow = flex.GetDataRow(nRow);
-                string str2 = dataRow["UMUNIT_FG"].ToString();                
-                decimal floorCeilToDecimal = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "02", DecParse(dataRow["SO_QT"]));
-                decimal num2 = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "02", DecParse(dataRow["ISU_QT"]));
-                decimal num3 = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", DecParse(dataRow["CUST_UM"]));
-                decimal num4 = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", DecParse(dataRow["DSP_UM"]));
+                string sUMUNIT_FG = dataRow["UMUNIT_FG"].ToString();                
+                decimal dSO_QT = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "02", DecParse(dataRow["SO_QT"]));
+                decimal dISU_QT = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "02", DecParse(dataRow["ISU_QT"]));
+                decimal dCUST_UM = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", DecParse(dataRow["CUST_UM"]));
+                decimal dDSP_UM = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", DecParse(dataRow["DSP_UM"]));
 
                 switch (sFromColumn)
                 {
@@ -44,34 +44,34 @@ namespace Selneza.Asp.Pages.Business
                     case "ISU_QT":
                     case "DSP_UM":
                     case "CUST_UM":
-                        if (str2 == "1")
+                        if (sUMUNIT_FG == "1")
                         {
                             // For a VAT-inclusive price the supply amount is derived and rounded,
                             // and the VAT is the remainder. For example, ISUH_AM 11000 gives
                             // ISUG_AM 10000 and ISUV_AM 1000. Otherwise the VAT is rounded and
                             // added to the supply amount.
-                            if (str == "1")
+                            if (sUMVAT_FG == "1")
                             {
-                                dataRow["ISUH_AM"] = num3 * num2;
+                                dataRow["ISUH_AM"] = dCUST_UM * dISU_QT;
                                 dataRow["ISUG_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]) / vatRate);
                                 dataRow["ISUV_AM"] = DecParse(dataRow["ISUH_AM"]) - DecParse(dataRow["ISUG_AM"]);
                             }
                             else
                             {
-                                dataRow["ISUG_AM"] = num3 * num2;
+                                dataRow["ISUG_AM"] = dCUST_UM * dISU_QT;
                                 dataRow["ISUV_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUG_AM"]) * (vatRate - 1M));
                                 dataRow["ISUH_AM"] = DecParse(dataRow["ISUG_AM"]) + DecParse(dataRow["ISUV_AM"]);
                             }
                         }
-                        else if (str == "1")
+                        else if (sUMVAT_FG == "1")
                         {
-                            dataRow["ISUH_AM"] = num4 * floorCeilToDecimal;
+                            dataRow["ISUH_AM"] = dDSP_UM * dSO_QT;
                             dataRow["ISUG_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]) / vatRate);
                             dataRow["ISUV_AM"] = DecParse(dataRow["ISUH_AM"]) - DecParse(dataRow["ISUG_AM"]);
                         }
                         else
                         {
-                            dataRow["ISUG_AM"] = num4 * floorCeilToDecimal;
+                            dataRow["ISUG_AM"] = dDSP_UM * dSO_QT;
                             dataRow["ISUV_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUG_AM"]) * (vatRate - 1M));
                             dataRow["ISUH_AM"] = DecParse(dataRow["ISUG_AM"]) + DecParse(dataRow["ISUV_AM"]);
                         }
@@ -80,7 +80,7 @@ namespace Selneza.Asp.Pages.Business
 
                 if (bReloadPrice)
                 {
-                    dataRow["DSP_UM"] = num4;
+                    dataRow["DSP_UM"] = dDSP_UM;
                     if (this._flexH["UMVAT_FG"].ToString().Trim().Equals("1"))
                     {
                         dataRow["VAT_UM"] = dataRow["DSP_UM"];
@@ -125,13 +125,13 @@ namespace Selneza.Asp.Pages.Business
                 {
                     bool IsChanged = false;
                     DataRow dataRow = flex.GetDataRow(nRow);
-                    decimal num4 = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "02", DecParse(dataRow["SO_QT"]));
+                    decimal SO_QT = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "02", DecParse(dataRow["SO_QT"]));
                     decimal BISU_UM = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", DecParse(dataRow["BISU_UM"]));
                     decimal CUST0130_AM = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "05", DecParse(dataRow["CUST0130_AM"]));
                     decimal COUNT_RT1 = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "05", DecParse(dataRow["COUNT_RT1"]));
-                    decimal num10 = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", DecParse(dataRow["DSP_UM"]));
-                    decimal num11 = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]));
-                    decimal num12 = this._calcTab1.GetVatRate(this._flexH["VAT_FG"]) + 1M;
+                    decimal DSP_UM = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", DecParse(dataRow["DSP_UM"]));
+                    decimal ISUH_AM = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]));
+                    decimal vatRate = this._calcTab1.GetVatRate(this._flexH["VAT_FG"]) + 1M;
                     if (sFromColumn.Equals("ITEM_CD") && IsEmpty(dataRow["ITEM_CD"]))
                     {
                         return false;
@@ -139,13 +139,13 @@ namespace Selneza.Asp.Pages.Business
                     switch (sFromColumn)
                     {
                         case "SO_QT":
-                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", num4 * DecParse(dataRow["DISCNT_UM"]));
-                            dataRow["CUST0130_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", num4 * BISU_UM);
-                            dataRow["ISUH_AM"] = num10 * num4;
+                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", SO_QT * DecParse(dataRow["DISCNT_UM"]));
+                            dataRow["CUST0130_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", SO_QT * BISU_UM);
+                            dataRow["ISUH_AM"] = DSP_UM * SO_QT;
                             // Here ISUH_AM is always treated as VAT-inclusive, whatever UMVAT_FG
                             // says. The VAT is the difference, so ISUG_AM + ISUV_AM always equals
                             // ISUH_AM.
-                            dataRow["ISUG_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]) / num12);
+                            dataRow["ISUG_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]) / vatRate);
                             dataRow["ISUV_AM"] = DecParse(dataRow["ISUH_AM"]) - DecParse(dataRow["ISUG_AM"]);
                             break;
                         case "ITEM_CD":
@@ -171,48 +171,48 @@ namespace Selneza.Asp.Pages.Business
                                 BISU_UM = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", 0M);
                             }
                             dataRow["BISU_UM"] = BISU_UM;
-                            dataRow["CUST0130_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", num4 * BISU_UM);
-                            dataRow["DISCNT_UM"] = BISU_UM - num10;
+                            dataRow["CUST0130_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", SO_QT * BISU_UM);
+                            dataRow["DISCNT_UM"] = BISU_UM - DSP_UM;
                             // With a zero base or zero price the rate is 0, which avoids dividing
                             // by zero.
-                            dataRow["COUNT_RT1"] = ((num10 == 0M) || (BISU_UM == 0M)) ? 0M : ((DecParse(dataRow["DISCNT_UM"]) * 100M) / BISU_UM);
-                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", num4 * DecParse(dataRow["DISCNT_UM"]));
+                            dataRow["COUNT_RT1"] = ((DSP_UM == 0M) || (BISU_UM == 0M)) ? 0M : ((DecParse(dataRow["DISCNT_UM"]) * 100M) / BISU_UM);
+                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", SO_QT * DecParse(dataRow["DISCNT_UM"]));
                             break;
 
                         case "COUNT_RT1":
                             dataRow["DISCNT_UM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", BISU_UM * COUNT_RT1 * (1M / 100M));
-                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", num4 * DecParse(dataRow["DISCNT_UM"]));
-                            // num10 is updated too, so that the unit-price sync at the end uses
+                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", SO_QT * DecParse(dataRow["DISCNT_UM"]));
+                            // DSP_UM is updated too, so that the unit-price sync at the end uses
                             // the new price.
-                            dataRow["DSP_UM"] = num10 = BISU_UM - DecParse(dataRow["DISCNT_UM"]);
-                            dataRow["ISUH_AM"] = DecParse(dataRow["DSP_UM"]) * num4;
-                            dataRow["ISUG_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]) / num12);
+                            dataRow["DSP_UM"] = DSP_UM = BISU_UM - DecParse(dataRow["DISCNT_UM"]);
+                            dataRow["ISUH_AM"] = DecParse(dataRow["DSP_UM"]) * SO_QT;
+                            dataRow["ISUG_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]) / vatRate);
                             dataRow["ISUV_AM"] = DecParse(dataRow["ISUH_AM"]) - DecParse(dataRow["ISUG_AM"]);
                             IsChanged = true;
                             break;
                         case "DSP_UM":
-                            dataRow["ISUH_AM"] = num10 * num4;
-                            dataRow["DISCNT_UM"] = BISU_UM - num10;
+                            dataRow["ISUH_AM"] = DSP_UM * SO_QT;
+                            dataRow["DISCNT_UM"] = BISU_UM - DSP_UM;
                             dataRow["COUNT_RT1"] = (BISU_UM == 0M) ? 0M : ((DecParse(dataRow["DISCNT_UM"]) * 100M) / BISU_UM);
-                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", num4 * DecParse(dataRow["DISCNT_UM"]));
-                            dataRow["ISUG_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]) / num12);
+                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", SO_QT * DecParse(dataRow["DISCNT_UM"]));
+                            dataRow["ISUG_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]) / vatRate);
                             dataRow["ISUV_AM"] = DecParse(dataRow["ISUH_AM"]) - DecParse(dataRow["ISUG_AM"]);
                             IsChanged = true;
                             break;
 
                         case "ISUH_AM":
-                            dataRow["ISUG_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]) / num12);
+                            dataRow["ISUG_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]) / vatRate);
                             dataRow["ISUV_AM"] = DecParse(dataRow["ISUH_AM"]) - DecParse(dataRow["ISUG_AM"]);
                             // With a zero quantity the unit price cannot be derived. DSP_UM is
                             // kept and the unit prices are not resynced.
-                            if (num4 != 0M)
+                            if (SO_QT != 0M)
                             {
-                                dataRow["DSP_UM"] = num10 = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]) / num4);
+                                dataRow["DSP_UM"] = DSP_UM = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", DecParse(dataRow["ISUH_AM"]) / SO_QT);
                                 IsChanged = true;
                             }
-                            dataRow["DISCNT_UM"] = BISU_UM - num10;
-                            dataRow["COUNT_RT1"] = ((num10 == 0M) || (BISU_UM == 0M)) ? 0M : ((DecParse(dataRow["DISCNT_UM"]) * 100M) / BISU_UM);
-                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", num4 * DecParse(dataRow["DISCNT_UM"]));
+                            dataRow["DISCNT_UM"] = BISU_UM - DSP_UM;
+                            dataRow["COUNT_RT1"] = ((DSP_UM == 0M) || (BISU_UM == 0M)) ? 0M : ((DecParse(dataRow["DISCNT_UM"]) * 100M) / BISU_UM);
+                            dataRow["DISCNT_AM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "06", SO_QT * DecParse(dataRow["DISCNT_UM"]));
                             break;
 
                         default:
@@ -223,16 +223,16 @@ namespace Selneza.Asp.Pages.Business
                     // base-price edits leave the unit prices as they were.
                     if (IsChanged == true)
                     {
-                        dataRow["DSP_UM"] = num10;
+                        dataRow["DSP_UM"] = DSP_UM;
                         // UMVAT_FG "1" means DSP_UM includes VAT. Then ISU_UM = VAT_UM / (1 +
                         // rate), otherwise VAT_UM = ISU_UM * (1 + rate). For example, at a rate of
                         // 0.1, 11000 inclusive gives an ISU_UM of 10000.
                         if (this._flexH["UMVAT_FG"].ToString().Trim().Equals("1"))
                         {
                             dataRow["VAT_UM"] = dataRow["DSP_UM"];
-                            if (num12 != 0M)
+                            if (vatRate != 0M)
                             {
-                                dataRow["ISU_UM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", EmptyIsZero(dataRow["VAT_UM"]) / num12);
+                                dataRow["ISU_UM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", EmptyIsZero(dataRow["VAT_UM"]) / vatRate);
                             }
                             else
                             {
@@ -242,7 +242,7 @@ namespace Selneza.Asp.Pages.Business
                         else
                         {
                             dataRow["ISU_UM"] = dataRow["DSP_UM"];
-                            dataRow["VAT_UM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", EmptyIsZero(dataRow["ISU_UM"]) * num12);
+                            dataRow["VAT_UM"] = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "03", EmptyIsZero(dataRow["ISU_UM"]) * vatRate);
                         }
                     }
                     
@@ -628,35 +628,35 @@ namespace Selneza.Asp.Pages.Business
         {
             try
             {
-                decimal num1 = 1;
-                decimal num2 = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "02", DecParse(objQt));
-                decimal num3 = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "02", DecParse(objFactor));
-                decimal[] numArray = new decimal[] { num2, 0, 0, num3 };
+                decimal dSign = 1;
+                decimal dQt = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "02", DecParse(objQt));
+                decimal dFactor = IGlobal.InfoConfig.SCalculator.GetFloorCeilToDecimal("L", "02", DecParse(objFactor));
+                decimal[] result = new decimal[] { dQt, 0, 0, dFactor };
                 // The split is done on the absolute value, and the sign is put back on packs and
                 // loose afterwards, so a negative quantity splits the same way as a positive one.
-                if (num2 < 0)
+                if (dQt < 0)
                 {
-                    num1 = -1;
-                    num2 = num2 * (-1);
+                    dSign = -1;
+                    dQt = dQt * (-1);
                 }
-                numArray[2] = num2;
-                while (num3 > 0)
+                result[2] = dQt;
+                while (dFactor > 0)
                 {
                     // Repeated subtraction: the pass that first goes below zero is not counted as
                     // a pack. What is left over is the factor plus that negative overshoot. For 25
                     // with factor 10: 15, 5, then -5, so loose = 10 + (-5) = 5.
-                    num2 = num2 - num3;
-                    if (num2 < 0)
+                    dQt = dQt - dFactor;
+                    if (dQt < 0)
                     {
-                        numArray[2] = num3 + num2;
+                        result[2] = dFactor + dQt;
                         break;
                     }
-                    numArray[1]++;
+                    result[1]++;
                 }
-                numArray[1] = numArray[1] * num1;
-                numArray[2] = numArray[2] * num1;
+                result[1] = result[1] * dSign;
+                result[2] = result[2] * dSign;
 
-                return numArray;
+                return result;
             }
             catch (Exception exception)
             {

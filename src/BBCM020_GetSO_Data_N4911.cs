@@ -221,16 +221,15 @@ namespace Selneza.Asp.Pages.Business
                 }
                 // The saved tab index may come from an older layout or an edited file, so any
                 // value outside 0 to TabCount - 1 falls back to the first tab.
-                int integer = this.m_parentForm.m_iniReader.ReadInteger(string.Format("SO_TAB_IDX_{0}", "0"));
-                if ((integer < 0) || (integer >= this.tabControlExt1.TabCount))
+                int nTabIndex = this.m_parentForm.m_iniReader.ReadInteger(string.Format("SO_TAB_IDX_{0}", "0"));
+                if ((nTabIndex < 0) || (nTabIndex >= this.tabControlExt1.TabCount))
                 {
-                    integer = 0;
+                    nTabIndex = 0;
                 }
                 // Multi-select is restored before the tab is selected, so the tab change handler
                 // sees the saved selection mode.
-                bool flag = this.m_parentForm.m_iniReader.ReadBoolean(string.Format("SO_TAB_MULTISEL_{0}", "0"));
-                this.checkMultiSel.Checked = flag;
-                this.tabControlExt1.SelectedIndex = integer;
+                this.checkMultiSel.Checked = this.m_parentForm.m_iniReader.ReadBoolean(string.Format("SO_TAB_MULTISEL_{0}", "0"));
+                this.tabControlExt1.SelectedIndex = nTabIndex;
                 // A saved date-mode index beyond the combo's item count, or below zero, resets to
                 // 0 so assigning SelectedIndex cannot throw.
                 int index = this.m_parentForm.m_iniReader.ReadInteger("SO_DT_FG", 0);
