@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BBCM020.Tests
 {
-    // 프로시저가 돌려주는 컬럼 (issue 18 item 7) : 적용이 이름으로 읽는 컬럼.
+    // 프로시저가 돌려주는 컬럼 : 적용이 이름으로 읽는 컬럼.
     public class ColumnTests
     {
         /// <summary>F6 주문적용 of the first March order on the customer's variant: "lines|columns of the 2nd line|messages".</summary>

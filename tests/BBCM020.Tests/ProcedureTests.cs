@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BBCM020.Tests
 {
-    // 프로시저가 돌려주고 쓰는 값 (issue 18) : 페이지가 이름으로 읽는 컬럼, 적용 잔량.
+    // 프로시저가 돌려주고 쓰는 값 : 페이지가 이름으로 읽는 컬럼, 적용 잔량.
     public class ProcedureTests
     {
         /// <summary>Runs a job on the page opened as the customer's variant (CUST_CD), then sets the default back.</summary>
