@@ -1,5 +1,5 @@
 -- BBCM020 (출고등록, issue registration): the screen's own tables.
--- Generated column lists follow the page's save parameters (BBCM020.14.cs _flexH_MakeParam: 42 slots,
+-- Generated column lists follow the page's save parameters (BBCM020.SaveParams.cs _flexH_MakeParam: 42 slots,
 -- _flexD_MakeParam: 113 slots). Dates are text 'yyyyMMdd'; audit times are text 'yyyyMMddHHmmss'.
 
 -- issue header (출고 헤더)

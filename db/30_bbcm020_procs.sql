@@ -3,7 +3,7 @@
 DELIMITER //
 
 -- ---------------------------------------------------------------------------------------------
--- search of issue headers (D1_…RES_BBCM020.cs SelectHeader), 19 parameters.
+-- search of issue headers (BBCM020.Select.cs SelectHeader), 19 parameters.
 -- P_PLN_FG: '0' item planner, '1' customer planner, '2' the issue's own planner (PLN_CD)
 -- P_ITEM_FG: '0' item code, '1' item name, '2' spec — matched against the issue's lines (LIKE)
 -- P_ETC_FG: '0' issue number, '1' header remark, '2' line remark, '3' document number (H_USER_DEF_DC1)
@@ -110,7 +110,7 @@ BEGIN
            IF(H.UMVAT_FG = '1', D.VAT_UM, D.ISU_UM) AS DSP_UM,
            D.SO_QT AS ICM_ORG_SO_QT, D.ISU_QT AS ICM_ORG_ISU_QT, D.ICM_RCV_UM AS ORG_ICM_RCV_UM,
            CAST(NULL AS CHAR(1)) AS EDIT_FG, CAST(NULL AS CHAR(20)) AS CLS_NB, CAST(NULL AS DECIMAL(5,0)) AS CLS_SQ,
-           -- the customers' names of the stored columns they save under (BBCM020.14.cs _flexD_MakeParam)
+           -- the customers' names of the stored columns they save under (BBCM020.SaveParams.cs _flexD_MakeParam)
            D.LD_USER_DEF_DC2 AS USER_DC1, D.LD_USER_DEF_DC3 AS USER_DC2, D.LD_USER_DEF_DC1 AS USER_DC3, D.LD_USER_DEF_DC1 AS KME_USER_DEF_DC1,
            D.USER_DEF_EXCH_UM AS DS_GLOBAL_UM, D.USER_DEF_EXCH_AM AS DS_GLOBAL_AM, D.LD_USER_DEF_NUM1 AS DS_GLOBAL_RT,
            D.CUST_UM AS CUST_UM1, D.CUST_UM AS METER, D.LD_USER_DEF_NUM1 AS TY_MOQ, D.DUMMY1 AS SIPPY_DUMMY1, D.DUMMY1 AS CHO_SALE_NM,
@@ -164,7 +164,7 @@ BEGIN
 END //
 
 -- ---------------------------------------------------------------------------------------------
--- save of one header and its new/changed lines in one transaction (BBCM020.15.cs BulkInsertUpdateDataInner)
+-- save of one header and its new/changed lines in one transaction (BBCM020.Save.cs BulkInsertUpdateDataInner)
 -- IN: lang, co, header ISU_NB (text, '' for a new issue), header = JSON array of the 42 header slots
 --     (slot 2 'I'/'U'/'' — '' leaves the header as it is), lines = JSON array of rows of the DataTable
 --     "TB_BBCM020_DETAIL" ([{"object":[113 slots]}, …]; plain arrays [[113 slots], …] are accepted too),
@@ -284,7 +284,7 @@ BEGIN
      LIMIT 1;
 END //
 
--- LOT stock check when a LOT line's qty or location changes (BBCM020.13.cs CheckLotForDataChaged), 10 parameters:
+-- LOT stock check when a LOT line's qty or location changes (BBCM020.CustomRecalc.cs CheckLotForDataChaged), 10 parameters:
 -- lang, co, div, year of ISU_DT (not used: all dates count), ITEM_CD, WH_CD, LC_CD, LOT_NB, ISU_NB, ISU_SQ (0 new)
 -- → INV_QT = receipts of the lot - issues of the lot, leaving out the line being edited
 CREATE PROCEDURE USP_BBCM020_LOT_CHECK_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_DIV_CD VARCHAR(10),

@@ -382,7 +382,7 @@ DELIMITER //
 -- ISU_QT = SO_QT × UNITCHNG_NB (stock units).
 -- ---------------------------------------------------------------------------------------------
 
--- orders (GetSO_Data in "0" mode, GetSO_Data.5.cs:286), 21 parameters: lang, co, div, dept, emp, SO_DT_FG
+-- orders (GetSO_Data in "0" mode, GetSO_Data.Events.cs:286), 21 parameters: lang, co, div, dept, emp, SO_DT_FG
 -- (0 order date, 1 due date, 2 ship-request date), date from, to, TR_CD, SHIP_CD, PLN_FG, PLN_CD, ITEM_FG, ITEM_LIKE,
 -- MGMT_CD, PJT_CD, SO_FG (hd[2], returned as SO_FG), VAT_FG, UMVAT_FG, ETC_FG, ETC_LIKE. Keys SO_NB / SO_SQ.
 CREATE PROCEDURE USP_BBCM020_SO_LIST_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_DIV_CD VARCHAR(10),
@@ -408,7 +408,7 @@ BEGIN
          NULL, '0');
 END //
 
--- orders / purchase orders (melnenor, GetSO_Data_N4911.3.cs:245), 22 parameters: lang, co, div, dept, emp, DT_FG,
+-- orders / purchase orders (melnenor, GetSO_Data_N4911.Events.cs:245), 22 parameters: lang, co, div, dept, emp, DT_FG,
 -- from, to, TR_CD (customer on the order tab, supplier on the PO tab), SHIP_CD, PLN_FG, PLN_CD, ITEM_FG, ITEM_LIKE,
 -- MGMT_CD, PJT_CD, SO_FG (hd[2]), CUST_DC (personal customer, LIKE), UMVAT_FG, ETC_FG, ETC_LIKE,
 -- base '0' order tab / '1' purchase-order tab (dates: 0 PO date, 1 due date, 2 ship-request date).
@@ -479,7 +479,7 @@ BEGIN
      ORDER BY V.SO_DT, V.SO_NB, V.SO_SQ;
 END //
 
--- issue requests (GetISU_REQ_Data.2.cs:360), 20 parameters: lang, co, div, dept, emp, REQ_DT from, to, TR_CD,
+-- issue requests (GetISU_REQ_Data.GridsAndEvents.cs:360), 20 parameters: lang, co, div, dept, emp, REQ_DT from, to, TR_CD,
 -- PLN_FG, PLN_CD, ITEM_FG, ITEM_LIKE, MGMT_CD, PJT_CD, SO_FG (hd[2]), VAT_FG, UMVAT_FG, WH_CD, ETC_FG, ETC_LIKE.
 -- Keys ISUREQ_NB / ISUREQ_SQ.
 CREATE PROCEDURE USP_BBCM020_ISU_REQ_LIST_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_DIV_CD VARCHAR(10),
@@ -523,7 +523,7 @@ BEGIN
      ORDER BY V.REQ_DT, V.ISUREQ_NB, V.ISUREQ_SQ;
 END //
 
--- issue inspections (GetQC_Data.2.cs:378), 20 parameters in the order of ISU_REQ_LIST with QC_DT. Keys QC_NB / QC_SQ.
+-- issue inspections (GetQC_Data.GridsAndEvents.cs:378), 20 parameters in the order of ISU_REQ_LIST with QC_DT. Keys QC_NB / QC_SQ.
 CREATE PROCEDURE USP_BBCM020_QC_LIST_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_DIV_CD VARCHAR(10),
         IN P_DEPT_CD VARCHAR(10), IN P_EMP_CD VARCHAR(10), IN P_DT_FR VARCHAR(8), IN P_DT_TO VARCHAR(8), IN P_TR_CD VARCHAR(20),
         IN P_PLN_FG VARCHAR(5), IN P_PLN_CD VARCHAR(10), IN P_ITEM_FG VARCHAR(5), IN P_ITEM_LIKE VARCHAR(100),
@@ -565,7 +565,7 @@ BEGIN
      ORDER BY V.QC_DT, V.QC_NB, V.QC_SQ;
 END //
 
--- receipts (beldenex, GetRCV_Data.2.cs:183), 17 parameters: lang, co, div, dept, emp, RCV_DT from, to, TR_CD,
+-- receipts (beldenex, GetRCV_Data.Events.cs:183), 17 parameters: lang, co, div, dept, emp, RCV_DT from, to, TR_CD,
 -- PLN_FG, PLN_CD, ITEM_FG, ITEM_LIKE, MGMT_CD, PJT_CD, VAT_FG, ETC_FG, ETC_LIKE.
 -- Keys RCV_NB_ORG / RCV_SQ_ORG for the grids, the same values as RCV_NB1 / RCV_SQ1 for the issue line;
 -- PO_QT_DSP = SO_QT = what is left; ISU_UM = the receipt price.
@@ -735,10 +735,10 @@ BEGIN
 END //
 
 -- ---------------------------------------------------------------------------------------------
--- bulk return and re-issue (obmenia, BBCM020_BulkISU_Returns + BBCM020.17.cs BulkISU_ReturnFunction)
+-- bulk return and re-issue (obmenia, BBCM020_BulkISU_Returns + BBCM020.PrintCallAndUtil.cs BulkISU_ReturnFunction)
 -- ---------------------------------------------------------------------------------------------
 
--- issue lines offered (BulkISU_Returns.2.cs:64), 17 parameters: lang, co, div, dept, emp, ISU_DT from, to, TR_CD, WH_CD,
+-- issue lines offered (BulkISU_Returns.SelectList.cs:64), 17 parameters: lang, co, div, dept, emp, ISU_DT from, to, TR_CD, WH_CD,
 -- PLN_CD, ITEM_FG, ITEM_LIKE, MGMT_CD, PJT_CD, LOT_NB, new ISU_DT, price basis (0 the line's price, 1 the item's
 -- general price at the new date, 2 the customer's price at the new date).
 -- Lines with a positive quantity that no return refers to yet. ISU_NB_SQ = 'ISU_NB:ISU_SQ' (the dialog joins the
@@ -802,7 +802,7 @@ BEGIN
      ORDER BY Z.ISU_DT, Z.ISU_NB, Z.ISU_SQ;
 END //
 
--- template of the return / re-issue (BBCM020.17.cs:47, :56): lang, co, ISU_NB_SQ list ('nb:sq|nb:sq|'), flag
+-- template of the return / re-issue (BBCM020.PrintCallAndUtil.cs:47, :56): lang, co, ISU_NB_SQ list ('nb:sq|nb:sq|'), flag
 -- '1' → the header of the first picked issue (LS_ISU_H row with names), '0' → the picked lines (LS_ISU_D rows with
 -- ISU_NB_ORG / ISU_SQ_ORG, TMP_QT, MGMT_CD …, every column _flexD_MakeParam reads).
 CREATE PROCEDURE USP_BBCM020_BULK_ISU_INS_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ISU_NB_SQ TEXT,
@@ -829,7 +829,7 @@ BEGIN
     END IF;
 END //
 
--- save of the return and the re-issue in one transaction (BBCM020.17.cs:180): lang, co,
+-- save of the return and the re-issue in one transaction (BBCM020.PrintCallAndUtil.cs:180): lang, co,
 -- headers = JSON [[42 header slots], …] (slot 2 'I'; slot 3 ignored: new numbers are given),
 -- lines = JSON [[{"object":[113 slots]}, …], …] (the lines of header i in element i).
 -- Result: the new headers (LS_ISU_H columns with names), in save order.
@@ -886,7 +886,7 @@ DELIMITER ;
 DELIMITER //
 
 -- ---------------------------------------------------------------------------------------------
--- bulk issue from orders (BBCM020_BulkLSO_Insert.cs:346, page BBCM020.7.cs:569)
+-- bulk issue from orders (BBCM020_BulkLSO_Insert.cs:346, page BBCM020.ToolBarCustom.cs:569)
 -- 30 parameters: 0 lang, 1 co, 2 div, 3 dept filter (grant>=3), 4 emp filter (grant 4), 5 dept, 6 emp of the new
 -- issues, 7 ISU_DT, 8 grouping ('0' one issue per customer, '1' one per order), 9 PROC_FG, 10 WH_CD, 11 LC_CD,
 -- 12 user, 13 ip, 14-15 SO_DT from/to, 16 VAT_FG, 17 TR_CD, 18 trade group, 19 area, 20 area group (not kept on the
@@ -1174,7 +1174,7 @@ BEGIN
     END IF;
 END //
 
--- save of the invoice (BBCM020.7.cs:407), 30 parameters: lang, co, UCT_ID, ISU_NB, EXPT_NM1-4, FORACCT_DC1-4,
+-- save of the invoice (BBCM020.ToolBarCustom.cs:407), 30 parameters: lang, co, UCT_ID, ISU_NB, EXPT_NM1-4, FORACCT_DC1-4,
 -- NOTYFY_DC1-4, PORT_DC, FINAL_DC, CARRIER_DC, SAILING_DT, INV_NB, INV_DT, LC_NB, LC_DT, ISUBK_NM1, ISUBK_NM2,
 -- ORDER_NB, REMARK_DC, user, ip. Insert or update.
 CREATE PROCEDURE USP_BBCM020_COMMINV_DML_N9323(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_UCT_ID VARCHAR(50),
@@ -1410,7 +1410,7 @@ END //
 -- header flags on checked issues (ISU_NBS = 'a|b|')
 -- ---------------------------------------------------------------------------------------------
 
--- seldalio "실출고" (BBCM020.7.cs:212): lang, co, ISU_NBS, user, ip, (null). Marks the lines of the issues as really
+-- seldalio "실출고" (BBCM020.ToolBarCustom.cs:212): lang, co, ISU_NBS, user, ip, (null). Marks the lines of the issues as really
 -- shipped (line DUMMY1 = '1') and the issue as shipped (CMA_ISU_FG '1', the page's 출고여부).
 CREATE PROCEDURE USP_BBCM020_BY_DUMMY1_UPDATE(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ISU_NBS TEXT,
         IN P_USER_ID VARCHAR(30), IN P_IP VARCHAR(50), IN P_ARG5 VARCHAR(100))
@@ -1422,7 +1422,7 @@ BEGIN
      WHERE CO_CD = P_CO_CD AND FIND_IN_SET(ISU_NB, REPLACE(IFNULL(P_ISU_NBS, ''), '|', ',')) > 0;
 END //
 
--- ellalio "확인" / "확인취소" (BBCM020.7.cs:304, :343): lang, co, ISU_NBS, '1' / '0', user, ip, (null)
+-- ellalio "확인" / "확인취소" (BBCM020.ToolBarCustom.cs:304, :343): lang, co, ISU_NBS, '1' / '0', user, ip, (null)
 CREATE PROCEDURE USP_BBCM020_BY_USER_DEF_DC1_UPDATE(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ISU_NBS TEXT,
         IN P_FLAG VARCHAR(5), IN P_USER_ID VARCHAR(30), IN P_IP VARCHAR(50), IN P_ARG6 VARCHAR(100))
 BEGIN
@@ -1461,7 +1461,7 @@ BEGIN
     COMMIT;
 END //
 
--- daldabex "입고전송" (BBCM020.20.cs:348): lang, co, ISU_NBS, user, ip, (null) → OUT [0] issues sent
+-- daldabex "입고전송" (BBCM020.CustomSetters.cs:348): lang, co, ISU_NBS, user, ip, (null) → OUT [0] issues sent
 CREATE PROCEDURE USP_BBCM020_BY_LSTOCK_INSERT_N6803(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ISU_NBS TEXT,
         IN P_USER_ID VARCHAR(30), IN P_IP VARCHAR(50), IN P_ARG5 VARCHAR(100), OUT P_RET_COUNT VARCHAR(20))
 BEGIN
@@ -1470,7 +1470,7 @@ BEGIN
     SET P_RET_COUNT = CAST(v_cnt AS CHAR);
 END //
 
--- 애니맷본사 "입고전송" (BBCM020.20.cs:359): the same 6 parameters → OUT [0] issues sent
+-- 애니맷본사 "입고전송" (BBCM020.CustomSetters.cs:359): the same 6 parameters → OUT [0] issues sent
 CREATE PROCEDURE USP_BBCM020_BY_LSTOCK_INSERT_N3239(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ISU_NBS TEXT,
         IN P_USER_ID VARCHAR(30), IN P_IP VARCHAR(50), IN P_ARG5 VARCHAR(100), OUT P_RET_COUNT VARCHAR(20))
 BEGIN
@@ -1479,7 +1479,7 @@ BEGIN
     SET P_RET_COUNT = CAST(v_cnt AS CHAR);
 END //
 
--- 성화 "입고연동" (BBCM020.7.cs:263): lang, co, ISU_NBS, DIV_CD, DEPT_CD, user, ip, (null) → OUT [0] issues linked;
+-- 성화 "입고연동" (BBCM020.ToolBarCustom.cs:263): lang, co, ISU_NBS, DIV_CD, DEPT_CD, user, ip, (null) → OUT [0] issues linked;
 -- the header gets STOCK_FG '1'
 CREATE PROCEDURE USP_BBCM020_BY_LSTOCK_INSERT_N9644(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ISU_NBS TEXT,
         IN P_DIV_CD VARCHAR(10), IN P_DEPT_CD VARCHAR(10), IN P_USER_ID VARCHAR(30), IN P_IP VARCHAR(50), IN P_ARG7 VARCHAR(100),
@@ -1494,7 +1494,7 @@ END //
 -- lookups of the customer variants
 -- ---------------------------------------------------------------------------------------------
 
--- Alimi call (BBCM020.17.cs:381): the caller's text array (at least 9 items; [0] lang, [1] co, the others are not
+-- Alimi call (BBCM020.PrintCallAndUtil.cs:381): the caller's text array (at least 9 items; [0] lang, [1] co, the others are not
 -- used by the stand-in). Counts of open source lines per kind and division: TYPE_FG 0 orders, 1 issue requests,
 -- 2 inspections, 3 paid-supply requests → TYPE_FG, DIV_CD, DIV_NM, TYPE_CNT.
 CREATE PROCEDURE USP_BBCM020_ALIMI_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ARG2 VARCHAR(100),
@@ -1511,7 +1511,7 @@ BEGIN
      ORDER BY X.TYPE_FG, X.DIV_CD;
 END //
 
--- mitarex exchange rate (BBCM020.aspx.cs:256): lang, co, ISU_DT → DS_GLOBAL_RT = the latest rate on or before the
+-- mitarex exchange rate (BBCM020.InstallmentsN6117.cs:256): lang, co, ISU_DT → DS_GLOBAL_RT = the latest rate on or before the
 -- date, one row per currency, USD first (the page reads row 0)
 CREATE PROCEDURE USP_BBCM020_APPLYEXCH_SELECT_N6942(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ISU_DT VARCHAR(8))
 BEGIN
@@ -1523,13 +1523,13 @@ BEGIN
      ORDER BY (R.EXCH_CD = 'USD') DESC, R.EXCH_CD;
 END //
 
--- brabelix freight price of an area (BBCM020.9.cs:816): lang, co, AREA_CD → WQ_UM
+-- brabelix freight price of an area (BBCM020.CodeHelp.cs:816): lang, co, AREA_CD → WQ_UM
 CREATE PROCEDURE USP_BBCM020_BY_AREA_CD_UM_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_AREA_CD VARCHAR(10))
 BEGIN
     SELECT AREA_CD, WQ_UM FROM SL_AREA_UM WHERE CO_CD = P_CO_CD AND AREA_CD = P_AREA_CD;
 END //
 
--- galrerio promotions (BBCM020.9.cs:553, 18.cs:324), 7 parameters: lang, co, TR_CD, ISU_DT, ITEM_CD, UCT_ID (not
+-- galrerio promotions (BBCM020.CodeHelp.cs:553, BBCM020.ItemCodeInsert.cs:324), 7 parameters: lang, co, TR_CD, ISU_DT, ITEM_CD, UCT_ID (not
 -- used), name (LIKE, null = all) → CHO_SALE_NM, CHO_SALE_QT1, CHO_SALE_QT2, CHO_SALE_RT valid on the date
 CREATE PROCEDURE USP_BBCM020_BY_HELP_SELECT_N9074(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_TR_CD VARCHAR(20),
         IN P_ISU_DT VARCHAR(8), IN P_ITEM_CD VARCHAR(30), IN P_UCT_ID VARCHAR(50), IN P_NM VARCHAR(100))
@@ -1542,21 +1542,21 @@ BEGIN
      ORDER BY (TR_CD <> '') DESC, PROMO_SQ;
 END //
 
--- garlania: document text of a lot (BBCM020.21.cs:234): lang, co, ITEM_CD, LOT_NB → DOC_DC
+-- garlania: document text of a lot (BBCM020.HeaderSumAndIcm.cs:234): lang, co, ITEM_CD, LOT_NB → DOC_DC
 CREATE PROCEDURE USP_BBCM020_BY_SELECT_N4821(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ITEM_CD VARCHAR(30),
         IN P_LOT_NB VARCHAR(30))
 BEGIN
     SELECT ITEM_CD, LOT_NB, DOC_DC, MAKE_DT FROM LS_LOT_DOC WHERE CO_CD = P_CO_CD AND ITEM_CD = P_ITEM_CD AND LOT_NB = P_LOT_NB;
 END //
 
--- melvotia: the same lookup (BBCM020.21.cs:258)
+-- melvotia: the same lookup (BBCM020.HeaderSumAndIcm.cs:258)
 CREATE PROCEDURE USP_BBCM020_BY_SELECT_N6550(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ITEM_CD VARCHAR(30),
         IN P_LOT_NB VARCHAR(30))
 BEGIN
     SELECT ITEM_CD, LOT_NB, DOC_DC, MAKE_DT FROM LS_LOT_DOC WHERE CO_CD = P_CO_CD AND ITEM_CD = P_ITEM_CD AND LOT_NB = P_LOT_NB;
 END //
 
--- 에이스 customer price (BBCM020.12.cs:492): lang, co, ITEM_CD, TR_CD, currency → CUST_CLS_UM (excl. VAT),
+-- 에이스 customer price (BBCM020.TabChange.cs:492): lang, co, ITEM_CD, TR_CD, currency → CUST_CLS_UM (excl. VAT),
 -- CUST_CLSVAT_UM (incl. VAT): the customer's newest price of the item
 CREATE PROCEDURE USP_BBCM020_BY_UM_N5857_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ITEM_CD VARCHAR(30),
         IN P_TR_CD VARCHAR(20), IN P_EXCH_CD VARCHAR(3))
@@ -1568,7 +1568,7 @@ BEGIN
      ORDER BY U.START_DT DESC LIMIT 1;
 END //
 
--- miridex price rows (BBCM020.19.cs:413), 8 parameters: lang, co, TR_CD, VAT_FG, ITEM_CD, ISU_DT, CUST_FG (not kept
+-- miridex price rows (BBCM020.CustomLineCalc.cs:413), 8 parameters: lang, co, TR_CD, VAT_FG, ITEM_CD, ISU_DT, CUST_FG (not kept
 -- on the stand-in prices), UM_FG (empty = every kind) → UM_FG, UM_FG_NM, UNIT_UM (excl. VAT), VAT_UM (by VAT_FG):
 -- the newest price per kind, the customer's before the general one; the dialog's 단가/마진 columns are the price
 -- before VAT (BEFORE_VAT_UM) and what VAT_UM adds to it (MARJIN_UM)
@@ -1599,14 +1599,14 @@ BEGIN
      ORDER BY (R.ITEM_CD <> '') DESC, (R.DIV_CD <> '') DESC, R.START_DT DESC LIMIT 1;
 END //
 
--- cust 36309 (BBCM020.18.cs:520): lang, co, TR_CD, ISU_DT, ITEM_CD → COUNT_RT (discount %)
+-- cust 36309 (BBCM020.ItemCodeInsert.cs:520): lang, co, TR_CD, ISU_DT, ITEM_CD → COUNT_RT (discount %)
 CREATE PROCEDURE USP_BBCM020_CUST_36309_COUNT_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_TR_CD VARCHAR(20),
         IN P_ISU_DT VARCHAR(8), IN P_ITEM_CD VARCHAR(30))
 BEGIN
     CALL USP_BBCM020_TRADE_RT_ROW(P_CO_CD, P_TR_CD, NULL, P_ISU_DT, P_ITEM_CD);
 END //
 
--- cust N2271 (BBCM020.13.cs:359): lang, co, TR_CD, ISU_DT, ITEM_CD, currency → COUNT_UM (the item's general price),
+-- cust N2271 (BBCM020.CustomRecalc.cs:359): lang, co, TR_CD, ISU_DT, ITEM_CD, currency → COUNT_UM (the item's general price),
 -- CUST_CLS_RT, COUNT_RT (rates, %), SALE_UM / SALEVAT_UM (the customer's own price, 0 when none). No row when the
 -- customer has no rate.
 CREATE PROCEDURE USP_BBCM020_CUST_N2271_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_TR_CD VARCHAR(20),
@@ -1627,7 +1627,7 @@ BEGIN
      ORDER BY (R.ITEM_CD <> '') DESC, R.START_DT DESC LIMIT 1;
 END //
 
--- valrinor (BBCM020.20.cs:48), 6 parameters: lang, co, TR_CD, DIV_CD, ISU_DT, ITEM_CD → always one row:
+-- valrinor (BBCM020.CustomSetters.cs:48), 6 parameters: lang, co, TR_CD, DIV_CD, ISU_DT, ITEM_CD → always one row:
 -- CUST_FG ('1' surcharge, else discount) and COUNT_RT1 (%), '0' / 0 when the customer has no rate
 CREATE PROCEDURE USP_BBCM020_ZL_SS_TRADE_DIV_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_TR_CD VARCHAR(20),
         IN P_DIV_CD VARCHAR(10), IN P_ISU_DT VARCHAR(8), IN P_ITEM_CD VARCHAR(30))
@@ -1640,7 +1640,7 @@ BEGIN
      ORDER BY (R.ITEM_CD <> '') DESC, (R.DIV_CD <> '') DESC, R.START_DT DESC LIMIT 1;
 END //
 
--- cust N3100 (BBCM020.19.cs:545): lang, co, TR_CD, items 'A|B|' (a '|' inside a code is sent as the token), token
+-- cust N3100 (BBCM020.CustomLineCalc.cs:545): lang, co, TR_CD, items 'A|B|' (a '|' inside a code is sent as the token), token
 -- → one row per item: ITEM_CD, DISCNT_RT (the customer's header rate), WEB_DC_UNIT_MGMT (the item's discount, % )
 CREATE PROCEDURE USP_BBCM020_N3100_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_TR_CD VARCHAR(20),
         IN P_ITEMS TEXT, IN P_TOKEN VARCHAR(20))
@@ -1662,7 +1662,7 @@ BEGIN
      WHERE S.N > 1 AND S.ITEM <> '';
 END //
 
--- GALTANEX schools (BBCM020.9.cs:487): lang, co, DIV_CD, name (LIKE, null = all) → SCH_CD, SCH_NM, EDU_CD, EDU_NM,
+-- GALTANEX schools (BBCM020.CodeHelp.cs:487): lang, co, DIV_CD, name (LIKE, null = all) → SCH_CD, SCH_NM, EDU_CD, EDU_NM,
 -- PLN_CD, ZL_PLAN_NM
 CREATE PROCEDURE USP_BBCM020_CUST_N5659_HELP_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_DIV_CD VARCHAR(10),
         IN P_SCH_NM VARCHAR(100))
@@ -1696,7 +1696,7 @@ BEGIN
      WHERE C.CO_CD = P_CO_CD AND C.UCT_ID = P_UCT_ID AND C.USER_NB = P_INV_NB AND C.SEQ = P_INV_SQ;
 END //
 
--- dravivel instalments of an issue (BBCM020.aspx.cs:334): lang, co, ISU_NB
+-- dravivel instalments of an issue (BBCM020.InstallmentsN6117.cs:334): lang, co, ISU_NB
 CREATE PROCEDURE USP_BBCM020_SELECT_R_N6117(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ISU_NB VARCHAR(20))
 BEGIN
     SELECT CO_CD, ISU_NB, SEQ, DWIGHT_DT, DWIGHT_SQ, DWIGHT_AMOUNT, DWIGHT_REMARK,
@@ -1704,7 +1704,7 @@ BEGIN
       FROM LS_ISU_R_N6117 WHERE CO_CD = P_CO_CD AND ISU_NB = P_ISU_NB ORDER BY SEQ;
 END //
 
--- instalment writer (BBCM020.aspx.cs:485), 12 parameters: lang, CO_CD, 'I'/'U'/'D', ISU_NB, SEQ, DWIGHT_DT, DWIGHT_SQ,
+-- instalment writer (BBCM020.InstallmentsN6117.cs:485), 12 parameters: lang, CO_CD, 'I'/'U'/'D', ISU_NB, SEQ, DWIGHT_DT, DWIGHT_SQ,
 -- DWIGHT_AMOUNT, DWIGHT_REMARK, user, ip, (null). OUT (string[]) [0] SEQ (new on insert), [1] time.
 CREATE PROCEDURE USP_BBCM020_DML_R_N6117(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_DML_FG VARCHAR(5),
         IN P_ISU_NB VARCHAR(20), IN P_SEQ DECIMAL(5,0), IN P_DWIGHT_DT VARCHAR(8), IN P_DWIGHT_SQ DECIMAL(5,0),
@@ -1730,7 +1730,7 @@ BEGIN
     SET P_RET_SEQ = CAST(v_seq AS CHAR);
 END //
 
--- lines that were applied from a saved line (returns referring to it; BBCM020.20.cs:508, not called by the page):
+-- lines that were applied from a saved line (returns referring to it; BBCM020.CustomSetters.cs:508, not called by the page):
 -- lang, co, ISU_NB, ISU_SQ
 CREATE PROCEDURE USP_BBCM020_SELECT_APPLY_CHECK(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ISU_NB VARCHAR(20),
         IN P_ISU_SQ DECIMAL(5,0))
@@ -1741,7 +1741,7 @@ BEGIN
      ORDER BY D.ISU_NB, D.ISU_SQ;
 END //
 
--- rennovio delivery conditions (BBCM020.20.cs:165): lang, co, TR_CD → columns named as the line's (RTECHO_*)
+-- rennovio delivery conditions (BBCM020.CustomSetters.cs:165): lang, co, TR_CD → columns named as the line's (RTECHO_*)
 CREATE PROCEDURE USP_BBCM020_ZL_WC_TRINFO_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_TR_CD VARCHAR(20))
 BEGIN
     SELECT W.TR_CD, W.RTECHO_TR_CD, T.TR_NM AS RTECHO_ATTR_NM, W.RTECHO_CAR_NB, W.RTECHO_FR_DC, W.RTECHO_TO_DC,
@@ -1756,7 +1756,7 @@ DELIMITER ;
 DELIMITER //
 
 -- ---------------------------------------------------------------------------------------------
--- customer item helps (BBCM020_SITEM_HELP_CUSTOM.2.cs:526-547), 24 parameters: 0 lang, 1 co, 2 where text (built by
+-- customer item helps (BBCM020_SITEM_HELP_CUSTOM.GridAndSearch.cs:526-547), 24 parameters: 0 lang, 1 co, 2 where text (built by
 -- src/, columns of V_HELP_ITEM as SITEM.*; applied like USP_COMMON_BPM_SITEM_HELP does, an error when it does not run),
 -- 3 ODR_FG, 4 ACCT_FG, 5 SETITEM_FG, 6 LOT_FG, 7 USE_YN, 8 ITEM_CD, 9 ITEM_NM, 10 ITEM_DC, 11 PRTITEM_NM,
 -- 12 match ('0' starts with, '1' contains, 'X' exact code), 13 order (0 code, 1 name, 2 spec), 14 phantom ('1' include),
@@ -1944,7 +1944,7 @@ BEGIN
      WHERE CO_CD = P_CO_CD AND ISU_NB = P_ISU_NB AND ISU_SQ = P_ISU_SQ;
 END //
 
--- privitix "매출반영" (BBCM020.21.cs:339), 6 parameters: lang, co, the current header row (JSON object: TR_CD, ISU_DT,
+-- privitix "매출반영" (BBCM020.HeaderSumAndIcm.cs:339), 6 parameters: lang, co, the current header row (JSON object: TR_CD, ISU_DT,
 -- WH_CD, LC_CD, DIV_CD, DEPT_CD, EMP_CD, SO_FG, UMVAT_FG, PLN_CD, SHIP_CD, PROC_FG, MGMT_CD, PJT_CD, EXCH_CD, EXCH_RT …),
 -- the picked rows grouped by VAT kind (JSON object {"0": [rows], "1": [rows]}; a row gives ITEM_CD, SO_QT / ISU_QT,
 -- ISU_UM, VAT_UM and the amounts), user, ip. One new issue per VAT kind (MAP_FG '0'); amounts not sent are computed.

@@ -290,7 +290,7 @@ END //
 -- other modules' procedures that src/ calls
 -- ---------------------------------------------------------------------------------------------
 
--- the customers' rates (lordanix/pelvonix take COUNT_RT % off the item's list price, BBCM020.18.cs:263):
+-- the customers' rates (lordanix/pelvonix take COUNT_RT % off the item's list price, BBCM020.ItemCodeInsert.cs:263):
 -- (lang, co, div, customers 'TR|…', '1'). The rates for every item (ITEM_CD ''), each with the period it holds:
 -- START_DT to the day before the next rate (END_DT), as numbers the caller's row filter compares with a date.
 CREATE PROCEDURE USP_SYMS010_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_DIV_CD VARCHAR(10),

@@ -100,7 +100,7 @@ INSERT INTO MA_CODE (CO_CD, FIELD_CD, CODE, NAME, SORT_SQ) VALUES
 
 DELIMITER //
 
--- garvovel item pick (BBCM020.20.cs:241): lang, co, ITEM_CD → one row USER_DEF_DC1..10 and their names
+-- garvovel item pick (BBCM020.CustomSetters.cs:241): lang, co, ITEM_CD → one row USER_DEF_DC1..10 and their names
 -- USER_DEF_DC1_NM..USER_DEF_DC10_NM
 CREATE PROCEDURE USP_BBB0310_SITEM_ETC_SELECT(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ITEM_CD VARCHAR(30))
 BEGIN
@@ -119,7 +119,7 @@ BEGIN
      WHERE E.CO_CD = P_CO_CD AND E.ITEM_CD = P_ITEM_CD;
 END //
 
--- ixlarex print-name help (BBCM020.9.cs:659): lang, co, ITEM_CD → USER_DC1 (print name), USER_DC10 (remark), SEC_NB
+-- ixlarex print-name help (BBCM020.CodeHelp.cs:659): lang, co, ITEM_CD → USER_DC1 (print name), USER_DC10 (remark), SEC_NB
 CREATE PROCEDURE USP_BBCM010_HELP_S0231(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ITEM_CD VARCHAR(30))
 BEGIN
     SELECT USER_DC1, USER_DC10, SEC_NB, ITEM_CD
@@ -128,13 +128,13 @@ BEGIN
      ORDER BY SEC_NB;
 END //
 
--- vessel help (BBCM020.11.cs:126, 9.cs:617): lang, co → TRNSTR_CD, TRNSTR_NM
+-- vessel help (BBCM020.DetailLine.cs:126, BBCM020.CodeHelp.cs:617): lang, co → TRNSTR_CD, TRNSTR_NM
 CREATE PROCEDURE USP_BBKR030_TRNSTR_HELP(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10))
 BEGIN
     SELECT TRNSTR_CD, TRNSTR_NM FROM MA_TRNSTR WHERE CO_CD = P_CO_CD AND USE_YN = '1' ORDER BY TRNSTR_CD;
 END //
 
--- using departments of an item (BBCM020.18.cs:293): lang, co, ITEM_CD → MGM_CD_TS, MGM_CD_TS_NM
+-- using departments of an item (BBCM020.ItemCodeInsert.cs:293): lang, co, ITEM_CD → MGM_CD_TS, MGM_CD_TS_NM
 CREATE PROCEDURE USP_BBSY020_RELATION_USEDEPT_HELP(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_ITEM_CD VARCHAR(30))
 BEGIN
     SELECT R.ITEM_CD, R.MGM_CD_TS, C.NAME AS MGM_CD_TS_NM
@@ -144,7 +144,7 @@ BEGIN
      ORDER BY R.MGM_CD_TS;
 END //
 
--- unit price (BBCM020.19.cs:155): lang, co, module 'S1' (sales), kind '4', ITEM_CD, date, TR_CD, EXCH_CD, UM_FG,
+-- unit price (BBCM020.CustomLineCalc.cs:155): lang, co, module 'S1' (sales), kind '4', ITEM_CD, date, TR_CD, EXCH_CD, UM_FG,
 -- TRGRP_CD → one row UM, VAT_UM. Order of search: customer price, customer-group price, general price
 -- (the price kind P_UM_KIND is not kept in the stand-in tables); no row when the item has no price.
 CREATE PROCEDURE USP_COMMON_BPM_GET_UM(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10), IN P_MODULE_FG VARCHAR(10),
@@ -169,7 +169,7 @@ BEGIN
      LIMIT 1;
 END //
 
--- code name lookup (BulkISU_Returns.2.cs:90): ten texts [0] lang, [1] help code, [2] co, [3] code, [4..9] unused
+-- code name lookup (BulkISU_Returns.SelectList.cs:90): ten texts [0] lang, [1] help code, [2] co, [3] code, [4..9] unused
 -- → CTD_CD, CTD_NM. 'VL_SLMGM_CODE' reads the management codes, any other help code the code table of that field.
 CREATE PROCEDURE USP_GET_HELPCODE(IN P_LANG VARCHAR(5), IN P_HELP_CD VARCHAR(50), IN P_CO_CD VARCHAR(10),
         IN P_CODE VARCHAR(100), IN P_ARG4 VARCHAR(100), IN P_ARG5 VARCHAR(100), IN P_ARG6 VARCHAR(100),
@@ -186,7 +186,7 @@ BEGIN
     END IF;
 END //
 
--- currency list with the latest rate (mivelor data map of LD_USER_DEF_DC1, BBCM020.5.cs:1180): lang, co
+-- currency list with the latest rate (mivelor data map of LD_USER_DEF_DC1, BBCM020.InitGridD.cs:1180): lang, co
 -- → FLAG_CD, FLAG_NM, USE_YN, EXCH_RT, BASE_DT
 CREATE PROCEDURE USP_SYC1150_EXCH_LIST_SELECT_N9295(IN P_LANG VARCHAR(5), IN P_CO_CD VARCHAR(10))
 BEGIN

@@ -60,7 +60,7 @@ namespace BBCM020.Tests
                     if (b is Button && b.Text == "확인") { ((Button)b).PerformClick(); return; }
         }
 
-        // the line columns the page excludes from the copy or forces (BBCM020.10.cs, LDELIVER_COPY)
+        // the line columns the page excludes from the copy or forces (BBCM020.ContextMenu.cs, LDELIVER_COPY)
         static readonly string[] Excluded = ("S CO_CD ISU_NB ISU_SQ ISU_NB_ORG ISU_SQ_ORG SO_NB SO_SQ REQ_NB REQ_SQ QC_NB QC_SQ ISUREQ_NB ISUREQ_SQ CLS_QT SET_ADJUST_NB " +
             "INI_APPLY_RCV_NB INI_APPLY_RCV_SQ INI_APPLY_RCV_FG EXPIRATION_DT ICM_RCV_UM ORG_ICM_RCV_UM ICM_RCV_AM SNUMBER SNUMBER_NM SNUMBER_NMK CNUMBER CNUMBER_NM CNUMBER_NMK " +
             "RCV_NB RCV_SQ USE_YN EXPIRE_YN").Split(' ');
