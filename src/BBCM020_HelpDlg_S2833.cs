@@ -544,10 +544,7 @@ namespace Selneza.Asp.Pages.Business
                 }
                 else if (e.Checked == CheckEnum.Unchecked)
                 {
-                    // This new DataTable is replaced at once by the Clone on the next line.
-                    DataTable dt = new DataTable();
-
-                    dt = _flexD1.DataTable.Clone();
+                    DataTable dt = _flexD1.DataTable.Clone();
                     DataRow dr = _flexD1.GetDataRow(e.Row);
 
                     // dr is imported without a null check. A null row makes ImportRow throw, and
