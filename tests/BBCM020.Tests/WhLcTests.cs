@@ -39,5 +39,31 @@ namespace BBCM020.Tests
                 Assert.Equal("W200|L210", h[h.Rows.Fixed, "WH_CD"] + "|" + h[h.Rows.Fixed, "LC_CD"]);   // the new warehouse's issue location
             });
         }
+
+        [Fact]
+        public void Line_left_without_a_location_keeps_both_lists_when_the_conditions_are_entered()
+        {
+            ProcedureTests.OnVariant("N2702", p =>
+            {
+                string isuNb = SaveSearchTests.NewIssue(p, "ITEM-001", 2, 1000);
+                OpenPage.Execute("UPDATE LS_ISU_D SET LC_CD = NULL WHERE ISU_NB = @p0", isuNb);
+                FlexGrid h = p.Get<FlexGrid>("_flexH");
+                OpenPage.ClickCell(h, h.Row, "S");
+                string kept = null;
+                OpenPage.OnDialog<BBCM020_WH_LC_CHANGE>(dlg =>
+                {
+                    FlexGrid dh = OpenPage.Field<FlexGrid>(dlg, "_flexH"), dd = OpenPage.Field<FlexGrid>(dlg, "_flexD");
+                    OpenPage.ClickCell(dd, dd.Rows.Fixed, "NEW_LC_NM");
+                    OpenPage.Type("x");
+                    OpenPage.Keys("BackSpace Return");                                        // a location typed and taken back: none at all
+                    OpenPage.Click(OpenPage.Field<System.Windows.Forms.Control>(dlg, "oWH_CD"));   // into the conditions
+                    kept = (dh.Rows.Count - dh.Rows.Fixed) + "|" + (dd.Rows.Count - dd.Rows.Fixed);
+                    OpenPage.Field<RoundedButton>(dlg, "_btnCancel").PerformClick();
+                });
+                p.Press("_btnCustomize");
+                Assert.Equal("1|1", kept);
+                Assert.Contains("장소는 필수 입력입니다", p.Messages);
+            });
+        }
     }
 }
