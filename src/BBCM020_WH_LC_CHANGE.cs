@@ -384,7 +384,7 @@ namespace Selneza.Asp.Pages.Business
 
                 // The result is not checked here. With messages off, a line missing its location
                 // is skipped silently and the button action still goes ahead.
-                bool bCancel = BulkUpdate(_flexH.Row, false);
+                BulkUpdate(_flexH.Row, false);
 
                 if (btn.Equals(this._btnRetireve))
                 {
@@ -417,9 +417,9 @@ namespace Selneza.Asp.Pages.Business
         {
             try
             {
-                bool bCancel = BulkUpdate(_flexH.Row, true);
+                bool bOk = BulkUpdate(_flexH.Row, true);
 
-                if (!bCancel)
+                if (!bOk)
                     return;
 
                 _flexH.ClearRow();
@@ -559,11 +559,11 @@ namespace Selneza.Asp.Pages.Business
         {
             try
             {
-                bool bCancel = BulkUpdate(e.OldRange.r1, true);
+                bool bOk = BulkUpdate(e.OldRange.r1, true);
 
                 // A false result means a checked line has no location, so the row change is
                 // stopped and the user stays on the row that still needs input.
-                if (!bCancel)
+                if (!bOk)
                     e.Cancel = true;
             }
             catch (Exception exception)
@@ -688,7 +688,7 @@ namespace Selneza.Asp.Pages.Business
         /// </summary>
         private bool BulkUpdate(int headerRow, bool bMsg)
         {
-            bool bCancel = true;
+            bool bOk = true;
 
             try
             {
@@ -815,7 +815,7 @@ namespace Selneza.Asp.Pages.Business
                 throw e;
             }
 
-            return bCancel;
+            return bOk;
         }
 
         #region 파라미터 셋팅
