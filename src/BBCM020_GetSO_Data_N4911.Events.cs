@@ -182,14 +182,14 @@ namespace Selneza.Asp.Pages.Business
             {
                 // A period kind and both ends of the order period are required before anything is
                 // cleared or searched.
-                bool bSoCond = this.tabControlExt2.SelectedTab.Equals(this.tabPageSO);
-                if (bSoCond ? this.oSO_DT_FG.SelectedIndex < 0 : this.oPO_DT_FG.SelectedIndex < 0)
+                bool bIsSoTab = this.tabControlExt2.SelectedTab.Equals(this.tabPageSO);
+                if (bIsSoTab ? this.oSO_DT_FG.SelectedIndex < 0 : this.oPO_DT_FG.SelectedIndex < 0)
                 {
                     IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1367, "기간구분을 입력해 주십시오."), MessageBoxButtons.OK, Selneza.Asp.Windows.Forms.Msg.IconType.Stop);
                     return;
                 }
 
-                if (bSoCond ? (oSO_DT.AControl.Text.ToString() == "" || oSO_DT.BControl.Text.ToString() == "") : (oPO_DT.AControl.Text.ToString() == "" || oPO_DT.BControl.Text.ToString() == ""))
+                if (bIsSoTab ? (oSO_DT.AControl.Text.ToString() == "" || oSO_DT.BControl.Text.ToString() == "") : (oPO_DT.AControl.Text.ToString() == "" || oPO_DT.BControl.Text.ToString() == ""))
                 {
                     IGlobal.IMFrame.ShowMsg(Selneza.Asp.Pages.Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "BBCM020", 1368, "주문기간은 필수입력입니다."), MessageBoxButtons.OK, Selneza.Asp.Windows.Forms.Msg.IconType.Stop);
                     return;
@@ -214,7 +214,6 @@ namespace Selneza.Asp.Pages.Business
                 int i = 0;
                 // Every value below is read from either the sales or the purchase condition
                 // controls, depending on which condition tab is showing.
-                bool bIsSoTab = this.tabControlExt2.SelectedTab.Equals(this.tabPageSO);
 
                 oBpParam[i] = IGlobal.GlobalConfig.CApplication.Language;
                 oBpParam[++i] = IGlobal.InfoCompany.CompanyCode;
