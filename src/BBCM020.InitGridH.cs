@@ -413,6 +413,8 @@ namespace Selneza.Asp.Pages.Business
 				if(customize==CUSTOMIZE.성화)
 				{
 					_flex.Cols.Remove(CL("SHIP_FG_NM"));
+					// DUMMY1 holds the delivery method here, so the area, whose lookup writes DUMMY1, is not offered.
+					_flex.Cols.Remove(CL("AREA_NM"));
 				}
 
 				_flex.SetMultiLanguage(new string[]{"ATTR_NM","SHIP_NM","SHIP_FG_NM","PLN_NM"});

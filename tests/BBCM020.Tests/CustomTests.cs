@@ -99,6 +99,29 @@ namespace BBCM020.Tests
         }
 
         [Fact]
+        public void 성화_delivery_method_is_saved_with_the_issue_and_no_area_lookup_writes_over_it()
+        {
+            CustCode("N9644");
+            try
+            {
+                using (OpenPage p = new OpenPage())
+                {
+                    FlexGrid h = p.Get<FlexGrid>("_flexH"), d = NewLine(p);
+                    int r = h.Row;
+                    OpenPage.Type("ITEM-001");
+                    OpenPage.Keys("Return");
+                    OpenPage.TypeCell(d, d.Rows.Count - 1, "SO_QT", 1);
+                    OpenPage.ClickCell(h, r, "DUMMY1");                         // 배송방법 : 위탁단위
+                    OpenPage.Keys("F2 Down Down Return");
+                    Assert.Equal(-1, h.Cols.IndexOf("AREA_NM"));                  // 지역's lookup would write its code into DUMMY1
+                    string isuNb = SaveSearchTests.SaveAtPrompt(p, r);
+                    Assert.Equal(isuNb + "|2", h[h.Row, "ISU_NB"] + "|" + h[h.Row, "DUMMY1"]);
+                }
+            }
+            finally { CustCode(string.Empty); }
+        }
+
+        [Fact]
         public void Welvanor_new_line_takes_the_chosen_management_code_and_the_item_base_price()
         {
             CustCode("N5825");
